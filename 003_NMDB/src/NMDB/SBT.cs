@@ -1,0 +1,110 @@
+namespace NMDB
+{
+    /// <summary>
+    /// Values are exchanged between client and server, so existing numbers must never be
+    /// renumbered; append new kinds before DEFAULT.
+    /// </summary>
+    public enum SBT
+    {
+        DEVICE = 0,
+        PORT = 1,
+        SLOT = 2,
+        INTERFACE = 3,
+        VLAN = 4,
+        TRUNK = 5,
+        MEMORY = 6,
+        PROCESSOR = 7,
+        POWERSUPPLY = 8,
+        FAN = 9,
+        USERDEFINED = 10,
+        STORAGE = 11,
+        WLAN = 12,
+        TUNNEL = 13,
+        VOICE = 14,
+        MEASURING_SECTION = 15,
+        SERVICE = 16,
+        SW_INSTALLED = 17,
+        SW_RUNNING = 18,
+        OPERATING_SYSTEM = 19,
+        PRINTER_QUEUE = 20,
+        PARTITION = 21,
+        ACCOUNT = 22,
+        APPLICATION_MANAGER = 23,
+        EXTERNAL_DEVICE = 24,
+        SESSION = 25,
+        DOMAIN = 26,
+        SHARE = 27,
+        TEMPERATURE = 28,
+        MPLS_VPN = 29,
+        EXTERNAL = 30,
+        FRAME_RELAY = 31,
+        STORAGE_DEVICE = 32,
+        VIRTUAL_MACHINE = 33,
+        NETWORK_MANAGER = 34,
+        SENSOR = 35,
+        CONTRACT = 36,
+        ARRAY_DEVICE = 37,
+        WMI_SERVICE = 38,
+        WMI_STORAGE = 39,
+        PHYSICAL_MEMORY = 40,
+        SOFTWARE_LICENCE = 41,
+        SAP = 42,
+        ORACLE = 43,
+        MS_SQL_Server = 44,
+        JMX = 45,
+        E2E = 46,
+        FLOPPY_DRIVE = 47,
+        OPTICAL_DRIVE = 48,
+        DISK_DRIVE = 49,
+        TAPE_DRIVE = 50,
+        DISK_PARTITION = 51,
+        VIDEO_ADAPTER = 52,
+        MONITOR = 53,
+        SQL = 54,
+        SAP_RFC = 55,
+        SECURITY = 56,
+        USB_DEVICE = 57,
+        VMWARE_ESX_SERVER = 58,
+        QOS_CLASS = 59,
+        IPSEC_TUNNEL = 60,
+        CITRIX_METAFRAME = 61,
+        OPERATING_SYSTEM_DC = 62,
+        FILE_PARSER_DC = 63,
+        CUSTOM_DC = 64,
+        MS_ADS_DC = 65,
+        MS_SQL_SERVER_2000_DC = 66,
+        MS_SQL_SERVER_2005_DC = 67,
+        MS_SQL_SERVER_2008_DC = 68,
+        MS_IIS_DC = 69,
+        NET_SERVICE_DC = 70,
+        ORACLE_DC = 71,
+        DB2_UDB_DC = 72,
+        SAP_R3_DC = 73,
+        SAP_WEB_AS_DC = 74,
+        SAP_CONTROL = 75,
+        SAP_COMPONENTS = 76,
+        SUN_SOLARIS = 77,
+        HP_UX = 78,
+        IBM_AIX = 79,
+        LINUX = 80,
+        SAP_DB_DC = 81,
+        MS_EXCHANGE_SERVER = 82,
+        /// <summary>
+        /// DEFAULT sits at int.MaxValue so it stays above every real kind and never collides with
+        /// an appended value.
+        /// </summary>
+        DEFAULT = 0x7FFFFFFF,
+    }
+    
+    /// <summary>
+    /// Kind of object a change-history entry refers to; ALL at zero selects every kind.
+    /// </summary>
+    public enum SB_CHANGE_HIST_OBJ_TYPE
+    {
+        ALL = 0,
+        GROUP = 1,
+        NODE = 2,
+        MO = 3,
+        BUSINESS_VIEW = 4,
+    }
+}

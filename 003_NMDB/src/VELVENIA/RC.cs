@@ -1,0 +1,70 @@
+namespace VELVENIA
+{
+   
+    /// <summary>
+    /// Each direction is its own member, usually paired with its reverse, such as PORTTOVLAN 2 and
+    /// VLANTOPORT 3. The numbers do not match RELATION_TYPE: PORTTOIP is 8 but PORT_IP is 5, so
+    /// convert between the two by name, not by casting.
+    /// </summary>
+    public enum RC
+    {
+        PORTTOMAC = 1,
+        PORTTOVLAN = 2,
+        VLANTOPORT = 3,
+        PORTTOTRUNK = 4,
+        TRUNKTOPORT = 5,
+        PORTTOINTERFACE = 6,
+        INTERFACETOPORT = 7,
+        PORTTOIP = 8,
+        PORTTOATM = 9,
+        INTERFACETOMAC = 10,
+        INTERFACETOIP = 11,
+        INTERFACETOATM = 12,
+        TRUNKTOVLAN = 13,
+        VLANTOTRUNK = 14,
+        TRUNKTOINTERFACE = 15,
+        INTERFACETOTRUNK = 16,
+        TRUNKTOMAC = 17,
+        TRUNKTOIP = 18,
+        TRUNKTOATM = 19,
+        INTERFACETOVLAN = 20,
+        VLANTOINTERFACE = 21,
+        INTERFACETOWLAN = 22,
+        WLANTOINTERFACE = 23,
+        WLANTOIP = 24,
+        WLANTOMAC = 25,
+        WLANTOATM = 26,
+        WLANTOVLAN = 27,
+        VLANTOWLAN = 28,
+        INTERFACETOTUNNEL = 29,
+        TUNNELTOINTERFACE = 30,
+        TUNNELTOATM = 31,
+        TUNNELTOIP = 32,
+        TUNNELTOMAC = 33,
+        TUNNELTOVLAN = 34,
+        VLANTOTUNNEL = 35,
+        INTERFACETOIPV6 = 36,
+        PORTTOIPV6 = 37,
+        TRUNKTOIPV6 = 38,
+        TUNNELTOIPV6 = 39,
+        WLANTOIPV6 = 40,
+        INTERFACETOMPLS = 41,
+        MPLSTOINTERFACE = 42,
+        PORTTOMPLS = 43,
+        MPLSTOPORT = 44,
+        TRUNKTOMPLS = 45,
+        MPLSTOTRUNK = 46,
+        TUNNELTOMPLS = 47,
+        MPLSTOTUNNEL = 48,
+        WLANTOMPLS = 49,
+        MPLSTOWLAN = 50,
+        PORTTOTUNNEL = 51,
+        TUNNELTOPORT = 52,
+        TRUNKTOTUNNEL = 53,
+        TUNNELTOTRUNK = 54,
+        WLANTOTUNNEL = 55,
+        TUNNELTOWLAN = 56,
+        VIRTUALFILERTOVOLUME = 57,
+        VOLUMETOVIRTUALFILER = 58
+    }
+}

@@ -1,0 +1,17 @@
+namespace NetworkDatabase
+{
+    public class NameDump
+    {
+        #region Constructor and Destructor
+
+        /// <summary>
+        /// Private constructor prevents creating instances from outside the class.
+        /// </summary>
+        private NameDump()
+        {
+        }
+
+        #endregion
+
+    }
+}

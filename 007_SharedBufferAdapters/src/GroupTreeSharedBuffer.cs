@@ -1,0 +1,157 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using CytaRen;
+using Tools;
+#pragma warning disable CS0168
+namespace SharedBufferAdapters
+{
+    public abstract partial class GroupTreeSharedBuffer:SBMOGroupTree
+    {
+        /// <summary>
+        /// Native pointer outside the garbage collector's care. It holds null until assigned.
+        /// </summary>
+        protected unsafe GroupTreeBuffer* NativeBuffer;
+        protected Server _srv;
+        protected unsafe ApiServerHandle* ApiServer;
+        protected unsafe ParentBufferHandle* _sbParent;
+        public override Server GetServer() 
+        {
+            return _srv;
+        }
+        /// <summary>
+        /// Defaults to SBNMode.ID with a null third argument.
+        /// </summary>
+        public override void add_nc(ISBNotify nc) 
+        {
+            add_nc(nc, SBNMode.ID, null);
+        }
+        public override void add_nc(ISBNotify nc, SBNMode mode) 
+        {
+            add_nc(nc, mode, null);
+        }
+        public override AttrVector get_objects(SharedBuffer sb) 
+        {
+            return get_objects(sb, null);
+        }
+        public override AttrVector get_objects(AttrVector vIds) 
+        {
+            return get_objects(vIds, null);
+        }
+        public override AttrVector get_objects() 
+        {
+            // Forwards count 0 and null filters, exactly like get_objects(0).
+            return get_objects(0, null, null);
+        }
+        public override AttrVector get_objects(AttrCndFilter cnd) 
+        {
+            return get_objects(0, null, cnd);
+        }
+        public override AttrVector get_objects(AttrGetFilter gf) 
+        {
+            return get_objects(0, gf, null);
+        }
+        public override AttrVector get_objects(AttrGetFilter gf, AttrCndFilter cnd) 
+        {
+            return get_objects(0, gf, cnd);
+        }
+        public override AttrVector get_objects(int count) 
+        {
+            return get_objects(count, null, null);
+        }
+        public override AttrVector get_objects(int count, AttrCndFilter cnd) 
+        {
+            return get_objects(count, null, cnd);
+        }
+        public override AttrVector get_objects(int count, AttrGetFilter gf) 
+        {
+            return get_objects(count, gf, null);
+        }
+        public override AttrObject get_object(Object id) 
+        {
+            return get_object(id, null);
+        }
+        /// <summary>
+        /// Only the filters default to null. pre_id and count are forwarded unchanged.
+        /// </summary>
+        public override AttrVector get_next_objects(Object pre_id, int count) 
+        {
+            return get_next_objects(pre_id, count, null, null);
+        }
+        public override AttrVector get_next_objects(Object pre_id, int count, AttrCndFilter cnd) 
+        {
+            return get_next_objects(pre_id, count, null, cnd);
+        }
+        public override AttrVector get_next_objects(Object pre_id, int count, AttrGetFilter gf) 
+        {
+            return get_next_objects(pre_id, count, gf, null);
+        }
+        /// <summary>
+        /// The defaults SORT.CSA, no string sort and SCM.MERGE appear in all three short overloads
+        /// and must be changed together.
+        /// </summary>
+        public override ISBIndex create_index(int pt) 
+        {
+            return create_index(pt, SORT.CSA, false, SCM.MERGE);
+        }
+        public override ISBIndex create_index(int pt, SORT so) 
+        {
+            return create_index(pt, so, false, SCM.MERGE);
+        }
+        /// <summary>
+        /// U1 marshals the bool as a single byte.
+        /// </summary>
+        public override ISBIndex create_index(int pt, SORT so, [MarshalAs(UnmanagedType.U1)] bool use_string_sort) 
+        {
+            return create_index(pt, so, use_string_sort, SCM.MERGE);
+        }
+        public override IEnumerator GetEnumerator() 
+        {
+            // Each call builds its own enumerator, so loops never share a position.
+            return new SBEnumerator(this);
+        }
+        
+        #region IDisposable 멤버
+        private readonly Dictionary<int, RefCountedObject> _ncmap = new Dictionary<int, RefCountedObject>();
+        /// <summary>
+        /// Runs DisposeLocal alone, without base.Dispose.
+        /// </summary>
+        void ReleaseLocal()
+        {
+            DisposeLocal();
+        }
+        
+        /// <summary>
+        /// DisposeLocal runs on both paths, before the base class. The finally passes the same flag
+        /// to base.Dispose even if DisposeLocal throws.
+        /// </summary>
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool b)
+        {
+            if (b)
+            {
+                try
+                {
+                    DisposeLocal();
+                }
+                finally
+                {
+                    base.Dispose(true);
+                }
+            }
+            else
+            {
+                try
+                {
+                    DisposeLocal();
+                }
+                finally
+                {
+                    base.Dispose(false);
+                }
+            }
+        }
+        #endregion
+    }
+}
