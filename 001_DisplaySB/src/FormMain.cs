@@ -28,7 +28,7 @@ namespace DisplaySB
         {
             InitializeComponent();
             _sb = null;
-            _scm = SCM.standard;
+            _scm = SCM.NONE;
             _srv = null;
             tbXmlBrows.DocumentText = "";
             tbXmlBrows2.DocumentText = "";
@@ -243,10 +243,10 @@ namespace DisplaySB
                         if (typeName.Substring(0, 6) != "System")
                             continue;
                     }
-                    // In the dynamic buffer, property 1330 is sorted with SCM.Custom_ToInt
+                    // In the dynamic buffer, property 1330 is sorted with SCM.FORCE_INTEGER
                     // regardless of the chosen sort mode.
                     if (sbName == "DynMOProps" && i.Key == 1330)
-                        _sbView.AddProp(i.Key, GetPropName(i.Key), i.Key, SCM.Custom_ToInt);
+                        _sbView.AddProp(i.Key, GetPropName(i.Key), i.Key, SCM.FORCE_INTEGER);
                     else
                         _sbView.AddProp(i.Key, GetPropName(i.Key));
                 }
