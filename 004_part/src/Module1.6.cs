@@ -1,7 +1,11 @@
 using System.Runtime.CompilerServices;
 
+internal enum enInterval { INT_1_HOUR, INT_DAILY, INT_WEEKLY, INT_MONTHLY, INT_QUARTERLY, INT_SIXMONTHLY, INT_YEARLY, INT_1_MINUTE, INT_5_MINUTES, INT_15_MINUTES, INT_30_MINUTES }
+
 internal sealed partial class Module1
 {
+    internal static int DaysInMonth(int nY, int nM) => System.DateTime.DaysInMonth(nY, nM);
+
     internal static void calcNextInterval(ref int nY, ref int nM, ref int nD, ref int nH, ref int nN, ref int nS, int nInterval)
     {
         // Keeps the starting day so the month-length check below runs only when the day has moved.

@@ -4,16 +4,16 @@ using System.Security;
 
 internal partial class Module1
 {
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true, EntryPoint = ""), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+	[DllImport("msvcr90.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true, EntryPoint = "??3@YAXPAX@Z"), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void delete(void* p0);
 	
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true, EntryPoint = ""), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+	[DllImport("msvcr90.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true, EntryPoint = "_invalid_parameter_noinfo"), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
 	public static extern void _invalid_parameter_noinfo();
 	
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	public static extern double gfi();
 	
-	[DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true, EntryPoint = ""), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+	[DllImport("kernel32.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true, EntryPoint = "InterlockedIncrement"), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
 	public static extern unsafe int InterlockedIncrement(int* p0);
 	
 	internal static unsafe void fqu(std.aic* b, std.agp._Node** _Ptr, std.agp._Node** _Val)
