@@ -7,7 +7,7 @@ internal partial class Module1
 	internal static unsafe std.cs.iterator* caq(std.cs* b, std.cs.iterator* d)
 	{
 		*(int*)((nint)d + 4) = *(int*)((nint)b + 4);
-		*(int*)d = (std.cs* )b;
+		*(int*)d = (int)(std.cs* )b;
 		return d;
 	}
 
@@ -279,8 +279,8 @@ internal partial class Module1
 			chy();
 		}
 		CINEMA.Attribute_ap* d = chz((gl*)b, _Capacity, 0);
-		*(int*)((nint)b + 4) = d;
-		*(int*)((nint)b + 8) = d;
+		*(int*)((nint)b + 4) = (int)d;
+		*(int*)((nint)b + 8) = (int)d;
 		*(int*)((nint)b + 12) = (int)(_Capacity * 4 + (nint)d);
 		return true;
 	}
@@ -353,15 +353,15 @@ internal partial class Module1
 		if (_Pvector == null || *(uint*)((nint)_Pvector + 4) > (nuint)(nint)_Ptr || (nuint)(nint)_Ptr > *(uint*)((nint)_Pvector + 8)) {
 			_invalid_parameter_noinfo();
 		}
-		*(int*)b = (std._Container_base* )_Pvector;
-		*(int*)((nint)b + 4) = _Ptr;
+		*(int*)b = (int)(std._Container_base* )_Pvector;
+		*(int*)((nint)b + 4) = (int)_Ptr;
 		return (std.bt* )b;
 	}
 
 	internal static unsafe Tools.fl* ccv(Tools.fl* b, std.fm** p)
 	{
 		*(int*)b = 0;
-		*(int*)((nint)b + 4) = p;
+		*(int*)((nint)b + 4) = (int)p;
 		return b;
 	}
 
@@ -376,7 +376,7 @@ internal partial class Module1
 		d = *(int*)_Val2;
 		*(int*)((nint)b + 4) = d;
 		if (d != 0) {
-			InterlockedIncrement(d + 4);
+			InterlockedIncrement((int*)(d + 4));
 		}
 		return b;
 	}
@@ -389,7 +389,7 @@ internal partial class Module1
 	internal static unsafe std.bu.iterator* ccz(std.bu* b, std.bu.iterator* d)
 	{
 		*(int*)((nint)d + 4) = *(int*)((nint)b + 4);
-		*(int*)d = (std.bu* )b;
+		*(int*)d = (int)(std.bu* )b;
 		return d;
 	}
 
@@ -397,11 +397,11 @@ internal partial class Module1
 	{
 		std.ie._Node* e = cil(b, _Keyval);
 		*(int*)d = 0;
-		*(int*)((nint)d + 4) = (std.ie._Node* )e;
+		*(int*)((nint)d + 4) = (int)(std.ie._Node* )e;
 		if (b == null) {
 			_invalid_parameter_noinfo();
 		}
-		*(int*)d = (std.bu* )b;
+		*(int*)d = (int)(std.bu* )b;
 		return d;
 	}
 
@@ -449,7 +449,7 @@ internal partial class Module1
 	internal static unsafe void cdm(std.bv* b)
 	{
 		cit(b);
-		std.ig._Node* d = *(int*)((nint)b + 4);
+		std.ig._Node* d = (std.ig._Node*)*(int*)((nint)b + 4);
 		if (d != null) {
 			nmapx_delete((void*)d);
 		}
@@ -482,11 +482,11 @@ internal partial class Module1
 	internal static unsafe std.bu.const_iterator* cds(std.bu.const_iterator* b, std.ie._Node* _Pnode, std.bu* _Plist)
 	{
 		*(int* )b = default(int);
-		*(int*)((nint)b + 4) = (std.ie._Node* )_Pnode;
+		*(int*)((nint)b + 4) = (int)(std.ie._Node* )_Pnode;
 		if (_Plist == null) {
 			_invalid_parameter_noinfo();
 		}
-		*(int*)b = (std.bu* )_Plist;
+		*(int*)b = (int)(std.bu* )_Plist;
 		return b;
 	}
 
@@ -501,7 +501,7 @@ internal partial class Module1
 
 	internal static unsafe std.ie._Node* cdu(std.bu.const_iterator* b)
 	{
-		return *(std.ie._Node***)((nint)b + 4);
+		return (std.ie._Node*)*(std.ie._Node***)((nint)b + 4);
 	}
 
 	internal static unsafe std.ih._Node** cdv(std.ih._Node* _Pnode)
@@ -512,7 +512,7 @@ internal partial class Module1
 	internal static unsafe std.bz.cc* bzb(std.bz* b, std.bz.cc* d)
 	{
 		*(int*)((nint)d + 4) = *(int*)((nint)b + 4);
-		*(int*)d = (std.bz* )b;
+		*(int*)d = (int)(std.bz* )b;
 		return d;
 	}
 
@@ -577,11 +577,11 @@ internal partial class Module1
 	internal static unsafe std.bz.cb* cem(std.bz.cb* b, std.ih._Node* _Pnode, std.bz* _Plist)
 	{
 		*(int*)b = 0;
-		*(int*)((nint)b + 4) = (std.ih._Node* )_Pnode;
+		*(int*)((nint)b + 4) = (int)(std.ih._Node* )_Pnode;
 		if (_Plist == null) {
 			_invalid_parameter_noinfo();
 		}
-		*(int*)b = (std.bz* )_Plist;
+		*(int*)b = (int)(std.bz* )_Plist;
 		return b;
 	}
 
@@ -636,11 +636,11 @@ internal partial class Module1
 	internal static unsafe std.cg.const_iterator* cfd(std.cg.const_iterator* b, std.ii._Node* _Pnode, std.cg* _Plist)
 	{
 		*(int* )b = default(int);
-		*(int*)((nint)b + 4) = (std.ii._Node* )_Pnode;
+		*(int*)((nint)b + 4) = (int)(std.ii._Node* )_Pnode;
 		if (_Plist == null) {
 			_invalid_parameter_noinfo();
 		}
-		*(int*)b = (std.cg* )_Plist;
+		*(int*)b = (int)(std.cg* )_Plist;
 		return b;
 	}
 
@@ -655,17 +655,17 @@ internal partial class Module1
 
 	internal static unsafe std.ii._Node* cff(std.cg.const_iterator* b)
 	{
-		return *(std.ii._Node***)((nint)b + 4);
+		return (std.ii._Node*)*(std.ii._Node***)((nint)b + 4);
 	}
 
 	internal static unsafe std.cg.iterator* cfg(std.cg.iterator* b, std.ii._Node* _Pnode, std.cg* _Plist)
 	{
 		*(int* )b = default(int);
-		*(int*)((nint)b + 4) = (std.ii._Node* )_Pnode;
+		*(int*)((nint)b + 4) = (int)(std.ii._Node* )_Pnode;
 		if (_Plist == null) {
 			_invalid_parameter_noinfo();
 		}
-		*(int*)b = (std.cg* )_Plist;
+		*(int*)b = (int)(std.cg* )_Plist;
 		return b;
 	}
 
@@ -691,7 +691,7 @@ internal partial class Module1
 	internal static unsafe std.ci.cj* cac(std.ci* b, std.ci.cj* d)
 	{
 		*(int*)((nint)d + 4) = *(int*)((nint)b + 4);
-		*(int*)d = (std.ci* )b;
+		*(int*)d = (int)(std.ci* )b;
 		return d;
 	}
 
@@ -725,11 +725,11 @@ internal partial class Module1
 		std.km._Node* d = null;
 		std.cu e = *_Parg;
 		d = coa((std.cs* )b);
-		*(int*)((nint)b + 4) = d;
+		*(int*)((nint)b + 4) = (int)d;
 		*(sbyte*)((nint)d + 21) = 1;
-		*(int*)((nint)d + 4) = d;
-		*(int*)d = d;
-		*(int*)((nint)d + 8) = d;
+		*(int*)((nint)d + 4) = (int)d;
+		*(int*)d = (int)d;
+		*(int*)((nint)d + 8) = (int)d;
 		*(int*)((nint)b + 8) = 0;
 		return (std.cs* )b;
 	}
@@ -742,11 +742,11 @@ internal partial class Module1
 	{
 		std.km._Node* e = cky(b, _Keyval);
 		*(int*)d = 0;
-		*(int*)((nint)d + 4) = (std.km._Node* )e;
+		*(int*)((nint)d + 4) = (int)(std.km._Node* )e;
 		if (b == null) {
 			_invalid_parameter_noinfo();
 		}
-		*(int*)d = (std.cs* )b;
+		*(int*)d = (int)(std.cs* )b;
 		return d;
 	}
 
@@ -773,11 +773,11 @@ internal partial class Module1
 	internal static unsafe std.cs.iterator* cau(std.cs.iterator* b, std.km._Node* _Pnode, std.cs* _Plist)
 	{
 		*(int* )b = default(int);
-		*(int*)((nint)b + 4) = (std.km._Node* )_Pnode;
+		*(int*)((nint)b + 4) = (int)(std.km._Node* )_Pnode;
 		if (_Plist == null) {
 			_invalid_parameter_noinfo();
 		}
-		*(int*)b = (std.cs* )_Plist;
+		*(int*)b = (int)(std.cs* )_Plist;
 		return b;
 	}
 
@@ -796,7 +796,7 @@ internal partial class Module1
 
 	internal static unsafe std.km._Node* cge(std.cs.const_iterator* b)
 	{
-		return *(std.km._Node***)((nint)b + 4);
+		return (std.km._Node*)*(std.km._Node***)((nint)b + 4);
 	}
 
 	/// <summary>
@@ -804,13 +804,13 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe std.cl* cgf(std.eb* b, std.cl* d)
 	{
-		std.da* e = *(int*)((nint)b + 4);
+		std.da* e = (std.da*)*(int*)((nint)b + 4);
 		*(int*)d = 0;
 		if ((nuint)(nint)e > *(uint*)((nint)b + 8)) {
 			_invalid_parameter_noinfo();
 		}
-		*(int*)d = (std.eb* )b;
-		*(int*)((nint)d + 4) = e;
+		*(int*)d = (int)(std.eb* )b;
+		*(int*)((nint)d + 4) = (int)e;
 		return d;
 	}
 
@@ -819,13 +819,13 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe std.cl* cgg(std.eb* b, std.cl* d)
 	{
-		std.da* e = *(int*)((nint)b + 8);
+		std.da* e = (std.da*)*(int*)((nint)b + 8);
 		*(int*)d = 0;
 		if (*(uint*)((nint)b + 4) > (nuint)(nint)e) {
 			_invalid_parameter_noinfo();
 		}
-		*(int*)d = (std.eb* )b;
-		*(int*)((nint)d + 4) = e;
+		*(int*)d = (int)(std.eb* )b;
+		*(int*)((nint)d + 4) = (int)e;
 		return d;
 	}
 
@@ -862,8 +862,8 @@ internal partial class Module1
 			cli();
 		}
 		std.da* d = clk((std.hu* )b, _Capacity);
-		*(int*)((nint)b + 4) = d;
-		*(int*)((nint)b + 8) = d;
+		*(int*)((nint)b + 4) = (int)d;
+		*(int*)((nint)b + 8) = (int)d;
 		*(int*)((nint)b + 12) = (int)(_Capacity * 28 + (nint)d);
 		return true;
 	}
@@ -879,8 +879,8 @@ internal partial class Module1
 		uint h = *(uint*)((nint)b + 4);
 		std.da* e = null;
 		if (h != 0) {
-			e = *(int*)((nint)b + 8);
-			d = h;
+			e = (std.da*)*(int*)((nint)b + 8);
+			d = (std.da*)h;
 			if (d != e) {
 				do {
 					gam(d);
@@ -909,11 +909,11 @@ internal partial class Module1
 	internal static unsafe std.ci.ck* cgm(std.ci.ck* b, std.ki._Node* _Pnode, std.ci* _Plist)
 	{
 		*(int*)b = 0;
-		*(int*)((nint)b + 4) = (std.ki._Node* )_Pnode;
+		*(int*)((nint)b + 4) = (int)(std.ki._Node* )_Pnode;
 		if (_Plist == null) {
 			_invalid_parameter_noinfo();
 		}
-		*(int*)b = (std.ci* )_Plist;
+		*(int*)b = (int)(std.ci* )_Plist;
 		return b;
 	}
 
@@ -1067,7 +1067,7 @@ internal partial class Module1
             gac(d, _S, _N);
             // e is one past the last copied byte and is also stored at +64.
             sbyte* e = (sbyte*)((int)_N + (nint)d);
-			*(int*)((nint)b + 64) = e;
+			*(int*)((nint)b + 64) = (int)e;
 			// With bit 4 clear, gbx gets (d, d, e) and gca is left empty at e. With bit 4 set and
 			// bit 2 clear, gca covers [d, e) and gbx is set to d only if gbs was still null. Bit 1
 			// is set afterwards, which is what lets ccj and cci free or replace the block.
@@ -1083,8 +1083,8 @@ internal partial class Module1
 			}
 			*(int*)((nint)b + 72) = (*(int*)((nint)b + 72) | 1);
 		} else {
-			gbx((std.em* )b, 0, 0, 0);
-			gca((std.em* )b, 0, 0);
+			gbx((std.em* )b, null, null, null);
+			gca((std.em* )b, null, null);
 		}
 	}
 

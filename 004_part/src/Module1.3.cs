@@ -64,7 +64,7 @@ internal partial class Module1
 				*(int*)target = shared;
 				if (shared != 0)
 				{
-					InterlockedIncrement(shared + 4);
+					InterlockedIncrement((int*)(shared + 4));
 				}
 			}
 			constructed = true;
@@ -160,7 +160,7 @@ internal partial class Module1
 				*(int*)target = shared;
 				if (shared != 0)
 				{
-					InterlockedIncrement(shared + 4);
+					InterlockedIncrement((int*)(shared + 4));
 				}
 			}
 			constructed = true;

@@ -387,7 +387,7 @@ internal unsafe partial class Module1
             std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
             // Elements from the start up to the last-used pointer at +8 are destroyed before the
             // storage itself is freed.
-            eet(_Capacity, *(int*)((nint)_Self + 8), (std.hs*)_Self, _Tag);
+            eet((Tools.ga*)_Capacity, (Tools.ga*)*(int*)((nint)_Self + 8), (std.hs*)_Self, _Tag);
             delete((void*)(*(int*)_Pvector));
         }
         *(int*)_Pvector = 0;
@@ -489,7 +489,7 @@ internal unsafe partial class Module1
         if (_Capacity != 0)
         {
             std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
-            eez(_Capacity, *(int*)((nint)_Self + 8), (std.yn*)_Self, _Tag);
+            eez((Tools.fz*)_Capacity, (Tools.fz*)*(int*)((nint)_Self + 8), (std.yn*)_Self, _Tag);
             delete((void*)(*(int*)((nint)_Self + 4)));
         }
         *(int*)((nint)_Self + 4) = 0;
@@ -649,7 +649,7 @@ internal unsafe partial class Module1
         if (_Capacity != 0)
         {
             std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
-            eet(_Capacity, *(int*)((nint)_Self + 8), (std.hs*)_Self, _Tag);
+            eet((Tools.ga*)_Capacity, (Tools.ga*)*(int*)((nint)_Self + 8), (std.hs*)_Self, _Tag);
             delete((void*)(*(int*)((nint)_Self + 4)));
         }
         *(int*)((nint)_Self + 4) = 0;
@@ -883,7 +883,7 @@ internal unsafe partial class Module1
         if (_Capacity != 0)
         {
             std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
-            eez(_Capacity, *(int*)((nint)_Self + 8), (std.yn*)_Self, _Tag);
+            eez((Tools.fz*)_Capacity, (Tools.fz*)*(int*)((nint)_Self + 8), (std.yn*)_Self, _Tag);
             delete((void*)(*(int*)((nint)_Self + 4)));
         }
         *(int*)((nint)_Self + 4) = 0;
@@ -1094,7 +1094,7 @@ internal unsafe partial class Module1
         if (_Capacity != 0)
         {
             std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
-            eet(_Capacity, *(int*)((nint)_Self + 8), (std.hs*)_Self, _Tag);
+            eet((Tools.ga*)_Capacity, (Tools.ga*)*(int*)((nint)_Self + 8), (std.hs*)_Self, _Tag);
             delete((void*)(*(int*)((nint)_Self + 4)));
         }
         *(int*)((nint)_Self + 4) = 0;

@@ -17,7 +17,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void HandleReset(Tools.ee* handle)
   {
-    cfl((Tools.fu*)handle, null);
+    cfl((Tools.fu*)handle, (Tools.fu*)null);
   }
 
   internal static unsafe std.da* NodeKey(std.aee._Node* _Pnode)

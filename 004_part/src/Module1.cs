@@ -645,7 +645,7 @@ internal partial class Module1 {
                         *(int*)((byte*)b + (nint)64) = (int)gbu((std.em*)b);
                 }
 
-            gbx((std.em*)b, gbr((std.em*)b), gbs((std.em*)b), *(int*)((byte*)b + (nint)64));
+            gbx((std.em*)b, gbr((std.em*)b), gbs((std.em*)b), (sbyte*)*(int*)((byte*)b + (nint)64));
             result = gae(gbs((std.em*)b));
         } else
             {
