@@ -7,6 +7,7 @@
 //   Store.FromSetting()       Open(the file named by the environment setting NMDB_DATA).
 //                             Unset setting or missing file: InvalidOperationException / FileNotFoundException.
 //   int Version               the server version from the file (NMDB's is 620, DEF.CINEMA_SERVER_INTERFACE_VER).
+//   string Path               the full path of the file.
 //   BufferNames               the names of the shared buffers, in file order.
 //   BufferTypes(name)         the object types a buffer holds.
 //   Buffer(name)              copies of the stored objects of those types (file order); unknown name: KeyNotFoundException.
@@ -20,6 +21,7 @@
 //   Delete(id)                removes the object; false if there was none.
 //   Save()                    writes the file back; Create, Set and Delete call it on every change.
 // Objects handed in or out are copies, so a caller's changes reach the store only through Set.
+// An object's id is StoredObject.Id (property 1 in NMDB terms); Create and Set drop a property 1 in Props.
 //
 // File format (what is read is written back the same):
 //   <nmdb version="620">
@@ -151,6 +153,7 @@ namespace NMDBServer
             {
                 StoredObject o = obj.Clone();
                 o.Id = _nextId;
+                o.Props.Remove(1);
                 Add(o);
                 Save();
                 return o.Id;
@@ -167,6 +170,7 @@ namespace NMDBServer
                 if (replaceAll) o.Props.Clear();
                 foreach (var p in obj.Props)
                 {
+                    if (p.Key == 1) continue;
                     if (p.Value == null) o.Props.Remove(p.Key);
                     else o.Props[p.Key] = StoredObject.CloneValue(p.Value);
                 }
