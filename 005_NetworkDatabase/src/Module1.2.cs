@@ -1,4 +1,5 @@
 using System;
+using NetworkDatabase = NMDB;
 using System.Runtime.InteropServices;
 using System.Diagnostics;
 using System.Collections;

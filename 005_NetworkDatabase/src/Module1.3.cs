@@ -1,4 +1,5 @@
 using System;
+using NetworkDatabase = NMDB;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Security;

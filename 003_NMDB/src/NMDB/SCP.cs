@@ -15,6 +15,8 @@ namespace NMDB
 		ROLLBACK         = 0x040,
 		TRACE_CHANGE     = 0x080,
 		TRUNCATE_DEL     = 0x100,
-		NO_SET_CALLER    = 0x200
+		NO_SET_CALLER    = 0x200,
+		SCP_MULTISHOT    = 0x400,
+		SCP_ACK_AFTER_MULTISHOT = 0x800
 	};
 }

@@ -7,6 +7,7 @@ namespace NMDB
 	{
 		NONE = 0,
 		ASC,
-		DESC
+		DESC,
+		ASCENDING = ASC
 	}
 }

@@ -8,7 +8,7 @@ namespace NMDB
   /// operation. The defaults are an empty condition filter, SCP 0 and, where an int object type is
   /// given, a get filter built with no values.
   /// </summary>
-  public abstract class Server : IDisposable
+  public abstract partial class Server : IDisposable
   {
     public abstract unsafe CINEMA.ServerRemote* NativePtr { get; }
     public abstract unsafe void GetAp(void* ap);

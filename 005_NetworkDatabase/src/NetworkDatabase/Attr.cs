@@ -1,4 +1,4 @@
-namespace NetworkDatabase
+namespace NMDB
 {
     /// <summary>
     /// Empty base for managed attribute types.

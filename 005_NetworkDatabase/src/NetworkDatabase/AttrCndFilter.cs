@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.Serialization;
 
-namespace NetworkDatabase
+namespace NMDB
 {
     [Serializable]
     public partial class AttrCndFilter : NativeObject, ICloneable, ISerializable

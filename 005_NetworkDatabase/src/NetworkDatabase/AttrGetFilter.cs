@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 
-namespace NetworkDatabase
+namespace NMDB
 {
     [Serializable]
     public partial class AttrGetFilter : NativeObject, ICloneable, ISerializable

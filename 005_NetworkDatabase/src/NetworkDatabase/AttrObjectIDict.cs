@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Runtime.InteropServices;
 
-namespace NetworkDatabase
+namespace NMDB
 {
     /// <summary>
     /// Dictionary view over an AttrObject. Keys are int property ids, and a key of any other type

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.Serialization;
 
-namespace NetworkDatabase
+namespace NMDB
 {
     [Serializable]
     public partial class AttrVector : NativeObject, IList, ICloneable, ISerializable

@@ -1,4 +1,4 @@
-namespace NetworkDatabase
+namespace NMDB
 {
     /// <summary>
     /// Provides IEnumerator functionalities for the AttrVector instance

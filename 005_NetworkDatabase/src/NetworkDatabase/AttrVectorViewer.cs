@@ -1,4 +1,4 @@
-namespace NetworkDatabase
+namespace NMDB
 {
     /// <summary>
     /// Presents the AttrVector items as objects whose properties are defined at runtime

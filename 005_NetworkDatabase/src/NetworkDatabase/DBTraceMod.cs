@@ -1,6 +1,8 @@
-namespace NetworkDatabase
+using ServerCallProperty = NMDB.SCP;
+
+namespace NMDB
 {
-    public class DBTraceMod : DBTransaction
+    public partial class DBTraceMod : DBTransaction
     {
         unsafe private CINEMA.DBTraceMod* _pMod;
 

@@ -1,4 +1,4 @@
-namespace NetworkDatabase
+namespace NMDB
 {
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
     [System.Runtime.CompilerServices.NativeCppClass]

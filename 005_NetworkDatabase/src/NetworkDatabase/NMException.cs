@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 
-namespace NetworkDatabase
+namespace NMDB
 {
     [Serializable]
     public class NMException : Exception

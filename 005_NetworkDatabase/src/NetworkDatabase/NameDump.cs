@@ -1,6 +1,6 @@
-namespace NetworkDatabase
+namespace NMDB
 {
-    public class NameDump
+    public partial class NameDump
     {
         #region Constructor and Destructor
 

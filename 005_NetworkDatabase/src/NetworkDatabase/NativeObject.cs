@@ -1,6 +1,6 @@
 using System;
 
-namespace NetworkDatabase
+namespace NMDB
 {
     /// <summary>
     /// Base for wrappers of native attribute objects. Dispose(true) suppresses finalization, so

@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 
-namespace NetworkDatabase
+namespace NMDB
 {
     /// <summary>
     /// Stream-based attribute; subclasses expose the native object through NativePtr.

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace NetworkDatabase
+namespace NMDB
 {
     // Raw interface to server
     public partial class RemoteServer : Server

@@ -1,0 +1,10 @@
+using System.Runtime.CompilerServices;
+
+namespace Tools
+{
+    public partial class RefCountedHandle
+    {
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        private extern void FreeRefCount();
+    }
+}
