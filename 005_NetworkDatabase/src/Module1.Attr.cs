@@ -145,9 +145,20 @@ internal unsafe partial class Module1
         return sb.ToString();
     }
 
-    static int ParseInt(string s) { int r; int.TryParse(s.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out r); return r; }
-    static long ParseLong(string s) { long r; long.TryParse(s.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out r); return r; }
-    static double ParseDouble(string s) { double r; double.TryParse(s.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out r); return r; }
+    /// <summary>
+    /// The number a text begins with, as the C runtime reads it (leading blanks, a sign, digits and
+    /// for doubles a fraction and exponent); 0 when it begins with none.
+    /// </summary>
+    static double ParseNumber(string s, bool fraction)
+    {
+        Match m = Regex.Match(s, fraction ? @"^\s*[-+]?(\d+\.?\d*|\.\d+)([eE][-+]?\d+)?" : @"^\s*[-+]?\d+");
+        double r;
+        return m.Success && double.TryParse(m.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out r) ? r : 0;
+    }
+
+    static int ParseInt(string s) { return (int)Math.Max(int.MinValue, Math.Min(int.MaxValue, ParseNumber(s, false))); }
+    static long ParseLong(string s) { return (long)ParseNumber(s, false); }
+    static double ParseDouble(string s) { return ParseNumber(s, true); }
 
     /// <summary>
     /// Compares two strings in one SCM mode. NONE is ordinal; IGNORE ignores case; CAPITAL_FIRST and
