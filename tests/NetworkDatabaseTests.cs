@@ -40,6 +40,9 @@ public class NetworkDatabaseTests
         Assert.True(d.Contains(16));
         d.Remove(16);
         Assert.Equal("5{1=7, 17='x'}", o.ToString());
+        o[20] = Vec(1);
+        ((AttrVector)((AttrObject)o.Clone())[20]).push_back(2);
+        Assert.Equal("5{1=7, 17='x', 20=[1]}", o.ToString());
     }
 
     // Job 2: vectors, sorted insert and erase

@@ -53,11 +53,10 @@ internal unsafe partial class Module1
     internal static void ReleaseSlot(void* p) { destruct(p); delete(p); }
 
     /// <summary>
-    /// Copy: the target gets its own handle to a deep copy of the source state.
+    /// Copy into a fresh block: the target gets its own handle to a deep copy of the source state.
     /// </summary>
     internal static void CopySlot(void* b, void* d)
     {
-        destruct(b);
         *(long*)b = ((IntPtr)GCHandle.Alloc(CloneState(Target(d)))).ToInt64();
     }
 
@@ -94,7 +93,7 @@ internal unsafe partial class Module1
 
     internal static object CloneValue(object v)
     {
-        if (v is NMDB.AttrObject || v is NMDB.AttrVector || v is NMDB.AttrGetFilter || v is NMDB.AttrCndFilter) return ((ICloneable)v).Clone();
+        if (v is NMDB.Attribute a) return Adopt(NewSlot(CloneState(Target(a.NativePtr)), 8));
         if (v is byte[] b) return b.Clone();
         return v;
     }

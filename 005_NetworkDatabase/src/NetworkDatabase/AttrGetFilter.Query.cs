@@ -90,14 +90,6 @@ namespace NMDB
             }
         }
 
-        public unsafe IList<int> PropList
-        {
-            get
-            {
-                return Module1.Gf(_pGf).Props;
-            }
-        }
-
         public unsafe AttrGetFilter add_to_sortlist(int pt, SORT sort)
         {
             Module1.Gf(_pGf).SortList.Add(new KeyValuePair<int, SORT>(pt, sort));

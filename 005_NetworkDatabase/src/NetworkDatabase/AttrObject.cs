@@ -189,9 +189,7 @@ namespace NMDB
         /// </summary>
         public virtual unsafe object Clone()
         {
-            AttrObject o = new AttrObject();
-            Module1.CopySlot(o._pObj, _pObj);
-            return o;
+            return Module1.CloneValue(this);
         }
 
         [SpecialName]
