@@ -100,6 +100,7 @@ public class NetworkDatabaseTests
         AttrObject o = Obj(1, 16, "Router-12", 17, 40, 18, Vec(3, 4));
         Func<Func<AttrCndFilter, AttrCndFilter>, bool> t = f => f(new AttrCndFilter()).test_object(o);
         Assert.True(t(c => c[17].eq(40L)));
+        Assert.True(t(c => c[17].eq("40")));
         Assert.True(t(c => c[17].neq(41)));
         Assert.True(t(c => { c[17].ls(41); return c[17].ge(40); }));
         Assert.False(t(c => c[17].gt(40)));

@@ -557,7 +557,8 @@ internal unsafe partial class Module1
     static int Cmp(object v, object w) { return CompareValues(v, w, NativePredicate.PRED_TYPE.BEST_GUESS, SCM.NONE); }
 
     /// <summary>
-    /// The operators of NMDB.CT: EQ/NEQ/LS/LE/GT/GE compare, RG is the closed range Value..Value2,
+    /// The operators of NMDB.CT: EQ/NEQ/LS/LE/GT/GE compare (EQ also takes a text for the number it
+    /// spells), RG is the closed range Value..Value2,
     /// LK the pattern with % or * for any text and _ or ? for one character ignoring case, MCS the
     /// same pattern with case, MTCH the regular expression Value on the text, RMTCH the value's text
     /// as regular expression on Value, CONT a vector holding Value or a text holding it.
@@ -566,7 +567,7 @@ internal unsafe partial class Module1
     {
         switch (c.Op)
         {
-            case CT.EQ: return ValuesEqual(v, c.Value) || (TypeRank(v) != TypeRank(c.Value) && Cmp(v, c.Value) == 0 && Str(v) == Str(c.Value));
+            case CT.EQ: return ValuesEqual(v, c.Value) || ((v is string) != (c.Value is string) && Str(v) == Str(c.Value));
             case CT.NEQ: c = new CndData { Op = CT.EQ, Value = c.Value }; return !Meets(c, v);
             case CT.LS: return Cmp(v, c.Value) < 0;
             case CT.LE: return Cmp(v, c.Value) <= 0;
