@@ -3,10 +3,9 @@ using System.Runtime.InteropServices;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using CytaRen;
 using Tools;
 #pragma warning disable CS0168
-namespace SharedBufferAdapters
+namespace NMDB
 {
     public abstract partial class AddressReservationSharedBuffer:SBAddressReservation
     {
@@ -94,18 +93,18 @@ namespace SharedBufferAdapters
         /// </summary>
         public override ISBIndex create_index(int pt) 
         {
-            return create_index(pt, SORT.CSA, false, SCM.MERGE);
+            return create_index(pt, SORT.ASC, false, SCM.NONE);
         }
         public override ISBIndex create_index(int pt, SORT so) 
         {
-            return create_index(pt, so, false, SCM.MERGE);
+            return create_index(pt, so, false, SCM.NONE);
         }
         /// <summary>
         /// U1 marshals this bool as one byte to native code.
         /// </summary>
         public override ISBIndex create_index(int pt, SORT so, [MarshalAs(UnmanagedType.U1)] bool use_string_sort) 
         {
-            return create_index(pt, so, use_string_sort, SCM.MERGE);
+            return create_index(pt, so, use_string_sort, SCM.NONE);
         }
         public override IEnumerator GetEnumerator() 
         {

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace SharedBufferAdapters
+namespace NMDB
 {
 	public abstract class ArchiveView : IDisposable
 	{

@@ -1,5 +1,5 @@
 using System;
-namespace SharedBufferAdapters {
+namespace NMDB {
 	using System.Runtime.InteropServices;
 	#pragma warning disable 1591
 
@@ -132,13 +132,13 @@ namespace SharedBufferAdapters {
 		{
 			// Defaults are case-insensitive sort, no string sort and IND_CREATE mode. Changing
 			// them alters every caller of the short overloads.
-			return create_index ( pt , SORT.SORT_INSENS , false , SCM.IND_CREATE );
+			return create_index ( pt , SORT.ASC , false , SCM.NONE );
 		}
 
 		/// <merfrom cref="SBAuthentication.create_index(Int32,SORT)"/>
 		public override ISBIndex create_index ( Int32 pt , SORT so )
 		{
-			return create_index ( pt , so , false , SCM.IND_CREATE );
+			return create_index ( pt , so , false , SCM.NONE );
 		}
 
 		/// <merfrom cref="SBAuthentication.create_index(Int32,SORT,Boolean)"/>
@@ -146,7 +146,7 @@ namespace SharedBufferAdapters {
 				[MarshalAs(UnmanagedType.U1)] bool use_string_sort )
 		{
 			// use_string_sort passes through unchanged, and only the mode defaults to IND_CREATE.
-			return create_index ( pt , so , use_string_sort , SCM.IND_CREATE );
+			return create_index ( pt , so , use_string_sort , SCM.NONE );
 		}
 
 		/// <merfrom cref="System.Collections.IEnumerable.GetEnumerator()"/>

@@ -2,7 +2,7 @@ using System.Collections;
 
 #pragma warning disable 0162
 
-namespace SharedBufferAdapters
+namespace NMDB
 {
 public abstract partial class BoolBufferAdapter: SBGlobalBool
 {
@@ -44,9 +44,9 @@ public abstract partial class BoolBufferAdapter: SBGlobalBool
   /// <summary>
   /// Defaults: ascending order, no string sort, SCM.Default.
   /// </summary>
-  public override ISBIndex create_index( int pt ) { return create_index( pt, SORT.SO_ASC, false, SCM.Default ); }
-  public override ISBIndex create_index( int pt, SORT so ) { return create_index( pt, so, false, SCM.Default ); }
-  public override ISBIndex create_index( int pt, SORT so, bool use_string_sort ) { return create_index( pt, so, use_string_sort, SCM.Default ); }
+  public override ISBIndex create_index( int pt ) { return create_index( pt, SORT.ASC, false, SCM.NONE ); }
+  public override ISBIndex create_index( int pt, SORT so ) { return create_index( pt, so, false, SCM.NONE ); }
+  public override ISBIndex create_index( int pt, SORT so, bool use_string_sort ) { return create_index( pt, so, use_string_sort, SCM.NONE ); }
   public override IEnumerator GetEnumerator() { return new SBEnumerator( this ); }
   /// <summary>
   /// Native memory is freed before the base class runs, and the same flag is passed on, so explicit

@@ -7,7 +7,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-namespace SharedBufferAdapters {
+namespace NMDB {
 
 
 	//=========================================================================================

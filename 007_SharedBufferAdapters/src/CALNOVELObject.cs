@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 
-namespace SharedBufferAdapters {
+namespace NMDB {
 	/// <summary>
 	/// CinemaSBNotify_data_s を、Managed アプリケーションから使えるように
 	/// 拡張するクラスです。
@@ -122,15 +122,15 @@ namespace SharedBufferAdapters {
 		public override ISBIndex create_index(int pt) {
 			// Unless the caller says otherwise, an index sorts ascending, does not use string
 			// sorting and uses SCM.KEEP.
-			return create_index(pt, SORT.UP, false, SCM.KEEP);
+			return create_index(pt, SORT.ASC, false, SCM.NONE);
 		}
 		/// <summary>Implements <see cref="SharedBufferBaseImpl.create_index(int,SORT)" />.</summary>
 		public override ISBIndex create_index(int pt, SORT so) {
-			return create_index(pt, so, false, SCM.KEEP);
+			return create_index(pt, so, false, SCM.NONE);
 		}
 		/// <summary>Implements <see cref="SharedBufferBaseImpl.create_index(int,SORT,bool)" />.</summary>
 		public override ISBIndex create_index(int pt, SORT so, bool use_string_sort) {
-			return create_index(pt, so, use_string_sort, SCM.KEEP);
+			return create_index(pt, so, use_string_sort, SCM.NONE);
 		}
 		/// <summary>Implements <see cref="System.Collections.IEnumerable.GetEnumerator" />.</summary>
 		public override IEnumerator GetEnumerator() {
@@ -261,15 +261,15 @@ namespace SharedBufferAdapters {
 		}
 		/// <summary>Implements <see cref="ISBIndexBaseImpl.create_index(int)" />.</summary>
 		public override ISBIndex create_index(int pt) {
-			return create_index(pt, SORT.UP, false, SCM.KEEP);
+			return create_index(pt, SORT.ASC, false, SCM.NONE);
 		}
 		/// <summary>Implements <see cref="ISBIndexBaseImpl.create_index(int,SORT)" />.</summary>
 		public override ISBIndex create_index(int pt, SORT so) {
-			return create_index(pt, so, false, SCM.KEEP);
+			return create_index(pt, so, false, SCM.NONE);
 		}
 		/// <summary>Implements <see cref="ISBIndexBaseImpl.create_index(int,SORT,bool)" />.</summary>
 		public override ISBIndex create_index(int pt, SORT so, bool use_string_sort) {
-			return create_index(pt, so, use_string_sort, SCM.KEEP);
+			return create_index(pt, so, use_string_sort, SCM.NONE);
 		}
 		/// <summary>Implements <see cref="System.Collections.IEnumerable.GetEnumerator" />.</summary>
 		public override IEnumerator GetEnumerator() {

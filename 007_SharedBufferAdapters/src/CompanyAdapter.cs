@@ -1,6 +1,6 @@
 using Tools;
 
-namespace SharedBufferAdapters
+namespace NMDB
 {
 
 public abstract partial class CompanyAdapter : SBErmCompany{

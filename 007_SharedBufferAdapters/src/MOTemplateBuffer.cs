@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Tools;
 
-namespace SharedBufferAdapters {
+namespace NMDB {
 public abstract unsafe partial class MOTemplateBuffer : SBMOTemplate
 {
  /// <summary>
@@ -70,11 +70,11 @@ public abstract unsafe partial class MOTemplateBuffer : SBMOTemplate
   public override AttrVector get_next_objects(object pre_id, int count, AttrGetFilter gf) { return get_next_objects(pre_id, count, gf,  null); }
 
   /// @copydoc nmdb::shmem::sb::base::create_index(int)
-  public override ISBIndex create_index(int pt) { return create_index(pt,  SORT.SORT_ASC, false,  SCM.CREATE_NEW); }
+  public override ISBIndex create_index(int pt) { return create_index(pt,  SORT.ASC, false,  SCM.NONE); }
   /// @copydoc nmdb::shmem::sb::base::create_index(int,nmdb::shmem::sb::base::sort_order)
-  public override ISBIndex create_index(int pt, SORT so) { return create_index(pt, so, false,  SCM.CREATE_NEW); }
+  public override ISBIndex create_index(int pt, SORT so) { return create_index(pt, so, false,  SCM.NONE); }
   /// @copydoc nmdb::shmem::sb::base::create_index(int,nmdb::shmem::sb::base::sort_order,bool)
-  public override ISBIndex create_index(int pt, SORT so, [MarshalAs(UnmanagedType.U1)] bool use_string_sort) { return create_index(pt, so, use_string_sort,  SCM.CREATE_NEW); }
+  public override ISBIndex create_index(int pt, SORT so, [MarshalAs(UnmanagedType.U1)] bool use_string_sort) { return create_index(pt, so, use_string_sort,  SCM.NONE); }
 
   /// <summary>Get object enumerator</summary>
   /// @copydoc nmdb::shmem::sb::iterator::iterator(nmdb::shmem::sb::iface::IBase *)

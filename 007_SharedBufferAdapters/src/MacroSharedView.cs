@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Runtime.InteropServices;
 
-namespace SharedBufferAdapters
+namespace NMDB
 {
     public abstract partial class MacroSharedView : SBClMacro
     {
@@ -46,9 +46,9 @@ namespace SharedBufferAdapters
 		/// <summary>
 		/// Omitted index options become ascending order, no string sort and SCM.ALL.
 		/// </summary>
-		public override ISBIndex create_index(int pt) { return create_index(pt, SORT.ASC, false, SCM.ALL); }
-		public override ISBIndex create_index(int pt, SORT so) { return create_index(pt, so, false, SCM.ALL); }
-		public override ISBIndex create_index(int pt,SORT so, [MarshalAs(UnmanagedType.U1)]bool use_string_sort) { return create_index(pt, so, use_string_sort, SCM.ALL); }
+		public override ISBIndex create_index(int pt) { return create_index(pt, SORT.ASC, false, SCM.NONE); }
+		public override ISBIndex create_index(int pt, SORT so) { return create_index(pt, so, false, SCM.NONE); }
+		public override ISBIndex create_index(int pt,SORT so, [MarshalAs(UnmanagedType.U1)]bool use_string_sort) { return create_index(pt, so, use_string_sort, SCM.NONE); }
 
 		public override IEnumerator GetEnumerator() { return new SBEnumerator(this); }
 

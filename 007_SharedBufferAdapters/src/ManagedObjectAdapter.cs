@@ -2,7 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Tools;
 
-namespace SharedBufferAdapters {
+namespace NMDB {
 	public abstract partial class ManagedObjectAdapter : SBClManagedObject {
 
 		private readonly Dictionary<int, RefCountedObject> _ncmap;
@@ -93,15 +93,15 @@ namespace SharedBufferAdapters {
 
 		public override ISBIndex create_index(int pt) {
 			// The default index sorts ascending, without string sort, using SCM.LIST.
-			return create_index(pt, SORT.ASC, false, SCM.LIST);
+			return create_index(pt, SORT.ASC, false, SCM.NONE);
 		}
 
 		public override ISBIndex create_index(int pt, SORT so) {
-			return create_index(pt, so, false, SCM.LIST);
+			return create_index(pt, so, false, SCM.NONE);
 		}
 
 		public override ISBIndex create_index(int pt, SORT so, bool use_string_sort) {
-			return create_index(pt, so, use_string_sort, SCM.LIST);
+			return create_index(pt, so, use_string_sort, SCM.NONE);
 		}
 
 		public override IEnumerator GetEnumerator() {

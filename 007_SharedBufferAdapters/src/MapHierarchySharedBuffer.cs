@@ -3,9 +3,8 @@ using System.Collections;  // for IEnumerator
 using System.Runtime.InteropServices;  // for C++ declarations
 using System.Windows.Forms;
 using Tools;
-using SharedBufferBindings;
 
-namespace SharedBufferAdapters
+namespace NMDB
 {
 
 	public abstract partial class MapHierarchySharedBuffer: SBMapHierarchy
@@ -57,9 +56,9 @@ namespace SharedBufferAdapters
 		/// <summary>
 		/// Defaults: ascending order, no string sort, SCM.Hybrid.
 		/// </summary>
-		public override ISBIndex create_index (int pt) { return create_index (pt, SORT.ASC, false, SCM.Hybrid); }
-		public override ISBIndex create_index (int pt, SORT so) { return create_index (pt, so, false, SCM.Hybrid); }
-		public override ISBIndex create_index (int pt, SORT so, bool use_string_sort) { return create_index (pt, so, use_string_sort, SCM.Hybrid); }
+		public override ISBIndex create_index (int pt) { return create_index (pt, SORT.ASC, false, SCM.NONE); }
+		public override ISBIndex create_index (int pt, SORT so) { return create_index (pt, so, false, SCM.NONE); }
+		public override ISBIndex create_index (int pt, SORT so, bool use_string_sort) { return create_index (pt, so, use_string_sort, SCM.NONE); }
 
 		/// <summary>
 		/// Each call returns a new enumerator, so separate loops keep separate positions.

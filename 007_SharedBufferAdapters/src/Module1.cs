@@ -1,3 +1,4 @@
+using SharedBufferAdapters = NMDB;
 using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Tools;
 
-namespace SharedBufferAdapters
+namespace NMDB
 {
     public abstract unsafe partial class ProfileSharedBuffer : SBProfile
     {
@@ -103,17 +103,17 @@ namespace SharedBufferAdapters
         {
             // The one-argument form sorts descending, not ascending, with string sorting off and
             // SCM.SORT_CUR; pass SORT explicitly for any other order.
-            return create_index(pt, SORT.SORT_DESC, false, SCM.SORT_CUR);
+            return create_index(pt, SORT.DESC, false, SCM.NONE);
         }
 
         public override ISBIndex create_index(int pt, SORT so)
         {
-            return create_index(pt, so, false, SCM.SORT_CUR);
+            return create_index(pt, so, false, SCM.NONE);
         }
 
         public override ISBIndex create_index(int pt, SORT so, bool use_string_sort)
         {
-            return create_index(pt, so, use_string_sort, SCM.SORT_CUR);
+            return create_index(pt, so, use_string_sort, SCM.NONE);
         }
 
         public override System.Collections.IEnumerator GetEnumerator()

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Tools;
 
-namespace SharedBufferAdapters
+namespace NMDB
 {
 	/// <summary>
 	/// Base implementation of a provisioning config whose convenience overloads forward to the full overloads
@@ -48,9 +48,9 @@ namespace SharedBufferAdapters
 		/// Index defaults are ascending order, no string sort and SCM.ALL, filled in from the
 		/// right.
 		/// </summary>
-		public override ISBIndex create_index(int pt) { return create_index(pt, SORT.ASC, false, SCM.ALL); }
-		public override ISBIndex create_index(int pt, SORT so) { return create_index(pt, so, false, SCM.ALL); }
-		public override ISBIndex	create_index(int pt, SORT so, [MarshalAs(UnmanagedType.U1)] bool use_string_sort) { return create_index(pt, so, use_string_sort, SCM.ALL); }
+		public override ISBIndex create_index(int pt) { return create_index(pt, SORT.ASC, false, SCM.NONE); }
+		public override ISBIndex create_index(int pt, SORT so) { return create_index(pt, so, false, SCM.NONE); }
+		public override ISBIndex	create_index(int pt, SORT so, [MarshalAs(UnmanagedType.U1)] bool use_string_sort) { return create_index(pt, so, use_string_sort, SCM.NONE); }
 
 		public override IEnumerator GetEnumerator()
 		{

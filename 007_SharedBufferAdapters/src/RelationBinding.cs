@@ -1,4 +1,4 @@
-namespace SharedBufferAdapters
+namespace NMDB
 {
     using System.Collections;
     using System.Collections.Generic;
@@ -119,17 +119,17 @@ namespace SharedBufferAdapters
         /// </summary>
         public override ISBIndex create_index(int pt)
         {
-            return create_index(pt, SORT.ASC, false, SCM.KMP);
+            return create_index(pt, SORT.ASC, false, SCM.NONE);
         }
 
         public override ISBIndex create_index(int pt, SORT so)
         {
-            return create_index(pt, so, false, SCM.KMP);
+            return create_index(pt, so, false, SCM.NONE);
         }
 
         public override ISBIndex create_index(int pt, SORT so, [MarshalAs(UnmanagedType.U1)] bool use_string_sort)
         {
-            return create_index(pt, so, use_string_sort, SCM.KMP);
+            return create_index(pt, so, use_string_sort, SCM.NONE);
         }
 
         /// <summary>

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Collections;
 using System.Collections.Generic;
 using System.Threading;
-namespace SharedBufferAdapters {
+namespace NMDB {
 	public abstract partial class SBDataView : IBindingListView, ISBNotify {
 		//--------------------------------
 		//---- Constructor

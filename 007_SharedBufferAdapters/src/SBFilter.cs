@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace SharedBufferAdapters
+namespace NMDB
 {
 	public abstract partial class SBFilter : SharedBuffer
 	{
@@ -59,7 +59,7 @@ namespace SharedBufferAdapters
 
 		public abstract void rem_nc(ISBNotify nc);
 
-		public abstract int Size();
+		public abstract int size();
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public abstract bool empty();
@@ -102,7 +102,7 @@ namespace SharedBufferAdapters
 
 		public abstract AttrVector get_ids();
 
-		public abstract void Sync();
+		public abstract void sync();
 
 		public abstract SharedBuffer create_filter(AttrCndFilter cnd);
 
@@ -118,6 +118,6 @@ namespace SharedBufferAdapters
 		/// </summary>
 		public abstract ISBIndex create_index(int pt, SORT so, [MarshalAs(UnmanagedType.U1)] bool use_string_sort);
 
-		public abstract ISBIndex create_index(int pt, SORT so, [MarshalAs(UnmanagedType.U1)] bool use_string_sort, StringCaseMode string_sort_case_mode);
+		public abstract ISBIndex create_index(int pt, SORT so, [MarshalAs(UnmanagedType.U1)] bool use_string_sort, SCM string_sort_case_mode);
 	}
 }

@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 
-namespace SharedBufferAdapters
+namespace NMDB
 {
 	public abstract class SBGeneric : SharedBuffer
 	{
@@ -45,7 +45,7 @@ namespace SharedBufferAdapters
 		public abstract void add_nc(ISBNotify nc, SBNMode mode);
 		public abstract void add_nc(ISBNotify nc, SBNMode mode, AttrGetFilter gf);
 		public abstract void rem_nc(ISBNotify nc);
-		public abstract int Size();
+		public abstract int size();
 		public abstract bool empty();
 		
 #region get_xxx
@@ -76,7 +76,7 @@ namespace SharedBufferAdapters
 #endregion
 
 		public abstract AttrVector get_ids();
-		public abstract void Synchronize();
+		public abstract void sync();
 
 		/* Create a filtered buffer, sharing the same shared buffer with filter. */
 		public abstract SharedBuffer                     create_filter (AttrCndFilter cnd);
@@ -86,7 +86,7 @@ namespace SharedBufferAdapters
 		public abstract ISBIndex create_index (int pt);
 		public abstract ISBIndex create_index (int pt, SORT so);
 		public abstract ISBIndex create_index (int pt, SORT so, bool use_string_sort);
-		public abstract ISBIndex create_index (int pt, SORT so, bool use_string_sort, StringCaseMode string_sort_case_mode);
+		public abstract ISBIndex create_index (int pt, SORT so, bool use_string_sort, SCM string_sort_case_mode);
 
 		public abstract IEnumerator GetEnumerator();
 

@@ -1,9 +1,9 @@
 using System;
 using System.Collections;
-using SharedBufferAdapters.NATIVE;
+using NMDB.NATIVE;
 
 
-namespace SharedBufferAdapters
+namespace NMDB
 {
 
 	public abstract partial class SBIndex : ISBIndex
@@ -80,9 +80,9 @@ namespace SharedBufferAdapters
 
 		public abstract ISBIndex create_index(int pt, SORT so, bool use_string_sort);
 
-		public abstract ISBIndex create_index(int pt, SORT so, bool use_string_sort, StringCaseMode string_sort_case_mode);
+		public abstract ISBIndex create_index(int pt, SORT so, bool use_string_sort, SCM string_sort_case_mode);
 
-		public abstract void sort_to(int pt, SORT so, bool use_string_sort, StringCaseMode string_sort_case_mode);
+		public abstract void sort_to(int pt, SORT so, bool use_string_sort, SCM string_sort_case_mode);
 
 		public abstract int object_pos(object id);
 
@@ -162,17 +162,17 @@ namespace SharedBufferAdapters
 	/// </summary>
 	public static SBIndex create(SharedBuffer sb, int pt)
 	{
-		return SBIndex.create(sb, pt, SORT.ASC, false, StringCaseMode.SCM_CASE_SENSITIVE);
+		return SBIndex.create(sb, pt, SORT.ASC, false, SCM.NONE);
 	}
 
 	public static SBIndex create(SharedBuffer sb, int pt, SORT so)
 	{
-		return SBIndex.create(sb, pt, so, false, StringCaseMode.SCM_CASE_SENSITIVE);
+		return SBIndex.create(sb, pt, so, false, SCM.NONE);
 	}
 
 	public static SBIndex create(SharedBuffer sb, int pt, SORT so, bool use_string_sort)
 	{
-		return SBIndex.create(sb, pt, so, use_string_sort, StringCaseMode.SCM_CASE_SENSITIVE);
+		return SBIndex.create(sb, pt, so, use_string_sort, SCM.NONE);
 	}
 
 
@@ -182,17 +182,17 @@ namespace SharedBufferAdapters
 	/// </summary>
 	public virtual void sort_to(int pt)
 	{
-		this.sort_to(pt, SORT.ASC, false, StringCaseMode.SCM_CASE_SENSITIVE);
+		this.sort_to(pt, SORT.ASC, false, SCM.NONE);
 	}
 
 	public virtual void sort_to(int pt, SORT so)
 	{
-		this.sort_to(pt, so, false, StringCaseMode.SCM_CASE_SENSITIVE);
+		this.sort_to(pt, so, false, SCM.NONE);
 	}
 
 	public virtual void sort_to(int pt, SORT so, bool use_string_sort)
 	{
-		this.sort_to(pt, so, use_string_sort, StringCaseMode.SCM_CASE_SENSITIVE);
+		this.sort_to(pt, so, use_string_sort, SCM.NONE);
 	}
 
 	public SBIndex()

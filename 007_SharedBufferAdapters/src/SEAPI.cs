@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace SharedBufferAdapters
+namespace NMDB
 {
 	/// <summary>
 	/// Summary description for SBNode.

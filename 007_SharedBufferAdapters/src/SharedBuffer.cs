@@ -3,7 +3,7 @@ using System.Collections;
 using System.Reflection;
 using System.Runtime.InteropServices;
 
-namespace SharedBufferAdapters
+namespace NMDB
 {
 	/// <summary>
 	/// Summary description for SharedObjectIndex.
@@ -110,7 +110,7 @@ namespace SharedBufferAdapters
 		/// <summary>
 		/// method: push_sort
 		/// </summary>
-		public abstract void push_sort(int pt, SORT so, SharedBufferAdapters.NATIVE.SORT st);
+		public abstract void push_sort(int pt, SORT so, NMDB.NATIVE.SORT st);
 
 		/// <summary>
 		/// method: reset_sort

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Collections;
 
-namespace SharedBufferAdapters
+namespace NMDB
 {
     /// <summary>
     /// Read-only list over an index: reads go to size, object_at and object_pos, and every mutating

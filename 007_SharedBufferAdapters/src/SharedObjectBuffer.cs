@@ -1,9 +1,9 @@
 using System;
 using System.Collections;
-using SharedBufferAdapters.NATIVE;
+using NMDB.NATIVE;
 
 
-namespace SharedBufferAdapters
+namespace NMDB
 {
 
 	/// <summary>
@@ -126,7 +126,7 @@ namespace SharedBufferAdapters
 
 		public abstract ISBIndex create_index(int pt, SORT so, bool use_string_sort);
 
-		public abstract ISBIndex create_index(int pt, SORT so, bool use_string_sort, StringCaseMode string_sort_case_mode);
+		public abstract ISBIndex create_index(int pt, SORT so, bool use_string_sort, SCM string_sort_case_mode);
 
 	/// <summary>
 	/// Public on an abstract type, so it is reachable only through subclass constructors.

@@ -1,4 +1,4 @@
-namespace SharedBufferAdapters
+namespace NMDB
 {
 	public abstract class TaskData : System.IDisposable
 	{

@@ -1,6 +1,6 @@
 using System.Runtime.InteropServices;
 
-namespace SharedBufferAdapters
+namespace NMDB
 {
 	public partial class TaskDataImpl : TaskData
 	{

@@ -1,3 +1,4 @@
+using SharedBufferAdapters = NMDB;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using NMDB;
 using Tools;
 
-namespace SharedBufferAdapters
+namespace NMDB
 {
   public unsafe abstract partial class TreeServerCache : SBTopTree {
 
@@ -54,9 +54,9 @@ namespace SharedBufferAdapters
     /// Index creation defaults to ascending order, no string sort and SCM.OR, so behaviour changes
     /// if these defaults change.
     /// </summary>
-    public override ISBIndex create_index(int pt) { return create_index(pt, SORT.ASC, false, SCM.OR); }
-    public override ISBIndex create_index(int pt, SORT so) { return create_index(pt, so, false, SCM.OR); }
-    public override ISBIndex create_index(int pt, SORT so, Boolean use_string_sort) { return create_index(pt, so, use_string_sort, SCM.OR); }
+    public override ISBIndex create_index(int pt) { return create_index(pt, SORT.ASC, false, SCM.NONE); }
+    public override ISBIndex create_index(int pt, SORT so) { return create_index(pt, so, false, SCM.NONE); }
+    public override ISBIndex create_index(int pt, SORT so, Boolean use_string_sort) { return create_index(pt, so, use_string_sort, SCM.NONE); }
 
     /// <summary>
     /// Each call returns a new enumerator over this instance, so separate enumerations do not share

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Collections;
 
-namespace SharedBufferAdapters
+namespace NMDB
 {
 /// <summary>
 /// Every member except the disposal pair is abstract, so a subclass must supply the whole buffer
@@ -71,7 +71,7 @@ public abstract ISBIndex create_index(int pt);
 public abstract ISBIndex create_index(int pt, SORT so);
 public abstract ISBIndex create_index(int pt, SORT so, bool use_string_sort);
 public abstract ISBIndex create_index(int pt, SORT so, bool use_string_sort,
-                                      StringSortCaseMode string_sort_case_mode);
+                                      SCM string_sort_case_mode);
 
 public abstract IEnumerator GetEnumerator();
 /************************************************************************/
@@ -165,7 +165,7 @@ public abstract ISBIndex create_index(int pt);
 public abstract ISBIndex create_index(int pt, SORT so);
 public abstract ISBIndex create_index(int pt, SORT so, bool use_string_sort);
 public abstract ISBIndex create_index(int pt, SORT so, bool use_string_sort,
-                                      StringSortCaseMode string_sort_case_mode);
+                                      SCM string_sort_case_mode);
 
 /// <summary>
 /// Count, CopyTo, SyncRoot and the indexer group below are abstract too. Each index subclass

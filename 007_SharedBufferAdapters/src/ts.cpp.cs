@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace SharedBufferAdapters
+namespace NMDB
 {
 	public abstract partial class GenericSharedBuffer : SBGeneric
 	{
@@ -101,17 +101,17 @@ namespace SharedBufferAdapters
 		{ 
 			// Short forms default to ascending order, no string sort and SCM.NO_COPY_MEM, then
 			// forward to the four-argument create_index.
-			return create_index(pt, SORT.SO_ASCEND, false, SCM.NO_COPY_MEM);
+			return create_index(pt, SORT.ASC, false, SCM.NONE);
 		}
 
 		public override ISBIndex create_index(int pt, SORT so)
 		{
-			return create_index(pt, so, false, SCM.NO_COPY_MEM);
+			return create_index(pt, so, false, SCM.NONE);
 		}
 
 		public override ISBIndex create_index(int pt, SORT so, bool use_string_sort)
 		{
-			return create_index(pt, so, use_string_sort, SCM.NO_COPY_MEM);
+			return create_index(pt, so, use_string_sort, SCM.NONE);
 		}
 
 		public override System.Collections.IEnumerator GetEnumerator()
@@ -230,17 +230,17 @@ namespace SharedBufferAdapters
 
 		public override ISBIndex create_index(int pt)
 		{ 
-			return create_index(pt, SORT.SO_ASCEND, false, SCM.NO_COPY_MEM);
+			return create_index(pt, SORT.ASC, false, SCM.NONE);
 		}
 
 		public override ISBIndex create_index(int pt, SORT so)
 		{
-			return create_index(pt, so, false, SCM.NO_COPY_MEM);
+			return create_index(pt, so, false, SCM.NONE);
 		}
 
 		public override ISBIndex create_index(int pt, SORT so, bool use_string_sort)
 		{
-			return create_index(pt, so, use_string_sort, SCM.NO_COPY_MEM);
+			return create_index(pt, so, use_string_sort, SCM.NONE);
 		}
 
 		public override System.Collections.IEnumerator GetEnumerator()
@@ -355,17 +355,17 @@ namespace SharedBufferAdapters
 
 		public override ISBIndex create_index(int pt)
 		{ 
-			return create_index(pt, SORT.SO_ASCEND, false, SCM.NO_COPY_MEM);
+			return create_index(pt, SORT.ASC, false, SCM.NONE);
 		}
 
 		public override ISBIndex create_index(int pt, SORT so)
 		{ 
-			return create_index(pt, so, false, SCM.NO_COPY_MEM);
+			return create_index(pt, so, false, SCM.NONE);
 		}
 
 		public override ISBIndex create_index(int pt, SORT so, bool use_string_sort)
 		{ 
-			return create_index(pt, so, use_string_sort, SCM.NO_COPY_MEM);
+			return create_index(pt, so, use_string_sort, SCM.NONE);
 		}
 
 		public override System.Collections.IEnumerator GetEnumerator()
@@ -663,17 +663,17 @@ namespace SharedBufferAdapters
 
 		public override ISBIndex create_index(int pt)
 		{ 
-			return create_index(pt, SORT.SO_ASCEND, false, SCM.NO_COPY_MEM);
+			return create_index(pt, SORT.ASC, false, SCM.NONE);
 		}
 
 		public override ISBIndex create_index(int pt, SORT so)
 		{ 
-			return create_index(pt, so, false, SCM.NO_COPY_MEM);
+			return create_index(pt, so, false, SCM.NONE);
 		}
 
 		public override ISBIndex create_index(int pt, SORT so, bool use_string_sort)
 		{ 
-			return create_index(pt, so, use_string_sort, SCM.NO_COPY_MEM);
+			return create_index(pt, so, use_string_sort, SCM.NONE);
 		}
 
 		public override System.Collections.IEnumerator GetEnumerator()
@@ -787,17 +787,17 @@ namespace SharedBufferAdapters
 
 		public override ISBIndex create_index(int pt)
 		{ 
-			return create_index(pt, SORT.SO_ASCEND, false, SCM.NO_COPY_MEM);
+			return create_index(pt, SORT.ASC, false, SCM.NONE);
 		}
 
 		public override ISBIndex create_index(int pt, SORT so)
 		{ 
-			return create_index(pt, so, false, SCM.NO_COPY_MEM);
+			return create_index(pt, so, false, SCM.NONE);
 		}
 
 		public override ISBIndex create_index(int pt, SORT so, bool use_string_sort)
 		{ 
-			return create_index(pt, so, use_string_sort, SCM.NO_COPY_MEM);
+			return create_index(pt, so, use_string_sort, SCM.NONE);
 		}
 
 		public override System.Collections.IEnumerator GetEnumerator()
