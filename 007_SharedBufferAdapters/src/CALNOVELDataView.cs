@@ -285,6 +285,10 @@ namespace NMDB {
 			_pre = pre;
 			_post = post;
 			}
+		public void Do(AttrObject obj, object user_data) {
+			int pt = (int)user_data;
+			obj[pt] = _pre + obj[pt] + _post;
+			}
 		}
 
 	//------------------------------------------------------------
@@ -292,6 +296,10 @@ namespace NMDB {
 		private SBDataView.TransformPropHandler _h;
 		public TransProp(SBDataView.TransformPropHandler h) {
 			_h = h;
+			}
+		public void Do(AttrObject obj, object user_data) {
+			int pt = (int)user_data;
+			obj[pt] = _h(obj[pt]);
 			}
 		}
 

@@ -83,13 +83,14 @@ namespace ARCHIVE
 {
     public struct TaskData { }
 }
-    internal struct cj { } internal struct er { } internal struct ew { } internal struct fb { }
-    internal struct fn { } internal struct gl { } internal struct gr { } internal struct gs { }
-    internal struct gt { } internal struct gu { } internal struct gv { } internal struct gw { }
-    internal struct ha { } internal struct hh { } internal struct hi { } internal struct hj { }
-    internal struct hp { } internal struct hq { } internal struct hs { } internal struct ib { }
-    internal struct ie { } internal struct py { } internal struct pz { } internal struct qa { }
-    internal struct qb { } internal struct FHandleSlot { } internal struct GCHandleHolder { }
-    internal struct HandleValueSlot { } internal struct SmallBuffer32 { } internal struct _variant_t { }
-    internal struct _bstr_t { public struct Data_t { } } internal struct tagVARIANT { }
+internal struct cj { } internal struct er { } internal struct ew { } internal struct fb { }
+internal struct fn { } internal struct gl { } internal struct gr { } internal struct gs { }
+internal struct gt { } internal struct gu { } internal struct gv { } internal struct gw { }
+internal struct ha { } internal struct hh { } internal struct hi { } internal struct hj { }
+internal struct hp { } internal struct hq { } internal struct hs { } internal struct ib { }
+internal struct ie { } internal struct py { } internal struct pz { } internal struct qa { }
+internal struct qb { } internal struct FHandleSlot { } internal struct GCHandleHolder { }
+internal struct HandleValueSlot { } internal struct SmallBuffer32 { } internal struct _variant_t { }
+internal struct _bstr_t { public struct Data_t { } } internal struct tagVARIANT { }
 public struct CinemaSBNotifyDataHolder { }
+internal enum __enative_startup_state { }

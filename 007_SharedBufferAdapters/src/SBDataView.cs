@@ -48,7 +48,7 @@ namespace NMDB {
 		//--------------------------------
 		public virtual bool IsFixedSize { get { return false; } }
 		public virtual bool IsReadOnly { get { return true; } }
-		public object this[int index] { set { throw new NotSupportedException("VELVENIA::SBDataView::default::set"); } }
+		public object this[int index] { get { try { return WrapObject(RaiseTransform(this.index.object_at(index))); } catch (Exception) { check_connection(); throw; } } set { throw new NotSupportedException("VELVENIA::SBDataView::default::set"); } }
 		public virtual int Add(object value) { throw new NotSupportedException("VELVENIA::SBDataView::Add"); }
 		public virtual void Clear() { throw new NotSupportedException("VELVENIA::SBDataView::Clear"); }
 		public virtual bool Contains(object value) {
@@ -311,7 +311,7 @@ namespace NMDB {
 			index = sbBase.create_index(_sort_list);
 			// This registers the view for property notifications from the new index, so record
 			// additions reach notify_add.
-			index.add_nc(this, SBNMode.PROP, new AttrGetFilter(0, new ValueType[2] { (ValueType)(int)1, (ValueType)(int)VT.i64 }));
+			index.add_nc(this, SBNMode.PROP, new AttrGetFilter(0, new ValueType[2] { (ValueType)(int)1, (ValueType)(int)AT.INT64 }));
 			// Count and both caches are rebuilt together. Cached positions from the old index
 			// would point at the wrong records under the new order.
 			_size = index.Count;
