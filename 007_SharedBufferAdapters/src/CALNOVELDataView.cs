@@ -382,8 +382,8 @@ namespace NMDB {
 
 	//------------------------------------------------------------
 	internal class CinemaObjectDescr : PropertyDescriptor {
-		private static Attribute[] DefAttr() {
-			Attribute[] arr = new Attribute[1];
+		private static System.Attribute[] DefAttr() {
+			System.Attribute[] arr = new System.Attribute[1];
 			arr[0] = new BrowsableAttribute(true);
 			return (arr);
 			}
@@ -414,8 +414,8 @@ namespace NMDB {
 		        : base(name, DefAttr()) {
 			PropId = pt;
 			}
-		private static Attribute[] DefAttr() {
-			Attribute[] arr = new Attribute[1];
+		private static System.Attribute[] DefAttr() {
+			System.Attribute[] arr = new System.Attribute[1];
 			arr[0] = new BrowsableAttribute(true);
 			return (arr);
 			}

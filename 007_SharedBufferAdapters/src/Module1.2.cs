@@ -146,12 +146,12 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity] internal static extern unsafe int TaskDataId(ARCHIVE.TaskData* p0);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity] internal static extern unsafe int TaskDataJobId(ARCHIVE.TaskData* p0);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity] internal static extern unsafe char* TaskDataName(ARCHIVE.TaskData* p0);
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity] internal static extern unsafe CINEMA.AttrObject* TaskDataParameters(ARCHIVE.TaskData* p0);
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity] internal static extern unsafe CINEMA.Attribute* TaskDataParameters(ARCHIVE.TaskData* p0);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity] internal static extern unsafe int TaskDataSrcDir(ARCHIVE.TaskData* p0);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity] internal static extern unsafe int TaskDataSrcFile(ARCHIVE.TaskData* p0);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity] internal static extern unsafe double TaskDataStart(ARCHIVE.TaskData* p0);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity] internal static extern unsafe int TaskDataSystemTask(ARCHIVE.TaskData* p0);
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity] internal static extern unsafe CINEMA.AttrObject* TaskDataToObject(ARCHIVE.TaskData* p0);
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity] internal static extern unsafe CINEMA.Attribute* TaskDataToObject(ARCHIVE.TaskData* p0);
     [DllImport("oleaut32.dll"), SuppressUnmanagedCodeSecurity] internal static extern unsafe int VariantCopy(tagVARIANT* p0, tagVARIANT* p1);
     [DllImport("oleaut32.dll"), SuppressUnmanagedCodeSecurity] internal static extern unsafe void VariantInit(tagVARIANT* p0);
 }

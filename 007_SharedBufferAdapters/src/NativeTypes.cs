@@ -44,6 +44,10 @@ namespace Tools
     public struct YieldFrame { } public struct YieldGauge { } public struct YieldHandle { }
     public struct YieldIndex { } public struct YieldJournal { } public struct YieldKey { }
 }
+namespace CINEMA
+{
+    public struct SharedBuffer { }
+}
 namespace NativeInterop
 {
     internal struct NativeBlock32 { } internal struct NativeEmptyStruct { } internal struct _Iterator_base { }

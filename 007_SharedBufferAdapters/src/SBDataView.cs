@@ -273,7 +273,7 @@ namespace NMDB {
 			Prop pr = new Prop(name,sortingProp, sort_mode);
 			_mProp[pt] = pr;
 			_mName[name] = pt;
-			AttrGetFilter gf = GetFilter2[pt];
+			var gf = GetFilter2[pt];
 			gf = GetFilter2[sortingProp];
 		}
 		public void AddProp(int pt, string name, int sortingProp) { AddProp(pt, name, sortingProp, 0); }
@@ -295,7 +295,7 @@ namespace NMDB {
 			add_to_sort(1, ListSortDirection.Ascending);
 			resort_core();
 			// The indexer result is discarded.
-			AttrGetFilter gf = GetFilter2[1];//we need _id only
+			var gf = GetFilter2[1];//we need _id only
 		}
 		protected void resort_core() {
 			if (sharedFilter == null) return;
