@@ -31,29 +31,12 @@ namespace NMDB
 	}
 
 	/// <summary>
-	/// An index over a shared buffer: the buffer's surface, a read-only list and the position lookups.
+	/// An index over a shared buffer: the buffer's surface, a read-only list and lookups by position.
 	/// </summary>
 	public interface ISBIndex : SharedBuffer, IList
 	{
 		int object_pos(Object id);
-		AttrVector find(AttrObject val);
-		AttrVector find(AttrObject val, AttrGetFilter gf);
-		AttrVector find(Object val);
-		AttrVector find(Object val, AttrGetFilter gf);
-		AttrObject find(AttrObject obj, bool find_pos);
-		AttrObject find(AttrObject obj, bool find_pos, AttrGetFilter gf);
-		AttrObject find(Object val, bool find_pos);
-		AttrObject find(Object val, bool find_pos, AttrGetFilter gf);
 		AttrObject object_at(int pos);
-		AttrObject object_at(int pos, AttrGetFilter gf);
-		AttrVector get_objects_at();
-		AttrVector get_objects_at(int pos);
-		AttrVector get_objects_at(int pos, int count);
-		AttrVector get_objects_at(int pos, int count, AttrGetFilter gf);
-		AttrVector get_ids_at();
-		AttrVector get_ids_at(int pos);
-		AttrVector get_ids_at(int pos, int count);
-		object get_id_at(int pos);
 	}
 
 	/// <summary>
