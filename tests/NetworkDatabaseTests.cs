@@ -40,6 +40,9 @@ public class NetworkDatabaseTests
         Assert.True(d.Contains(16));
         d.Remove(16);
         Assert.Equal("5{1=7, 17='x'}", o.ToString());
+        o[20] = Vec(1);
+        ((AttrVector)((AttrObject)o.Clone())[20]).push_back(2);
+        Assert.Equal("5{1=7, 17='x', 20=[1]}", o.ToString());
     }
 
     // Job 2: vectors, sorted insert and erase
@@ -97,6 +100,7 @@ public class NetworkDatabaseTests
         AttrObject o = Obj(1, 16, "Router-12", 17, 40, 18, Vec(3, 4));
         Func<Func<AttrCndFilter, AttrCndFilter>, bool> t = f => f(new AttrCndFilter()).test_object(o);
         Assert.True(t(c => c[17].eq(40L)));
+        Assert.True(t(c => c[17].eq("40")));
         Assert.True(t(c => c[17].neq(41)));
         Assert.True(t(c => { c[17].ls(41); return c[17].ge(40); }));
         Assert.False(t(c => c[17].gt(40)));
