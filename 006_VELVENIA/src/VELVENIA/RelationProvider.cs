@@ -1,5 +1,6 @@
 namespace VELVENIA {
   using System.Collections.Generic;
+  using NMDB;
 
   public interface RelationProvider
   {

@@ -1,6 +1,7 @@
 namespace VELVENIA {
   using System;
   using System.Collections.Generic;
+  using NMDB;
 
   public abstract class RelationServer : RelationProvider, IDisposable
   {
