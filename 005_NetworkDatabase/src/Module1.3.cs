@@ -129,11 +129,27 @@ internal partial class Module1
         return;
     }
 
+    /// <summary>
+    /// Hands the client's waiting notifications on, one notify call each: init and added objects as
+    /// new, then changed, then removed ones.
+    /// </summary>
     internal static unsafe void HandleNotification(
       NotificationClient* client
      )
     {
-        return;
+        NcState c = (NcState)Target(client);
+        System.Collections.Generic.KeyValuePair<NMDB.ServerMethodes, NMDB.AttrVector>[] queue;
+        lock (c.Queue)
+        {
+            queue = c.Queue.ToArray();
+            c.Queue.Clear();
+            c.Last = Environment.TickCount;
+        }
+        NMDB.INotificationClient nc = LoadNotificationClient(c.Client);
+        foreach (var n in queue)
+            nc.notify(n.Key == NMDB.ServerMethodes.NOTIFY_INIT || n.Key == NMDB.ServerMethodes.NOTIFY_ADD ? n.Value : new NMDB.AttrVector(),
+                n.Key == NMDB.ServerMethodes.NOTIFY_CHANGE ? n.Value : new NMDB.AttrVector(),
+                n.Key == NMDB.ServerMethodes.NOTIFY_REMOVE ? n.Value : new NMDB.AttrVector());
     }
 
     /// <summary>
