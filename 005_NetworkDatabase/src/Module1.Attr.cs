@@ -53,11 +53,10 @@ internal unsafe partial class Module1
     internal static void ReleaseSlot(void* p) { destruct(p); delete(p); }
 
     /// <summary>
-    /// Copy: the target gets its own handle to a deep copy of the source state.
+    /// Copy into a fresh block: the target gets its own handle to a deep copy of the source state.
     /// </summary>
     internal static void CopySlot(void* b, void* d)
     {
-        destruct(b);
         *(long*)b = ((IntPtr)GCHandle.Alloc(CloneState(Target(d)))).ToInt64();
     }
 
@@ -94,7 +93,7 @@ internal unsafe partial class Module1
 
     internal static object CloneValue(object v)
     {
-        if (v is NMDB.AttrObject || v is NMDB.AttrVector || v is NMDB.AttrGetFilter || v is NMDB.AttrCndFilter) return ((ICloneable)v).Clone();
+        if (v is NMDB.Attribute a) return Adopt(NewSlot(CloneState(Target(a.NativePtr)), 8));
         if (v is byte[] b) return b.Clone();
         return v;
     }
@@ -145,9 +144,20 @@ internal unsafe partial class Module1
         return sb.ToString();
     }
 
-    static int ParseInt(string s) { int r; int.TryParse(s.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out r); return r; }
-    static long ParseLong(string s) { long r; long.TryParse(s.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out r); return r; }
-    static double ParseDouble(string s) { double r; double.TryParse(s.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out r); return r; }
+    /// <summary>
+    /// The number a text begins with, as the C runtime reads it (leading blanks, a sign, digits and
+    /// for doubles a fraction and exponent); 0 when it begins with none.
+    /// </summary>
+    static double ParseNumber(string s, bool fraction)
+    {
+        Match m = Regex.Match(s, fraction ? @"^\s*[-+]?(\d+\.?\d*|\.\d+)([eE][-+]?\d+)?" : @"^\s*[-+]?\d+");
+        double r;
+        return m.Success && double.TryParse(m.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out r) ? r : 0;
+    }
+
+    static int ParseInt(string s) { return (int)Math.Max(int.MinValue, Math.Min(int.MaxValue, ParseNumber(s, false))); }
+    static long ParseLong(string s) { return (long)ParseNumber(s, false); }
+    static double ParseDouble(string s) { return ParseNumber(s, true); }
 
     /// <summary>
     /// Compares two strings in one SCM mode. NONE is ordinal; IGNORE ignores case; CAPITAL_FIRST and
