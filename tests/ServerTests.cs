@@ -75,6 +75,9 @@ public class ServerTests
 
         srv.del(change);
         Assert.DoesNotContain("router-9", File.ReadAllText(path));
+        AttrObject quiet = new AttrObject(NODE);
+        srv.create(quiet, SCP.NO_RETURN_UPDATE);
+        Assert.Null(quiet.Id);
         Assert.True(srv.get(NODE, NameIs("router-9")).empty());
     }
 

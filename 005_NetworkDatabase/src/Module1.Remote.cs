@@ -537,9 +537,8 @@ internal partial class Module1
         NcState c = ((NcState)Target(client));
         lock (c.Server.Clients) c.Server.Clients.Remove(c);
         FreeNotificationHandle(c.Client);
-        Marshal.FreeHGlobal((IntPtr)c.Client);
-        GcHandleSlot.Release((GcHandleSlot*)client);
-        Marshal.FreeHGlobal((IntPtr)client);
+        delete(c.Client);
+        ReleaseSlot(client);
     }
 
     // Transactions: the native transaction is a slot holding its TxState.
