@@ -53,11 +53,10 @@ internal unsafe partial class Module1
     internal static void ReleaseSlot(void* p) { destruct(p); delete(p); }
 
     /// <summary>
-    /// Copy: the target gets its own handle to a deep copy of the source state.
+    /// Copy into a fresh block: the target gets its own handle to a deep copy of the source state.
     /// </summary>
     internal static void CopySlot(void* b, void* d)
     {
-        destruct(b);
         *(long*)b = ((IntPtr)GCHandle.Alloc(CloneState(Target(d)))).ToInt64();
     }
 
@@ -94,7 +93,7 @@ internal unsafe partial class Module1
 
     internal static object CloneValue(object v)
     {
-        if (v is NMDB.AttrObject || v is NMDB.AttrVector || v is NMDB.AttrGetFilter || v is NMDB.AttrCndFilter) return ((ICloneable)v).Clone();
+        if (v is NMDB.Attribute a) return Adopt(NewSlot(CloneState(Target(a.NativePtr)), 8));
         if (v is byte[] b) return b.Clone();
         return v;
     }
@@ -145,9 +144,20 @@ internal unsafe partial class Module1
         return sb.ToString();
     }
 
-    static int ParseInt(string s) { int r; int.TryParse(s.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out r); return r; }
-    static long ParseLong(string s) { long r; long.TryParse(s.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out r); return r; }
-    static double ParseDouble(string s) { double r; double.TryParse(s.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out r); return r; }
+    /// <summary>
+    /// The number a text begins with, as the C runtime reads it (leading blanks, a sign, digits and
+    /// for doubles a fraction and exponent); 0 when it begins with none.
+    /// </summary>
+    static double ParseNumber(string s, bool fraction)
+    {
+        Match m = Regex.Match(s, fraction ? @"^\s*[-+]?(\d+\.?\d*|\.\d+)([eE][-+]?\d+)?" : @"^\s*[-+]?\d+");
+        double r;
+        return m.Success && double.TryParse(m.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out r) ? r : 0;
+    }
+
+    static int ParseInt(string s) { return (int)Math.Max(int.MinValue, Math.Min(int.MaxValue, ParseNumber(s, false))); }
+    static long ParseLong(string s) { return (long)ParseNumber(s, false); }
+    static double ParseDouble(string s) { return ParseNumber(s, true); }
 
     /// <summary>
     /// Compares two strings in one SCM mode. NONE is ordinal; IGNORE ignores case; CAPITAL_FIRST and
@@ -547,7 +557,8 @@ internal unsafe partial class Module1
     static int Cmp(object v, object w) { return CompareValues(v, w, NativePredicate.PRED_TYPE.BEST_GUESS, SCM.NONE); }
 
     /// <summary>
-    /// The operators of NMDB.CT: EQ/NEQ/LS/LE/GT/GE compare, RG is the closed range Value..Value2,
+    /// The operators of NMDB.CT: EQ/NEQ/LS/LE/GT/GE compare (EQ also takes a text for the number it
+    /// spells), RG is the closed range Value..Value2,
     /// LK the pattern with % or * for any text and _ or ? for one character ignoring case, MCS the
     /// same pattern with case, MTCH the regular expression Value on the text, RMTCH the value's text
     /// as regular expression on Value, CONT a vector holding Value or a text holding it.
@@ -556,7 +567,7 @@ internal unsafe partial class Module1
     {
         switch (c.Op)
         {
-            case CT.EQ: return ValuesEqual(v, c.Value) || (TypeRank(v) != TypeRank(c.Value) && Cmp(v, c.Value) == 0 && Str(v) == Str(c.Value));
+            case CT.EQ: return ValuesEqual(v, c.Value) || ((v is string) != (c.Value is string) && Str(v) == Str(c.Value));
             case CT.NEQ: c = new CndData { Op = CT.EQ, Value = c.Value }; return !Meets(c, v);
             case CT.LS: return Cmp(v, c.Value) < 0;
             case CT.LE: return Cmp(v, c.Value) <= 0;
