@@ -179,7 +179,7 @@ public class ServerTests
     }
 
     [Fact]
-    public void HeldBackNotificationsComeWithSyncAndInitComesInPackages()
+    public void NotificationModesDelayPackagesAndErrors()
     {
         Server srv = Connect(out _);
         Listener nc = new Listener();
@@ -196,6 +196,17 @@ public class ServerTests
         srv.set_notificationclient(quiet, new AttrGetFilter(NODE), NIM.NOINIT);
         srv.reset_notificationclient(quiet);
         Assert.Equal(2, quiet.Heard.Count);
+
+        // A client whose condition fails hears an error; the change itself goes through.
+        Listener bad = new Listener();
+        AttrCndFilter regex = new AttrCndFilter();
+        regex[NAME].mtch("(");
+        srv.set_notificationclient(bad, new AttrGetFilter(NODE), regex, NIM.NOINIT);
+        node[1] = 1001;
+        node[DESCR] = "seen";
+        srv.set(node);
+        Assert.Equal("error " + (int)Error.TYPEMISMATCH, bad.Heard[0]);
+        Assert.Equal("changed seen", quiet.Heard[2]);
     }
 
     [Fact]
