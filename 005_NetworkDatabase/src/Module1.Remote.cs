@@ -199,7 +199,7 @@ internal partial class Module1
                     {
                         bool hit = true;
                         foreach (KeyValuePair<int, object> p in op.Obj)
-                            hit &= o.exists(p.Key) && Equals(o[p.Key], p.Value);
+                            hit &= o.exists(p.Key) && ValuesEqual(o[p.Key], p.Value);
                         if (hit) op.List.push_back(op.Gf.ObjectType == 0 ? o : op.Gf.filter(o, true));
                     }
                     break;
@@ -266,7 +266,7 @@ internal partial class Module1
         {
             if (a.Count != b.Count) return false;
             foreach (KeyValuePair<int, object> p in a)
-                if (!b.exists(p.Key) || !Equals(p.Value, b[p.Key])) return false;
+                if (!b.exists(p.Key) || !ValuesEqual(p.Value, b[p.Key])) return false;
             return true;
         }
 
