@@ -1,6 +1,5 @@
 using NMDB;
 using NMDBIDENTIF6lib;
-using NMDBCOR5Lib;
 using log4net;
 
 namespace TELVAVEL.WMDL.ERM

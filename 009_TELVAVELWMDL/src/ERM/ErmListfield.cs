@@ -1,7 +1,6 @@
 using log4net;
 using NMDBIDENTIF6lib;
 using NMDB;
-using NMDBCOR5Lib;
 
 namespace TELVAVEL.WMDL.ERM
 {

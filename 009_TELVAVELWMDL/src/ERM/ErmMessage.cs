@@ -4,7 +4,6 @@ using NMDB;
 using NMDBIDENTIF6lib;
 using log4net;
 
-using NMDBCOR5Lib;
 
 namespace TELVAVEL.WMDL.ERM
 {

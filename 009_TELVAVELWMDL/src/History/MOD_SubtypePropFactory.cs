@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using NMDB;
-using NMDBIDENTIFIERLib;
 using log4net;
 
 namespace TELVAVEL.WMDL.History

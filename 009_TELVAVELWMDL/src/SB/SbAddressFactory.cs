@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using NMDB;
-using WMCL;
+using TELVAVEL.WMCL;
 
 namespace TELVAVEL.WMDL.SB
 {

@@ -1,5 +1,4 @@
 using NMDB;
-using NMDBIDENTIFIERLib;
 
 namespace TELVAVEL.WMDL.SB
 {

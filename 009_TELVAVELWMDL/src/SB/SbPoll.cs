@@ -1,5 +1,5 @@
 using NMDB;
-using WMCL;
+using TELVAVEL.WMCL;
 
 namespace TELVAVEL.WMDL.SB
 {

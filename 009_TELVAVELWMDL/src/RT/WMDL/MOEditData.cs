@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 
 using NMDB;
-using RT.WMDL.ERM;
-using Logger = RT.Logger;
+using TELVAVEL.WMDL.ERM;
+using Logger = TELVAVEL.WMDL.Logger;
 
-namespace RT.WMDL
+namespace TELVAVEL.WMDL
 {
  /// <summary>
  /// Holds one managed object being edited, plus three pending lists of property rows to insert,

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 
-using Logger = RT.Logger;
+using Logger = TELVAVEL.WMDL.Logger;
 
 
-namespace RT.WMDL
+namespace TELVAVEL.WMDL
 {
     //** -------------------------------------------------------------------- ** 
     //                     Klasse: ManagedObjectData 
