@@ -7,7 +7,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-namespace SharedBufferAdapters {
+namespace NMDB {
 
 
 	//=========================================================================================
@@ -285,6 +285,10 @@ namespace SharedBufferAdapters {
 			_pre = pre;
 			_post = post;
 			}
+		public void Do(AttrObject obj, object user_data) {
+			int pt = (int)user_data;
+			obj[pt] = _pre + obj[pt] + _post;
+			}
 		}
 
 	//------------------------------------------------------------
@@ -292,6 +296,10 @@ namespace SharedBufferAdapters {
 		private SBDataView.TransformPropHandler _h;
 		public TransProp(SBDataView.TransformPropHandler h) {
 			_h = h;
+			}
+		public void Do(AttrObject obj, object user_data) {
+			int pt = (int)user_data;
+			obj[pt] = _h(obj[pt]);
 			}
 		}
 
@@ -374,8 +382,8 @@ namespace SharedBufferAdapters {
 
 	//------------------------------------------------------------
 	internal class CinemaObjectDescr : PropertyDescriptor {
-		private static Attribute[] DefAttr() {
-			Attribute[] arr = new Attribute[1];
+		private static System.Attribute[] DefAttr() {
+			System.Attribute[] arr = new System.Attribute[1];
 			arr[0] = new BrowsableAttribute(true);
 			return (arr);
 			}
@@ -406,8 +414,8 @@ namespace SharedBufferAdapters {
 		        : base(name, DefAttr()) {
 			PropId = pt;
 			}
-		private static Attribute[] DefAttr() {
-			Attribute[] arr = new Attribute[1];
+		private static System.Attribute[] DefAttr() {
+			System.Attribute[] arr = new System.Attribute[1];
 			arr[0] = new BrowsableAttribute(true);
 			return (arr);
 			}

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Collections;
 using System.Collections.Generic;
 using System.Threading;
-namespace SharedBufferAdapters {
+namespace NMDB {
 	public abstract partial class SBDataView : IBindingListView, ISBNotify {
 		//--------------------------------
 		//---- Constructor
@@ -48,7 +48,7 @@ namespace SharedBufferAdapters {
 		//--------------------------------
 		public virtual bool IsFixedSize { get { return false; } }
 		public virtual bool IsReadOnly { get { return true; } }
-		public object this[int index] { set { throw new NotSupportedException("VELVENIA::SBDataView::default::set"); } }
+		public object this[int index] { get { try { return WrapObject(RaiseTransform(this.index.object_at(index))); } catch (Exception) { check_connection(); throw; } } set { throw new NotSupportedException("VELVENIA::SBDataView::default::set"); } }
 		public virtual int Add(object value) { throw new NotSupportedException("VELVENIA::SBDataView::Add"); }
 		public virtual void Clear() { throw new NotSupportedException("VELVENIA::SBDataView::Clear"); }
 		public virtual bool Contains(object value) {
@@ -273,7 +273,7 @@ namespace SharedBufferAdapters {
 			Prop pr = new Prop(name,sortingProp, sort_mode);
 			_mProp[pt] = pr;
 			_mName[name] = pt;
-			AttrGetFilter gf = GetFilter2[pt];
+			var gf = GetFilter2[pt];
 			gf = GetFilter2[sortingProp];
 		}
 		public void AddProp(int pt, string name, int sortingProp) { AddProp(pt, name, sortingProp, 0); }
@@ -295,7 +295,7 @@ namespace SharedBufferAdapters {
 			add_to_sort(1, ListSortDirection.Ascending);
 			resort_core();
 			// The indexer result is discarded.
-			AttrGetFilter gf = GetFilter2[1];//we need _id only
+			var gf = GetFilter2[1];//we need _id only
 		}
 		protected void resort_core() {
 			if (sharedFilter == null) return;
@@ -311,7 +311,7 @@ namespace SharedBufferAdapters {
 			index = sbBase.create_index(_sort_list);
 			// This registers the view for property notifications from the new index, so record
 			// additions reach notify_add.
-			index.add_nc(this, SBNMode.PROP, new AttrGetFilter(0, new ValueType[2] { (ValueType)(int)1, (ValueType)(int)VT.i64 }));
+			index.add_nc(this, SBNMode.PROP, new AttrGetFilter(0, new ValueType[2] { (ValueType)(int)1, (ValueType)(int)AT.INT64 }));
 			// Count and both caches are rebuilt together. Cached positions from the old index
 			// would point at the wrong records under the new order.
 			_size = index.Count;
