@@ -747,7 +747,7 @@ internal unsafe partial class Module1
 
    internal static unsafe Tools.al* apg(Tools.al* this_, CINEMA.CTreeServer* p)
    {
-      ard((Tools.ed*) this_, p);
+      ard((Tools.ed*) this_, (Tools.ed*) p);
       return this_;
    }
 
@@ -874,7 +874,7 @@ internal unsafe partial class Module1
          *(int*) ((byte*) this_ + 68) = (int) ((uint) *(int*) ((byte*) this_ + 68) >> 1);
          if ((uint) *(int*) ((byte*) this_ + 68) < 64U)
             *(int*) ((byte*) this_ + 68) = 64;
-         sbyte* NewPtr = bph((std.ef*) ((byte*) this_ + 76), keep, 0);
+         sbyte* NewPtr = bph((std.ef*) ((byte*) this_ + 76), keep, null);
          bnu(NewPtr, boi((std.cs*) this_), keep);
          // The old block is released here; the lines below use old pointer values only for
          // arithmetic, never to read memory.

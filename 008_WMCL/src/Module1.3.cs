@@ -644,7 +644,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static Tools.am* bgq(Tools.am* b, CINEMA.Server* p) {
-        bdj((Tools.ee*)b, p);
+        bdj((Tools.ee*)b, (Tools.ee*)p);
         return b;
     }
 

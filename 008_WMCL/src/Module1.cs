@@ -47,6 +47,20 @@ internal partial class Module1
 	[FixedAddressValueType]
 	internal static c.k qj;
 
+	[FixedAddressValueType]
+	internal static bool pu, pv, pw, qf;
+
+	[FixedAddressValueType]
+	internal static int px;
+
+	[FixedAddressValueType]
+	internal static uint ql, __native_dllmain_reason, __native_vcclrit_reason;
+
+	[FixedAddressValueType]
+	internal unsafe static delegate*<void>* qm, qn;
+
+	internal static __enative_startup_state __native_startup_state;
+
 	/// <summary>
 	/// Points at the first slot of a table of parameterless native function pointers. Together with
 	/// the end field it brackets the exit callbacks for this application domain.
@@ -76,7 +90,7 @@ internal partial class Module1
 	/// between. _amsg_exit never returns: it reports the given runtime error code and ends the
 	/// process, so nothing placed after a call to it runs.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public extern static void _amsg_exit(int code);
@@ -93,32 +107,32 @@ internal partial class Module1
 	/// Sleep(0) gives up only the rest of the current time slice. Other values are milliseconds,
 	/// and 0xFFFFFFFF waits forever.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("kernel32", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public extern static void Sleep(uint milliseconds);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcm90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public extern static void bno(string str, Exception e);
+	public extern static void bno(string str, System.Exception e);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcm90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public extern static void bno(string str);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcm90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public extern static void bnp();
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcm90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public extern static void bnq(Exception eout, Exception ein);
+	public extern static void bnq(System.Exception eout, System.Exception ein);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcm90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public extern static void bnr(EventHandler handler);
@@ -127,7 +141,7 @@ internal partial class Module1
 	/// _cexit runs the registered exit callbacks and flushes streams, but the process keeps
 	/// running.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public extern static void _cexit();
@@ -136,7 +150,7 @@ internal partial class Module1
 	/// terminate calls the current terminate handler, which is abort by default, and does not
 	/// return.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public extern static void terminate();
@@ -146,12 +160,12 @@ internal partial class Module1
 	/// process reverses it. For example, decode(encode(p)) gives back p for every p, including
 	/// null.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void* _encode_pointer(void* pointer);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void* _decode_pointer(void* pointer);
@@ -160,7 +174,7 @@ internal partial class Module1
 	/// An encoded null is not a zero pointer. A slot holding an encoded value must therefore be
 	/// tested against this result, never against zero.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void* _encoded_null();
@@ -169,7 +183,7 @@ internal partial class Module1
 	/// This is a structured-exception filter used while frames unwind. It returns one of the usual
 	/// filter verdicts: handle, continue search, or continue execution.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static int __FrameUnwindFilter(_EXCEPTION_POINTERS* pointers);
@@ -179,39 +193,39 @@ internal partial class Module1
 	/// BOOL, and stray upper bytes could turn a false result into true. The same holds for every
 	/// bool below that carries this attribute.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public unsafe extern static bool bnt(sbyte* cmpA1, sbyte* cmpA2);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static sbyte* bnu(sbyte* inA1, sbyte* inA2, uint num);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static sbyte bnv(int* val);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static int bnw(sbyte* asciiZ);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public unsafe extern static bool bnx(int* inA1, int* inA2);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public extern static int bny();
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static int bnz(int* x);
@@ -221,207 +235,207 @@ internal partial class Module1
 	/// object of the named type for the whole call. ThisCall, and the uint parameters and results
 	/// that stand for pointer-sized values below, fit only a 32-bit x86 process.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.bs* boa(std.bs* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.bs* boa(std.bs* A, sbyte* sptr);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.bs* boa(std.bs* A, std.bs* rStr);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void bob(std.bs* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static sbyte* boc(std.bs* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.ce* bod(std.ce* A, std.ce* record);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void boe(std.ce* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.cs* bof(std.cs* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void bog(std.cs* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static sbyte* boh(std.cs* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static sbyte* boi(std.cs* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static sbyte* boj(std.cs* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static sbyte* bok(std.cs* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static sbyte* bol(std.cs* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void bom(std.cs* A, sbyte* arg1, sbyte* arg2, sbyte* arg3);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static sbyte* bon(std.cs* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void boo(std.cs* A, int n);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void bop(std.cs* A, sbyte* nsptr, sbyte* nasptr);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static int boq(std.cs* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static int bor(std.cs* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static int bos(std.cs* A, sbyte* buffer, int rhs);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static int bot(std.cs* A, sbyte* buffer, uint c, int rhs);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static int bou(std.cs* A, sbyte* buffer, int rhs);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.cs* bov(std.cs* A, sbyte* buffer, int rhs);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static int bow(std.cs* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void box(std.cs* A, std.locale* V1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void boy(std.db* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.cs* boz(std.db* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.db* bpa(std.db* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void bpb(std.de* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.dm* bpc(std.dm* A, int time, int reserved);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void bpd(std.dm* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.bs* bpe(std.dm* A, std.bs* rVal);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.ef* bpf(std.ef* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.ef* bpf(std.ef* A, std.ef* ef);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void bpg(std.ef* A, sbyte* buffer, uint size);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static sbyte* bph(std.ef* A, uint top, void* buffer);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.eh* bpi(std.eh* A, std.eh* rVal);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void bpj(std.cs* A, int rVal);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.cs* boz(std.db* A, std.cs* arg);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.de* bpk(std.de* A, std.cs* arg, int mode);
@@ -678,12 +692,12 @@ internal partial class Module1
 	/// A pure virtual slot leads here. Reaching it means a call through an object whose derived
 	/// part is not yet constructed or is already destroyed, and by default the process ends.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public extern static int _purecall();
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static sbyte* bru(std.exception* A);
@@ -696,7 +710,7 @@ internal partial class Module1
 	/// With Cdecl, A travels on the stack like any other argument and the caller pops the
 	/// arguments. The native side must use the same convention, or the stack is left unbalanced.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("Tools", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static Tools.cq* brw(Tools.cq* A, [MarshalAs(UnmanagedType.U1)] bool fIsSbName, Tools.ParentProgress* ct, CINEMA.ServerReconnectCallback* rCb_, int rCbIId_, std.bs* serverRefNumber);
@@ -745,13 +759,13 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	public unsafe extern static void bsa(CINEMA.AttrVector* A, std.cb* ccode);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public unsafe extern static bool bsb(std.ce* A, std.ce* rhs);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -824,7 +838,7 @@ internal partial class Module1
 	/// failed cast throws bad_cast instead. A null inptr yields null. VfDelta is the offset of the
 	/// vtable pointer within the source object.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void* __RTDynamicCast(void* inptr, int VfDelta, void* SrcType, void* TargetType, int isReference);
@@ -833,29 +847,29 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	public unsafe extern static void bsl(CINEMA.AttrInt* A, std.cb* ccode);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public unsafe extern static bool bsm(std.bs* str1, std.bs* str2);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public unsafe extern static bool bsn(std.bs* str1, std.bs* str2);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.cd* bso(std.cd* oss, std.bs* pstr);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nmapx", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void nmapx_delete(void* pointer);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nmapx", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void* nmapx_new(uint size);
@@ -866,7 +880,7 @@ internal partial class Module1
 	/// see another thread's change. addend must be 4-byte aligned. A static with a fixed address
 	/// stays put, so it can serve as addend.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("kernel32", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static int InterlockedDecrement(int* addend);
@@ -875,7 +889,7 @@ internal partial class Module1
 	/// Returns the incremented value taken atomically. For example, an addend of 1 becomes 2 and
 	/// the call returns 2, even when several threads increment at once.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("kernel32", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static int InterlockedIncrement(int* addend);
@@ -884,12 +898,12 @@ internal partial class Module1
 	/// This calls the invalid parameter handler. The default handler ends the process, so callers
 	/// should not count on it returning.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public extern static void _invalid_parameter_noinfo();
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void __CxxUnregisterExceptionObject(void* ExceptionObj, int IsInFrameContext);
@@ -898,7 +912,7 @@ internal partial class Module1
 	/// Returns the size of the frame-info buffer that __CxxRegisterExceptionObject fills in. The
 	/// buffer must be at least that large.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public extern static int __CxxQueryExceptionSize();
@@ -907,7 +921,7 @@ internal partial class Module1
 	/// Returns nonzero when the exception object is a rethrow of the exception already in flight.
 	/// The object is then not destroyed a second time.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static int __CxxDetectRethrow(void* ExceptionObj);
@@ -917,7 +931,7 @@ internal partial class Module1
 	/// the catch, including a rethrow. Otherwise the runtime's record of the current exception
 	/// stays stale.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static int __CxxRegisterExceptionObject(void* ExceptionObj, void* FrameInfo);
@@ -926,7 +940,7 @@ internal partial class Module1
 	/// Decides whether the thrown exception matches a catch clause, and returns a filter verdict
 	/// rather than running the handler.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static int __CxxExceptionFilter(void* ppExcept, void* ppInfo, int retry, void* pFrameInfo);
@@ -935,12 +949,12 @@ internal partial class Module1
 	/// Native operator new throws bad_alloc on failure instead of returning null. Memory from it
 	/// goes back only through delete, never free. cb is size_t declared as a 32-bit uint.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void* @new(uint cb);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.exception* bsp(std.exception* A, std.exception* rhs);
@@ -949,17 +963,17 @@ internal partial class Module1
 	/// Never returns. The exception object must stay valid until a handler finishes with it.
 	/// pThrowInfo describes the object's type, which catch clauses use to match.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("msvcr90", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void _CxxThrowException(void* pExceptionObject, _s__ThrowInfo* pThrowInfo);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.exception* bsp(std.exception* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void bsq(void* pointer);
@@ -969,124 +983,124 @@ internal partial class Module1
 	/// _DstSize it returns nonzero and the invalid parameter handler runs. For example, _DstSize 8
 	/// with _MaxCount 10 fails, and _MaxCount 8 copies 8 bytes.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static int memmove_s(void* _Dst, uint _DstSize, void* _Src, uint _MaxCount);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.exception* bsp(std.exception* A, sbyte** _message, int outer);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void delete(void* pointer);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void bsr(std.exception* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.exception* bsp(std.exception* A, sbyte** _message);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static uint bss(sbyte* text);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public unsafe extern static bool bst(std.ios_base* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static int bsu(std.ios_base* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static int bsv(std.ios_base* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static int bsv(std.ios_base* A, int _Newstate);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.cd* bsw(std.cd* _str);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.bs* bsx(std.bs* A, std.bs* arg);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public unsafe extern static bool bsy(std.bs* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static int bsz(std.cs* A, sbyte* buffer, int len);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void bta(std.db* A, int val, [MarshalAs(UnmanagedType.U1)] bool fOn);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.cd* btb(std.cd* A, int val);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.cd* btc(std.cd* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static int btd(std.cs* A, sbyte ch);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void bte(std.cs* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static sbyte btf(std.db* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void btg(std.cs* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.cd* bth(std.db* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void bti(std.cd* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -1108,7 +1122,7 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	public unsafe extern static CINEMA.SBNode* btn(CINEMA.Server* server);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("Tools", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static Tools.cq* brw(Tools.cq* A, std.bs* targetIp, ushort port, [MarshalAs(UnmanagedType.U1)] bool fIsSbName, Tools.ParentProgress* ct, CINEMA.ServerReconnectCallback* rCb_, int rCbIId_, std.bs* serverRefNumber);
@@ -1121,47 +1135,47 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	public unsafe extern static CINEMA.AttrGetFilter* btp(CINEMA.AttrGetFilter* A, int sz);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.bs* btq(std.bs* A, uint offset, uint rhs, sbyte ch);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.ol* btr(std.bs* A, std.ol* rhs);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.ol* bts(std.bs* A, std.ol* first);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static sbyte* btt(std.bs* A, uint index);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static uint btu(std.bs* A);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static uint btv(std.bs* A, sbyte t, uint offset);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static uint btw(std.bs* A, sbyte* t, uint offset);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static uint btx(std.bs* A, sbyte* t, uint offset);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static sbyte* bty(std.bs* A);
@@ -1170,7 +1184,7 @@ internal partial class Module1
 	/// Each successful WSAStartup needs exactly one WSACleanup. Winsock stays usable until the
 	/// count of startups drops back to zero. Sockets still open at that point are closed with it.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("ws2_32", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public extern static int WSACleanup();
@@ -1180,7 +1194,7 @@ internal partial class Module1
 	/// stale copy of the handle could close an unrelated socket. Returns 0, or SOCKET_ERROR on
 	/// failure.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("ws2_32", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public extern static int closesocket(uint s);
@@ -1190,7 +1204,7 @@ internal partial class Module1
 	/// address struct, which is 16 for an IPv4 sockaddr_in. On a datagram socket, a len above the
 	/// maximum message size fails instead of being split.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("ws2_32", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static int sendto(uint s, sbyte* buf, int len, int flags, sockaddr* to, int tolen);
@@ -1200,7 +1214,7 @@ internal partial class Module1
 	/// (0x1F90) comes back as 0x901F, so its bytes in memory read 1F 90. A second conversion
 	/// restores the host value, so convert exactly once.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("ws2_32", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public extern static ushort htons(ushort hostshort);
@@ -1210,7 +1224,7 @@ internal partial class Module1
 	/// does not parse gives INADDR_NONE (0xFFFFFFFF), which is the same value as 255.255.255.255.
 	/// The return value alone therefore cannot tell that address from a failure.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("ws2_32", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static uint inet_addr(sbyte* cp);
@@ -1219,7 +1233,7 @@ internal partial class Module1
 	/// namelen must match the address struct, 16 for sockaddr_in. A port of 0 lets the system pick
 	/// one. Returns 0, or SOCKET_ERROR on failure.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("ws2_32", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static int bind(uint s, sockaddr* name, int namelen);
@@ -1227,7 +1241,7 @@ internal partial class Module1
 	/// <summary>
 	/// For example, 0x0A000001 comes back as 0x0100000A on a little-endian host.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("ws2_32", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public extern static uint htonl(uint hostlong);
@@ -1237,7 +1251,7 @@ internal partial class Module1
 	/// set (0xFFFFFFFF in this uint), not zero, so test against that. A SOCKET is pointer-sized, so
 	/// a uint holds it only in a 32-bit process.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("ws2_32", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public extern static uint socket(int af, int type, int protocol);
@@ -1248,7 +1262,7 @@ internal partial class Module1
 	/// error code itself, because WSAGetLastError cannot be used before startup has succeeded.
 	/// wsaData must point at writable WSAData storage.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("ws2_32", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static int WSAStartup(ushort versionRequested, WSAData* wsaData);
@@ -1257,7 +1271,7 @@ internal partial class Module1
 	/// Returns null when no memory is available. The block goes back only through free. The size is
 	/// size_t declared as a 32-bit uint.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void* malloc(uint size);
@@ -1267,7 +1281,7 @@ internal partial class Module1
 	/// thread, and the next lookup on that thread overwrites it. Copy out the needed fields before
 	/// looking up again, and never free the result.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("ws2_32", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static hostent* gethostbyname(sbyte* name);
@@ -1278,7 +1292,7 @@ internal partial class Module1
 	/// small, the call returns 0 and size holds the needed length. For example, a six-character
 	/// name with size 16 succeeds and leaves size at 6.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("kernel32", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static int GetComputerNameW(char* buffer, uint* size);
@@ -1288,17 +1302,17 @@ internal partial class Module1
 	/// is count bytes or longer, no terminator is written. For example, count 4 with "abcdef"
 	/// leaves "abcd" and no zero byte, so the caller must add one. The two ranges must not overlap.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static sbyte* strncpy(sbyte* destination, sbyte* source, uint count);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.bs* btz(std.bs* A, std.bs* lhs, sbyte* rhs);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcp90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static std.bs* btz(std.bs* A, std.bs* lhs, std.bs* rhs);
@@ -1308,7 +1322,7 @@ internal partial class Module1
 	/// an sbyte must be widened through byte first; for example, -23 is passed as 233. A character
 	/// with no uppercase form comes back unchanged.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public extern static int toupper(int ch);
@@ -1317,8 +1331,54 @@ internal partial class Module1
 	/// Use only on pointers from malloc. A null pointer is ignored, and the pointer must not be
 	/// used after the call.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr90", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe extern static void free(void* pointer);
+
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal static extern void ahi();
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal static extern void ahz();
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal static extern void aik();
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal static extern void aip();
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal static extern void awo();
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal static extern void _app_exit_callback();
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal static extern void _exit_callback();
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal static extern bool ahe();
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal static extern bool ahf();
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal static extern bool ail();
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern int _atexit_m_appdomain(delegate*<void> function);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern void ahw(c.LanguageSupport* languageSupport);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern void aix(c.k* slot, object value);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern void aov(Tools.Progress.prog_stream* A);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern void apm(Tools.dp* A);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern void arl(std.du* A);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern void arm(CINEMA.AttrCndFilter.Predicate* A);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern void awg(CINEMA.AttrCndFilter.Predicate* A, CINEMA.AttrCndFilter.Predicate* rhs);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern void ase(Tools.dn* A, CINEMA.Attribute* p);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern void ase(Tools.dn* A, Tools.dn* y);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern void avh(Tools.ed* A, CINEMA.CTreeServer* p);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern void avh(Tools.ed* A, Tools.ed* y);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern void bhz(Tools.ee* A, CINEMA.Server* p);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern void bhz(Tools.ee* A, Tools.ee* y);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern void bgg(Tools.ds* A, Tools.ds* p);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern void asr(std.dr* A);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern void atb(std.at* A);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern void att(std.ax* A);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern void aub(std.ba* A);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern void auk(std.bd* A);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern void auo(std.bg* A);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern void avd(std.cp* A);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern void axd(std.au* A);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern void bdg(std.jy* A);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern void bkg(std.at.const_iterator* A);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern int bhv(std.ba* A);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern std.ft._Node* bis(std.at* A, int* _Keyval);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern CINEMA.Attribute_ap* awp(ej* A, uint _Count, int hint);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern void bcb(CINEMA.Attribute_ap* _First, CINEMA.Attribute_ap* _Last, ej* A, std._Nonscalar_ptr_iterator_tag tag);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern void bmg(CINEMA.Attribute_ap* _First, CINEMA.Attribute_ap* _Last, CINEMA.Attribute_ap* _Val);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern CINEMA.AttrString* bbu(CINEMA.Attribute_ap* A);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern CINEMA.AttrInt* bks(CINEMA.Attribute_ap* A);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern CINEMA.AttrDate* bkt(CINEMA.Attribute_ap* A);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern CINEMA.AttrVector* bku(CINEMA.Attribute_ap* A);
+	[MethodImpl(MethodImplOptions.Unmanaged)] internal unsafe static extern CINEMA.AttrObject* bkv(CINEMA.Attribute_ap* A);
 }
