@@ -1,24 +1,10 @@
 namespace CINEMA
 {
-	internal struct AttrBin { }
-	internal struct AttrBool { }
-	internal struct AttrDate { }
-	internal struct AttrDouble { }
-	internal struct AttrInt { }
-	internal struct AttrInt64 { }
-	internal struct AttrNull { }
-	internal struct AttrUUID { }
-	internal struct AttrWString { }
-	internal struct Attribute { }
-	internal struct Attribute_ap { }
 	internal struct CTreeServer { }
 	internal struct SBClManagedObject { }
 	internal struct SBNode { }
 	internal struct SBPoll { }
-	internal enum STRING_CASE_MODE { }
-	internal struct Server { }
 	internal struct ServerReconnectCallback { }
-	internal struct ServerRemote { }
 	internal struct SharedBuffer { }
 	internal struct SortPairEx { }
 }
@@ -28,8 +14,6 @@ namespace Tools
 	internal struct Exception { }
 	internal struct ParentProgress { }
 	internal struct Progress { internal struct prog_stream { } }
-	internal struct RefCountEx { }
-	internal struct SecureCounter { }
 	internal struct al { }
 	internal struct am { }
 	internal struct ck { }
