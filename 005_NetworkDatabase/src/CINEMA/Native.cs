@@ -32,9 +32,9 @@ namespace Tools
     {
         private long _handle;
         public struct RefCount { }
-        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)] public static extern void* Allocate(ulong size);
-        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)] public static extern void Construct(NativeBuffer* b, long v);
-        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)] public static extern void Assign(NativeBuffer* b, NativeBuffer* d);
+        public static void* Allocate(ulong size) { return (void*)Marshal.AllocHGlobal((System.IntPtr)(long)size); }
+        public static void Construct(NativeBuffer* b, long v) { b->_handle = v; }
+        public static void Assign(NativeBuffer* b, NativeBuffer* d) { Module1.ewe(b, d); }
     }
 }
 namespace std

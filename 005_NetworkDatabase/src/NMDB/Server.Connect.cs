@@ -19,10 +19,11 @@ namespace NMDB
     /// <summary>
     /// Its server calls are joined to the native client with the server connection.
     /// </summary>
-    public abstract partial class RemoteServer
+    public partial class RemoteServer
     {
         private unsafe void FreeServer()
         {
+            FreeClients();
             if (_pServer != null)
             {
                 Module1.FreeThreadAndDelete(_pServer, 1u);
