@@ -13,7 +13,6 @@ namespace CINEMA
     /// </summary>
     internal unsafe struct CPhysicalNearness
     {
-        private static NMDB.Server server;
         private static int lastSearch;
         private static readonly Dictionary<int, List<NMDB.AttrObject>> searches = new Dictionary<int, List<NMDB.AttrObject>>();
 
@@ -139,21 +138,23 @@ namespace CINEMA
         }
 
         /// <summary>
-        /// Reads the tree's nodes and the relations between two of them from the server.
+        /// Reads the tree's nodes, and its relations between two of them, from the server over a
+        /// connection of its own.
         /// </summary>
         private void Load(int tree)
         {
-            if (server == null)
-                server = NMDB.Server.connect(true);
             NMDB.AttrCndFilter cnd = new NMDB.AttrCndFilter();
             cnd[PT.TREE].eq(tree);
             nodes = new Dictionary<int, NMDB.AttrObject>();
-            foreach (NMDB.AttrObject n in server.get(OT.TOPTREENODE, cnd))
-                nodes[System.Convert.ToInt32(n.Id)] = n;
             relations = new List<NMDB.AttrObject>();
-            foreach (NMDB.AttrObject r in server.get(OT.TOPRELATION, cnd))
-                if (nodes.ContainsKey(Int(r, PT.START_NODE)) && nodes.ContainsKey(Int(r, PT.END_NODE)))
-                    relations.Add(r);
+            using (NMDB.Server server = NMDB.Server.connect(true))
+            {
+                foreach (NMDB.AttrObject n in server.get(OT.TOPTREENODE, cnd))
+                    nodes[System.Convert.ToInt32(n.Id)] = n;
+                foreach (NMDB.AttrObject r in server.get(OT.TOPRELATION, cnd))
+                    if (nodes.ContainsKey(Int(r, PT.START_NODE)) && nodes.ContainsKey(Int(r, PT.END_NODE)))
+                        relations.Add(r);
+            }
         }
 
         /// <summary>
