@@ -18,14 +18,14 @@ namespace NMDB
 	public abstract class SBClManagedObject : SharedObjectBuffer { }
 	public abstract class SBClMappingValue : SharedObjectBuffer { }
 	public abstract class SBClParamName : SharedObjectBuffer { }
-	public abstract class SBClProperty : SharedObjectBuffer { }
+	public abstract partial class SBClProperty : SharedObjectBuffer { }
 	public abstract class SBClProvisioning : SharedObjectBuffer { }
 	public abstract class SBClRelation : SharedObjectBuffer { }
 	public abstract class SBClRelationConfigParam : SharedObjectBuffer { }
 	public abstract class SBClRelationType : SharedObjectBuffer { }
 	public abstract class SBClSequence : SharedObjectBuffer { }
 	public abstract class SBClSubtypeConfigParam : SharedObjectBuffer { }
-	public abstract class SBClass : SharedObjectBuffer { }
+	public abstract partial class SBClass : SharedObjectBuffer { }
 	public abstract class SBClassTree : SharedObjectBuffer { }
 	public abstract class SBCorrTemplate : SharedObjectBuffer { }
 	public abstract class SBCorrelation : SharedObjectBuffer { }

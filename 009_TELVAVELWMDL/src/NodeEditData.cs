@@ -282,7 +282,7 @@ namespace TELVAVEL.WMDL
                             NMDB.AttrObject ngObj = new NMDB.AttrObject(nodeGroupClass);
                             ngObj[1376] = groupId; // group id
                             if (this.trace)
-                                ngObj[1593] = transId; // node transaction id
+                                ngObj[1593] = this.Id; // the node exists: its id (transId is empty here)
                             else
                                 ngObj[1593] = this.Id; // node id
                             ngObj[17781] = NMDB.GROUP_OT.NODE;

@@ -44,7 +44,7 @@ namespace TELVAVEL.WMDL.SB
             get
             {
                 if (sof == null)
-                    sof = SharedObjectBuffer.connect(srv, filter == Common.Filter.Address ? DEF.SB_ADDRESS : DEF.SB_NODE);
+                    sof = SharedBufferFactory.connect(srv, filter == Common.Filter.Address ? DEF.SB_ADDRESS : DEF.SB_NODE);
                 return sof;
             }
         }
