@@ -42,6 +42,7 @@ public class TELVAVELWMDLTests
         int id = node.DBInsert("edge-1", new List<int> { 1102 });
 
         Assert.Equal("edge-1", new NodeData(id, user).Name);
+        Assert.Equal(1, Get(srv, OT.CHANGE_HISTORY, VELVENIA.PT.COMMENT, "Node create: edge-1").Count);
         AttrObject stored = (AttrObject)Get(srv, SUBTYPE, 1536, id)[0];
         int moId = (int)stored.Id;
         Assert.Equal("edge-1", stored[16]);
@@ -62,6 +63,22 @@ public class TELVAVELWMDLTests
         int cc, loc, dp, cust, fnc;
         TELVAVEL.WMDL.SharedBuffer.GetEditGroups4Node(id, out cc, out loc, out dp, out cust, out fnc, user);
         Assert.Equal(new[] { 0, 1102, 1103, 0, 0 }, new[] { cc, loc, dp, cust, fnc });
+    }
+
+    [Fact]
+    public void NodeEditDataWithoutTraceWritesStraightToTheServer()
+    {
+        Server srv = Data();
+        User user = new User(5102);
+        MOEditData mo = new MOEditData(202, 0, user);
+        mo.AddPropData2Insert(new PropertyData { ClassId = 2, Value = "Rack 9", RawValue = "Rack 9" });
+        NodeEditData node = new NodeEditData("", mo);
+        node.SetMOData2Insert(new List<MOEditData> { mo });
+        int id = node.DBInsert("edge-3", new List<int> { 1103 });
+        Assert.Equal(1, Get(srv, NODEGROUPNODE, 1376, 1103, 1593, id).Count);
+        AttrObject stored = (AttrObject)Get(srv, SUBTYPE, 1, mo.Id)[0];
+        Assert.Equal(new object[] { id, "Interface" }, new[] { stored[1536], stored[16] });
+        Assert.Equal(0, Get(srv, OT.CHANGE_HISTORY, VELVENIA.PT.COMMENT, "Node create: edge-3").Count);
     }
 
     [Fact]
