@@ -8,8 +8,8 @@ namespace CINEMA
     /// The tree server's nearness queries over the topology the NMDB server holds. A tree node
     /// (OT.TOPTREENODE) belongs to the tree PT.TREE and lies below the tree node PT.PARENT (0 at the
     /// top); a relation (OT.TOPRELATION) of the tree PT.TREE joins PT.START_NODE and PT.END_NODE,
-    /// both ways, PT.DISTANCE long (1 when unset). The struct holds nothing: a path search lives
-    /// between calls under the id StartPathSearch returns.
+    /// both ways, PT.DISTANCE long (1 when unset). The struct holds only what one call reads; a path
+    /// search lives on between calls under the id StartPathSearch returns.
     /// </summary>
     internal unsafe struct CPhysicalNearness
     {
@@ -43,7 +43,8 @@ namespace CINEMA
             Load(tree);
             HashSet<int> inside = Below(topnode);
             HashSet<int> around = new HashSet<int> { 0 };
-            for (int n = topnode; n != 0 && around.Add(n); n = Parent(n)) { }
+            for (int n = topnode; n != 0; n = Parent(n))
+                around.Add(n);
             SortedSet<int> found = new SortedSet<int>();
             foreach (NMDB.AttrObject r in relations)
             {
@@ -164,7 +165,7 @@ namespace CINEMA
         {
             HashSet<int> below = new HashSet<int>();
             foreach (int n in nodes.Keys)
-                for (int p = n, hops = 0; p != 0 && hops <= nodes.Count; p = Parent(p), hops++)
+                for (int p = n; p != 0; p = Parent(p))
                     if (p == top)
                     {
                         below.Add(n);
