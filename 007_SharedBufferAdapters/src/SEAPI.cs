@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace SharedBufferAdapters
+namespace NMDB
 {
 	/// <summary>
 	/// Summary description for SBNode.
@@ -374,7 +374,7 @@ namespace SharedBufferAdapters
 	/// ***********************************************************************
 	/// C++ Name	: SBSubtype
 	/// ***********************************************************************
-	public abstract class SBSubtype : SharedObjectBuffer 
+	public abstract partial class SBSubtype : SharedObjectBuffer 
 	{ 
 		/// <summary>
 		/// method: clearStates
