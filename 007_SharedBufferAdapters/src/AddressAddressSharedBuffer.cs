@@ -7,7 +7,7 @@ using Tools;
 #pragma warning disable CS0168
 namespace NMDB
 {
-    public abstract partial class AddressAddressSharedBuffer:SBAddressAddress
+    public partial class AddressAddressSharedBuffer:SBAddressAddress
     {
         /// <summary>
         /// Unmanaged pointer that the garbage collector never frees. It holds null until assigned.

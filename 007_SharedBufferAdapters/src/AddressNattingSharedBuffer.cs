@@ -7,7 +7,7 @@ using Tools;
 #pragma warning disable CS0168
 namespace NMDB
 {
-    public abstract partial class AddressNattingSharedBuffer:SBAddressNatting
+    public partial class AddressNattingSharedBuffer:SBAddressNatting
     {
         /// <summary>
         /// Unmanaged pointer that the garbage collector does not track or free. It holds null until

@@ -7,7 +7,7 @@ using Tools;
 #pragma warning disable CS0168
 namespace NMDB
 {
-    public abstract partial class AddressNetSharedBuffer:SBAddressNet
+    public partial class AddressNetSharedBuffer:SBAddressNet
     {
         /// <summary>
         /// Raw pointer to native memory. The garbage collector never frees it, and it holds null

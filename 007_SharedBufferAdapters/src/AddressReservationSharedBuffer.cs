@@ -7,7 +7,7 @@ using Tools;
 #pragma warning disable CS0168
 namespace NMDB
 {
-    public abstract partial class AddressReservationSharedBuffer:SBAddressReservation
+    public partial class AddressReservationSharedBuffer:SBAddressReservation
     {
         /// <summary>
         /// Unmanaged pointer that the garbage collector ignores. It stays null until assigned.

@@ -3,7 +3,7 @@ using Tools;
 
 namespace NMDB
 {
-    public abstract unsafe partial class AddressSharedBuffer : SBAddress
+    public unsafe partial class AddressSharedBuffer : SBAddress
     {
         readonly Dictionary<int, RefCountedObject> _ncmap;
         protected AlarmKey* sharedBuffer;

@@ -4,7 +4,7 @@ using System.Collections;
 
 namespace NMDB
 {
-public abstract partial class AlarmBufferAdapter: SBEventAlarm
+public partial class AlarmBufferAdapter: SBEventAlarm
 {
   readonly System.Collections.Generic.Dictionary<  int, Tools.RefCountedObject > _ncmap;
   /// <summary>

@@ -7,7 +7,7 @@ using Tools;
 namespace NMDB
 {
 
-	public abstract partial class BinGlobalSharedBuffer: SBGlobalBin
+	public partial class BinGlobalSharedBuffer: SBGlobalBin
 	{
 		/// <summary>
 		/// Raw native pointer that the garbage collector does not track; releasing what it points

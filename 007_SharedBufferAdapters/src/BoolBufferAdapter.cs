@@ -4,7 +4,7 @@ using System.Collections;
 
 namespace NMDB
 {
-public abstract partial class BoolBufferAdapter: SBGlobalBool
+public partial class BoolBufferAdapter: SBGlobalBool
 {
   readonly System.Collections.Generic.Dictionary<  int, Tools.RefCountedObject > _ncmap;
   /// <summary>

@@ -6,7 +6,7 @@ namespace NMDB
     using System.Windows.Forms;
     using Tools;
 
-    public abstract partial class CaseBinding : SBClCase
+    public partial class CaseBinding : SBClCase
     {
         /// <summary>
         /// Readonly fixes the map instance; its entries can still change.

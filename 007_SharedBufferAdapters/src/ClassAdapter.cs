@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Tools;
 
 namespace NMDB {
-	public abstract partial class ClassAdapter : SBClass {
+	public partial class ClassAdapter : SBClass {
 
 		private readonly Dictionary<int, RefCountedObject> _ncmap;
 

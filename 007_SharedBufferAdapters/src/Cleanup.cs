@@ -1,114 +1,11 @@
 namespace NMDB
 {
 	// The release of each buffer's native side, which its Dispose calls; the native side supplies it.
-	public abstract partial class AddressSharedBuffer { protected abstract void __mc_dispose(); }
-	public abstract partial class CorrelationSharedBuffer { protected abstract void __mc_dispose(); }
-	public abstract partial class GeElementsSharedBuffer { protected abstract void __mc_dispose(); }
-	public abstract partial class NmGroupPollSharedBuffer { protected abstract void __mc_dispose(); }
-	public abstract partial class PollSharedBuffer { protected abstract void __mc_dispose(); }
-	public abstract partial class ProfileSharedBuffer { protected abstract void __mc_dispose(); }
-	public abstract partial class SchedAppSharedBuffer { protected abstract void __mc_dispose(); }
-	public abstract partial class ScheduleSharedBuffer { protected abstract void __mc_dispose(); }
-	public abstract partial class TaskSharedBuffer { protected abstract void __mc_dispose(); }
-	public abstract partial class BinGlobalSharedBuffer { protected abstract void Cleanup(); }
-	public abstract partial class DblGlobalSharedBuffer { protected abstract void Cleanup(); }
-	public abstract partial class GroupSharedBuffer { protected abstract void Cleanup(); }
-	public abstract partial class IntGlobalSharedBuffer { protected abstract void Cleanup(); }
-	public abstract partial class MapHierarchySharedBuffer { protected abstract void Cleanup(); }
-	public abstract partial class MapImageSharedBuffer { protected abstract void Cleanup(); }
-	public abstract partial class MapSharedBuffer { protected abstract void Cleanup(); }
-	public abstract partial class MopPropSharedBuffer { protected abstract void Cleanup(); }
-	public abstract partial class StrGlobalSharedBuffer { protected abstract void Cleanup(); }
-	public abstract partial class AddressAddressSharedBuffer { protected abstract void DisposeLocal(); }
-	public abstract partial class AddressNattingSharedBuffer { protected abstract void DisposeLocal(); }
-	public abstract partial class AddressNetSharedBuffer { protected abstract void DisposeLocal(); }
-	public abstract partial class AddressReservationSharedBuffer { protected abstract void DisposeLocal(); }
-	public abstract partial class CorrTemplateSharedBuffer { protected abstract void DisposeLocal(); }
-	public abstract partial class DbSystemSharedBuffer { protected abstract void DisposeLocal(); }
-	public abstract partial class GroupTreeSharedBuffer { protected abstract void DisposeLocal(); }
-	public abstract partial class NodeSharedBuffer { protected abstract void DisposeLocal(); }
-	public abstract partial class ThresholdSharedBuffer { protected abstract void DisposeLocal(); }
-	public abstract partial class AlarmBufferAdapter { protected abstract void FreeNative(); }
-	public abstract partial class BoolBufferAdapter { protected abstract void FreeNative(); }
-	public abstract partial class DateBufferAdapter { protected abstract void FreeNative(); }
-	public abstract partial class EventBufferAdapter { protected abstract void FreeNative(); }
-	public abstract partial class EventFilterBufferAdapter { protected abstract void FreeNative(); }
-	public abstract partial class FilterBufferAdapter { protected abstract void FreeNative(); }
-	public abstract partial class LogBufferAdapter { protected abstract void FreeNative(); }
-	public abstract partial class SmartphoneBufferAdapter { protected abstract void FreeNative(); }
-	public abstract partial class UuidBufferAdapter { protected abstract void FreeNative(); }
 	public abstract partial class GenericSharedBuffer { protected abstract void jmk(); }
 	public abstract partial class SharedBufferFilter { protected abstract void jnw(); }
 	public abstract partial class SharedBufferIndexBase { protected abstract void jny(); }
 	public abstract partial class SharedObjectBufferBase { protected abstract void joj(); }
 	public abstract partial class SharedObjectIndexBase { protected abstract void jol(); }
-	public abstract partial class MappingValueAdapter { protected abstract void jth(); }
-	public abstract partial class PropertyAdapter { protected abstract void jtj(); }
-	public abstract partial class RelationTypeAdapter { protected abstract void jtl(); }
-	public abstract partial class RelationAdapter { protected abstract void jtn(); }
-	public abstract partial class DtsAdapter { protected abstract void jtp(); }
-	public abstract partial class DualMoAdapter { protected abstract void jtr(); }
-	public abstract partial class ManagedObjectAdapter { protected abstract void jtt(); }
-	public abstract partial class ParamNameAdapter { protected abstract void jtv(); }
-	public abstract partial class ClassAdapter { protected abstract void jtx(); }
-	public abstract partial class ScanServerCache { protected abstract void kqc(); }
-	public abstract partial class TreeServerCache { protected abstract void kqe(); }
-	public abstract partial class TreeNodeServerCache { protected abstract void kqg(); }
-	public abstract partial class RelationServerCache { protected abstract void kqi(); }
-	public abstract partial class AddressRelationServerCache { protected abstract void kqk(); }
-	public abstract partial class AuthenticationAdapter { protected abstract void objx_finalize(); }
-	public abstract partial class ClassTreeAdapter { protected abstract void objx_finalize(); }
-	public abstract partial class DomainAdapter { protected abstract void objx_finalize(); }
-	public abstract partial class GroupTreeAdapter { protected abstract void objx_finalize(); }
-	public abstract partial class NetworkAdapter { protected abstract void objx_finalize(); }
-	public abstract partial class NodeAdapter { protected abstract void objx_finalize(); }
-	public abstract partial class PollGroupTreeAdapter { protected abstract void objx_finalize(); }
-	public abstract partial class RouterAdapter { protected abstract void objx_finalize(); }
-	public abstract partial class VendorAdapter { protected abstract void objx_finalize(); }
-	public abstract partial class DatasetSharedView { protected abstract void ReleaseNative(); }
-	public abstract partial class DualSubtypePropBase { protected abstract void ReleaseNative(); }
-	public abstract partial class GlobalSharedView { protected abstract void ReleaseNative(); }
-	public abstract partial class GlobalValuesSharedView { protected abstract void ReleaseNative(); }
-	public abstract partial class GroupAddressBuffer { protected abstract void ReleaseNative(); }
-	public abstract partial class MOTemplateBuffer { protected abstract void ReleaseNative(); }
-	public abstract partial class MacroSharedView { protected abstract void ReleaseNative(); }
-	public abstract partial class MibAccessBase { protected abstract void ReleaseNative(); }
-	public abstract partial class NmGroupNodeBase { protected abstract void ReleaseNative(); }
-	public abstract partial class NmGroupSubtypeBase { protected abstract void ReleaseNative(); }
-	public abstract partial class PollTemplateBuffer { protected abstract void ReleaseNative(); }
-	public abstract partial class ProvisioningConfigBase { protected abstract void ReleaseNative(); }
-	public abstract partial class ProvisioningLogBase { protected abstract void ReleaseNative(); }
-	public abstract partial class ProvisioningNodeBuffer { protected abstract void ReleaseNative(); }
-	public abstract partial class ProvisioningScriptBuffer { protected abstract void ReleaseNative(); }
-	public abstract partial class ProvisioningSharedView { protected abstract void ReleaseNative(); }
-	public abstract partial class ProvisioningTaskBuffer { protected abstract void ReleaseNative(); }
-	public abstract partial class ProvisioningTaskItemBuffer { protected abstract void ReleaseNative(); }
-	public abstract partial class ProvisioningTaskItemObjectBuffer { protected abstract void ReleaseNative(); }
 	public abstract partial class SBIndexBase { protected abstract void ReleaseNative(); }
-	public abstract partial class SequenceSharedView { protected abstract void ReleaseNative(); }
 	public abstract partial class SharedBufferImpl { protected abstract void ReleaseNative(); }
-	public abstract partial class SharedFilterIndexView { protected abstract void ReleaseNative(); }
-	public abstract partial class SharedFilterView { protected abstract void ReleaseNative(); }
-	public abstract partial class StateHistoryBuffer { protected abstract void ReleaseNative(); }
-	public abstract partial class SubagentBase { protected abstract void ReleaseNative(); }
-	public abstract partial class SubtypeBase { protected abstract void ReleaseNative(); }
-	public abstract partial class SubtypePropBase { protected abstract void ReleaseNative(); }
-	public abstract partial class CaseBinding { protected abstract void ReleaseResources(); }
-	public abstract partial class LicenseBinding { protected abstract void ReleaseResources(); }
-	public abstract partial class MacroSubtypeBinding { protected abstract void ReleaseResources(); }
-	public abstract partial class PrivilegeBinding { protected abstract void ReleaseResources(); }
-	public abstract partial class RelationBinding { protected abstract void ReleaseResources(); }
-	public abstract partial class SelectBinding { protected abstract void ReleaseResources(); }
-	public abstract partial class SubtypeParamBinding { protected abstract void ReleaseResources(); }
-	public abstract partial class TableDescriptionBinding { protected abstract void ReleaseResources(); }
-	public abstract partial class TextBinding { protected abstract void ReleaseResources(); }
-	public abstract partial class CompanyAdapter { protected abstract void SBObjectDispose_ex(); }
-	public abstract partial class ContactGroupAdapter { protected abstract void SBObjectDispose_ex(); }
-	public abstract partial class CustomerGroupAdapter { protected abstract void SBObjectDispose_ex(); }
-	public abstract partial class ExtEntityAdapter { protected abstract void SBObjectDispose_ex(); }
-	public abstract partial class GroupAdapter { protected abstract void SBObjectDispose_ex(); }
-	public abstract partial class ProductAdapter { protected abstract void SBObjectDispose_ex(); }
-	public abstract partial class UserAdapter { protected abstract void SBObjectDispose_ex(); }
-	public abstract partial class UserDataAdapter { protected abstract void SBObjectDispose_ex(); }
-	public abstract partial class UserParAdapter { protected abstract void SBObjectDispose_ex(); }
 }

@@ -3,7 +3,7 @@ using Tools;
 namespace NMDB
 {
 
-public abstract partial class CompanyAdapter : SBErmCompany{
+public partial class CompanyAdapter : SBErmCompany{
 	readonly System.Collections.Generic.Dictionary<int,RefCountedObject> _ncmap;
 
 	protected unsafe Tools.BlockDescriptor *SharedBuffer;

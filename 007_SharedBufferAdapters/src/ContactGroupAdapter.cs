@@ -3,7 +3,7 @@ using Tools;
 namespace NMDB
 {
 
-public abstract partial class ContactGroupAdapter : SBErmContactgroup{
+public partial class ContactGroupAdapter : SBErmContactgroup{
 	readonly System.Collections.Generic.Dictionary<int,RefCountedObject> _ncmap;
 
 	protected unsafe Tools.BlockZone *SharedBuffer;

@@ -7,7 +7,7 @@ using Tools;
 #pragma warning disable CS0168
 namespace NMDB
 {
-    public abstract partial class CorrTemplateSharedBuffer:SBCorrTemplate
+    public partial class CorrTemplateSharedBuffer:SBCorrTemplate
     {
         /// <summary>
         /// Native pointer that the garbage collector does not track. It holds null until assigned.

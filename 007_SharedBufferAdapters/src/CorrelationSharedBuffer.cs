@@ -3,7 +3,7 @@ using Tools;
 
 namespace NMDB
 {
-    public abstract unsafe partial class CorrelationSharedBuffer : SBCorrelation
+    public unsafe partial class CorrelationSharedBuffer : SBCorrelation
     {
         readonly Dictionary<int, RefCountedObject> _ncmap;
         protected KeyVault* sharedBuffer;

@@ -3,7 +3,7 @@ using Tools;
 namespace NMDB
 {
 
-public abstract partial class CustomerGroupAdapter : SBErmCustomergroup{
+public partial class CustomerGroupAdapter : SBErmCustomergroup{
 	readonly System.Collections.Generic.Dictionary<int,RefCountedObject> _ncmap;
 
 	protected unsafe Tools.BlockCursor *SharedBuffer;

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace NMDB
 {
-    public abstract partial class DatasetSharedView : SBClDataset
+    public partial class DatasetSharedView : SBClDataset
     {
         /// <summary>
         /// Returns the server held in _srv; no lookup happens here.

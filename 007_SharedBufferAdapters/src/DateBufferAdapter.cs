@@ -4,7 +4,7 @@ using System.Collections;
 
 namespace NMDB
 {
-public abstract partial class DateBufferAdapter: SBGlobalDate
+public partial class DateBufferAdapter: SBGlobalDate
 {
   readonly System.Collections.Generic.Dictionary<  int, Tools.RefCountedObject > _ncmap;
   /// <summary>

@@ -7,7 +7,7 @@ using Tools;
 #pragma warning disable CS0168
 namespace NMDB
 {
-    public abstract partial class DbSystemSharedBuffer:SBDBSystem
+    public partial class DbSystemSharedBuffer:SBDBSystem
     {
         /// <summary>
         /// Unmanaged pointer that the garbage collector does not free. It holds null until

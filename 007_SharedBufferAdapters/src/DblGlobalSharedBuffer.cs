@@ -7,7 +7,7 @@ using Tools;
 namespace NMDB
 {
 
-	public abstract partial class DblGlobalSharedBuffer: SBGlobalDbl
+	public partial class DblGlobalSharedBuffer: SBGlobalDbl
 	{
 		/// <summary>
 		/// Raw native pointer that the garbage collector does not track; releasing what it points

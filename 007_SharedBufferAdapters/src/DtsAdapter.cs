@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Tools;
 
 namespace NMDB {
-	public abstract partial class DtsAdapter : SBClDts {
+	public partial class DtsAdapter : SBClDts {
 
 		private readonly Dictionary<int, RefCountedObject> _ncmap;
 

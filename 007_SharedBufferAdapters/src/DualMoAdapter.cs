@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Tools;
 
 namespace NMDB {
-	public abstract partial class DualMoAdapter : SBClDualMO {
+	public partial class DualMoAdapter : SBClDualMO {
 
 		private readonly Dictionary<int, RefCountedObject> _ncmap;
 

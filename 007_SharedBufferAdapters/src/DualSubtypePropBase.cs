@@ -9,7 +9,7 @@ namespace NMDB
 	/// Base implementation of a dual subtype property whose convenience overloads forward to the full overloads
 	/// that the derived class provides.
 	/// </summary>
-	public abstract partial class DualSubtypePropBase : SBDualSubtypeProp
+	public partial class DualSubtypePropBase : SBDualSubtypeProp
 	{
 		unsafe public override Server GetServer() { return _srv; }
 		/// <summary>

@@ -4,7 +4,7 @@ using System.Collections;
 
 namespace NMDB
 {
-public abstract partial class EventBufferAdapter: SBEvent
+public partial class EventBufferAdapter: SBEvent
 {
   readonly System.Collections.Generic.Dictionary<  int, Tools.RefCountedObject > _ncmap;
   /// <summary>

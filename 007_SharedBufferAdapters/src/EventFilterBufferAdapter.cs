@@ -4,7 +4,7 @@ using System.Collections;
 
 namespace NMDB
 {
-public abstract partial class EventFilterBufferAdapter: SBEventFilter
+public partial class EventFilterBufferAdapter: SBEventFilter
 {
   readonly System.Collections.Generic.Dictionary<  int, Tools.RefCountedObject > _ncmap;
   /// <summary>

@@ -3,7 +3,7 @@ using Tools;
 namespace NMDB
 {
 
-public abstract partial class ExtEntityAdapter : SBExtEntity{
+public partial class ExtEntityAdapter : SBExtEntity{
 	readonly System.Collections.Generic.Dictionary<int,RefCountedObject> _ncmap;
 
 	protected unsafe Tools.CursorNode *SharedBuffer;

@@ -4,7 +4,7 @@ using System.Collections;
 
 namespace NMDB
 {
-public abstract partial class FilterBufferAdapter: SBFltFilter
+public partial class FilterBufferAdapter: SBFltFilter
 {
   readonly System.Collections.Generic.Dictionary<  int, Tools.RefCountedObject > _ncmap;
   /// <summary>

@@ -3,7 +3,7 @@ using Tools;
 
 namespace NMDB
 {
-    public abstract unsafe partial class GeElementsSharedBuffer : SBGEElements
+    public unsafe partial class GeElementsSharedBuffer : SBGEElements
     {
         readonly Dictionary<int, RefCountedObject> _ncmap;
         protected GeElementsBuffer* sharedBuffer;

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace NMDB
 {
-    public abstract partial class GlobalSharedView : SBClGlobal
+    public partial class GlobalSharedView : SBClGlobal
     {
         /// <summary>
         /// Returns the server held in _srv; no lookup happens here.

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace NMDB
 {
-    public abstract partial class GlobalValuesSharedView : SBClGlobalValues
+    public partial class GlobalValuesSharedView : SBClGlobalValues
     {
         /// <summary>
         /// Returns the server held in _srv; no lookup happens here.

@@ -3,7 +3,7 @@ using Tools;
 namespace NMDB
 {
 
-public abstract partial class GroupAdapter : SBErmGroup{
+public partial class GroupAdapter : SBErmGroup{
 	readonly System.Collections.Generic.Dictionary<int,RefCountedObject> _ncmap;
 
 	protected unsafe Tools.BlockFrame *SharedBuffer;

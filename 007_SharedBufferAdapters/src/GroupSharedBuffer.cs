@@ -7,7 +7,7 @@ using Tools;
 namespace NMDB
 {
 
-	public abstract partial class GroupSharedBuffer: SBGroup
+	public partial class GroupSharedBuffer: SBGroup
 	{
 		/// <summary>
 		/// Raw native pointer that the garbage collector does not track; releasing what it points

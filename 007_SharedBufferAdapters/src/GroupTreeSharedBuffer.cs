@@ -7,7 +7,7 @@ using Tools;
 #pragma warning disable CS0168
 namespace NMDB
 {
-    public abstract partial class GroupTreeSharedBuffer:SBMOGroupTree
+    public partial class GroupTreeSharedBuffer:SBMOGroupTree
     {
         /// <summary>
         /// Native pointer outside the garbage collector's care. It holds null until assigned.

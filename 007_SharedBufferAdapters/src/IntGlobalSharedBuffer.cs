@@ -7,7 +7,7 @@ using Tools;
 namespace NMDB
 {
 
-	public abstract partial class IntGlobalSharedBuffer: SBGlobalInt
+	public partial class IntGlobalSharedBuffer: SBGlobalInt
 	{
 		/// <summary>
 		/// Raw native pointer that the garbage collector does not track; releasing what it points

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace NMDB
 {
-    public abstract partial class MacroSharedView : SBClMacro
+    public partial class MacroSharedView : SBClMacro
     {
         /// <summary>
         /// Returns the server held in _srv; no lookup happens here.

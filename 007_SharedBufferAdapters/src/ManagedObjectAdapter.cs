@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Tools;
 
 namespace NMDB {
-	public abstract partial class ManagedObjectAdapter : SBClManagedObject {
+	public partial class ManagedObjectAdapter : SBClManagedObject {
 
 		private readonly Dictionary<int, RefCountedObject> _ncmap;
 

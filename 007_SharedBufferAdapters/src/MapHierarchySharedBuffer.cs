@@ -7,7 +7,7 @@ using Tools;
 namespace NMDB
 {
 
-	public abstract partial class MapHierarchySharedBuffer: SBMapHierarchy
+	public partial class MapHierarchySharedBuffer: SBMapHierarchy
 	{
 		/// <summary>
 		/// Raw native pointer that the garbage collector does not track; releasing what it points

@@ -7,7 +7,7 @@ using Tools;
 namespace NMDB
 {
 
-	public abstract partial class MapImageSharedBuffer: SBMapImage
+	public partial class MapImageSharedBuffer: SBMapImage
 	{
 		/// <summary>
 		/// Raw native pointer that the garbage collector does not track; releasing what it points

@@ -7,7 +7,7 @@ using Tools;
 namespace NMDB
 {
 
-	public abstract partial class MapSharedBuffer: SBMap
+	public partial class MapSharedBuffer: SBMap
 	{
 		/// <summary>
 		/// Raw native pointer that the garbage collector does not track; releasing what it points

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Tools;
 
 namespace NMDB {
-	public abstract partial class MappingValueAdapter : SBClMappingValue {
+	public partial class MappingValueAdapter : SBClMappingValue {
 
 		private readonly Dictionary<int, RefCountedObject> _ncmap;
 

@@ -9,7 +9,7 @@ namespace NMDB
 	/// Base implementation of a MIB access point whose convenience overloads forward to the full overloads
 	/// that the derived class provides.
 	/// </summary>
-	public abstract partial class MibAccessBase : SBMibAccess
+	public partial class MibAccessBase : SBMibAccess
 	{
 		unsafe public override Server GetServer() { return _srv; }
 		/// <summary>

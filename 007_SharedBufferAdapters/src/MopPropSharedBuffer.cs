@@ -7,7 +7,7 @@ using Tools;
 namespace NMDB
 {
 
-	public abstract partial class MopPropSharedBuffer: SBMOProp
+	public partial class MopPropSharedBuffer: SBMOProp
 	{
 		/// <summary>
 		/// Raw native pointer that the garbage collector does not track; releasing what it points

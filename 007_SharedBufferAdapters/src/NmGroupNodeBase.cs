@@ -9,7 +9,7 @@ namespace NMDB
 	/// Base implementation of a group node whose convenience overloads forward to the full overloads
 	/// that the derived class provides.
 	/// </summary>
-	public abstract partial class NmGroupNodeBase : SBNMGroupNode
+	public partial class NmGroupNodeBase : SBNMGroupNode
 	{
 		unsafe public override Server GetServer() { return _srv; }
 		/// <summary>

@@ -3,7 +3,7 @@ using Tools;
 
 namespace NMDB
 {
-    public abstract unsafe partial class NmGroupPollSharedBuffer : SBNMGroupPoll
+    public unsafe partial class NmGroupPollSharedBuffer : SBNMGroupPoll
     {
         readonly Dictionary<int, RefCountedObject> _ncmap;
         protected NmGroupPollBuffer* sharedBuffer;

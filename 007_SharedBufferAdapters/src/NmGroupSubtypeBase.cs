@@ -9,7 +9,7 @@ namespace NMDB
 	/// Base implementation of a group subtype whose convenience overloads forward to the full overloads
 	/// that the derived class provides.
 	/// </summary>
-	public abstract partial class NmGroupSubtypeBase : SBNMGroupSubtype
+	public partial class NmGroupSubtypeBase : SBNMGroupSubtype
 	{
 		unsafe public override Server GetServer() { return _srv; }
 		/// <summary>

@@ -7,7 +7,7 @@ using Tools;
 #pragma warning disable CS0168
 namespace NMDB
 {
-    public abstract partial class NodeSharedBuffer:SBNodeTemplate
+    public partial class NodeSharedBuffer:SBNodeTemplate
     {
         /// <summary>
         /// Raw pointer to native memory. The garbage collector neither tracks nor frees what it

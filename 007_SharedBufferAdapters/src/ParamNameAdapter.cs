@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Tools;
 
 namespace NMDB {
-	public abstract partial class ParamNameAdapter : SBClParamName {
+	public partial class ParamNameAdapter : SBClParamName {
 
 		private readonly Dictionary<int, RefCountedObject> _ncmap;
 

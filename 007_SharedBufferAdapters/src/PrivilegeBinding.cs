@@ -6,7 +6,7 @@ namespace NMDB
     using System.Windows.Forms;
     using Tools;
 
-    public abstract partial class PrivilegeBinding : SBErmPrivilege
+    public partial class PrivilegeBinding : SBErmPrivilege
     {
         /// <summary>
         /// Readonly fixes the map instance; its entries can still change.

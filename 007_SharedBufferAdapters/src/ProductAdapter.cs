@@ -3,7 +3,7 @@ using Tools;
 namespace NMDB
 {
 
-public abstract partial class ProductAdapter : SBErmProduct{
+public partial class ProductAdapter : SBErmProduct{
 	readonly System.Collections.Generic.Dictionary<int,RefCountedObject> _ncmap;
 
 	protected unsafe Tools.BlockBucket *SharedBuffer;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Tools;
 
 namespace NMDB {
-	public abstract partial class PropertyAdapter : SBClProperty {
+	public partial class PropertyAdapter : SBClProperty {
 
 		private readonly Dictionary<int, RefCountedObject> _ncmap;
 

@@ -9,7 +9,7 @@ namespace NMDB
 	/// Base implementation of a provisioning config whose convenience overloads forward to the full overloads
 	/// that the derived class provides.
 	/// </summary>
-	public abstract partial class ProvisioningConfigBase : SBProvisioningConfig
+	public partial class ProvisioningConfigBase : SBProvisioningConfig
 	{
 		unsafe public override Server GetServer() { return _srv; }
 		/// <summary>

@@ -9,7 +9,7 @@ namespace NMDB
 	/// Base implementation of a provisioning log whose convenience overloads forward to the full overloads
 	/// that the derived class provides.
 	/// </summary>
-	public abstract partial class ProvisioningLogBase : SBProvisioningLog
+	public partial class ProvisioningLogBase : SBProvisioningLog
 	{
 		unsafe public override Server GetServer() { return _srv; }
 		/// <summary>

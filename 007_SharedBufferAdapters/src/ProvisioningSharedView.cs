@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace NMDB
 {
-    public abstract partial class ProvisioningSharedView : SBClProvisioning
+    public partial class ProvisioningSharedView : SBClProvisioning
     {
         /// <summary>
         /// Returns the server held in _srv; no lookup happens here.

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using Tools;
 
 namespace NMDB {
-public abstract unsafe partial class ProvisioningTaskItemBuffer : SBProvisioningTaskitem
+public unsafe partial class ProvisioningTaskItemBuffer : SBProvisioningTaskitem
 {
  /// <summary>
  /// Keyed by int and marked readonly, so the map is created once and only its contents can change

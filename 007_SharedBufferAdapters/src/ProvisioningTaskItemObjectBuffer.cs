@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using Tools;
 
 namespace NMDB {
-public abstract unsafe partial class ProvisioningTaskItemObjectBuffer : SBProvisioningTaskitemObject
+public unsafe partial class ProvisioningTaskItemObjectBuffer : SBProvisioningTaskitemObject
 {
  /// <summary>
  /// Keyed by int and marked readonly, so the map is created once and only its contents can change

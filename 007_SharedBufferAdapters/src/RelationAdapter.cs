@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Tools;
 
 namespace NMDB {
-	public abstract partial class RelationAdapter : SBClRelation {
+	public partial class RelationAdapter : SBClRelation {
 
 		private readonly Dictionary<int, RefCountedObject> _ncmap;
 

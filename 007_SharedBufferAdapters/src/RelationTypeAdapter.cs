@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Tools;
 
 namespace NMDB {
-	public abstract partial class RelationTypeAdapter : SBClRelationType {
+	public partial class RelationTypeAdapter : SBClRelationType {
 
 		private readonly Dictionary<int, RefCountedObject> _ncmap;
 

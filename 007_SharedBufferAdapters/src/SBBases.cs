@@ -18,14 +18,14 @@ namespace NMDB
 	public abstract class SBClManagedObject : SharedObjectBuffer { }
 	public abstract class SBClMappingValue : SharedObjectBuffer { }
 	public abstract class SBClParamName : SharedObjectBuffer { }
-	public abstract class SBClProperty : SharedObjectBuffer { }
+	public abstract class SBClProperty : SharedObjectBuffer { public static SBClProperty connect(Server srv) => (SBClProperty)SharedBufferFactory.connect(srv, DEF.SB_CLASS_PROPERTY); }
 	public abstract class SBClProvisioning : SharedObjectBuffer { }
 	public abstract class SBClRelation : SharedObjectBuffer { }
 	public abstract class SBClRelationConfigParam : SharedObjectBuffer { }
 	public abstract class SBClRelationType : SharedObjectBuffer { }
 	public abstract class SBClSequence : SharedObjectBuffer { }
 	public abstract class SBClSubtypeConfigParam : SharedObjectBuffer { }
-	public abstract class SBClass : SharedObjectBuffer { }
+	public abstract class SBClass : SharedObjectBuffer { public static SBClass connect(Server srv) => (SBClass)SharedBufferFactory.connect(srv, DEF.SB_CLASS); }
 	public abstract class SBClassTree : SharedObjectBuffer { }
 	public abstract class SBCorrTemplate : SharedObjectBuffer { }
 	public abstract class SBCorrelation : SharedObjectBuffer { }

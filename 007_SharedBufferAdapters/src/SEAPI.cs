@@ -374,7 +374,7 @@ namespace NMDB
 	/// ***********************************************************************
 	/// C++ Name	: SBSubtype
 	/// ***********************************************************************
-	public abstract class SBSubtype : SharedObjectBuffer 
+	public abstract partial class SBSubtype : SharedObjectBuffer 
 	{ 
 		/// <summary>
 		/// method: clearStates

@@ -3,7 +3,7 @@ using Tools;
 
 namespace NMDB
 {
-    public abstract unsafe partial class SchedAppSharedBuffer: SBSchedAppl
+    public unsafe partial class SchedAppSharedBuffer: SBSchedAppl
     {
         readonly Dictionary<int, RefCountedObject> _ncmap;
         protected SchedAppBuffer* sharedBuffer;

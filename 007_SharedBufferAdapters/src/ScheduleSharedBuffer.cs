@@ -3,7 +3,7 @@ using Tools;
 
 namespace NMDB
 {
-    public abstract unsafe partial class ScheduleSharedBuffer: SBSchedule
+    public unsafe partial class ScheduleSharedBuffer: SBSchedule
     {
         readonly Dictionary<int, RefCountedObject> _ncmap;
         protected ScheduleBuffer* sharedBuffer;

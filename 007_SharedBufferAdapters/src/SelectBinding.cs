@@ -6,7 +6,7 @@ namespace NMDB
     using System.Windows.Forms;
     using Tools;
 
-    public abstract partial class SelectBinding : SBErmSelect
+    public partial class SelectBinding : SBErmSelect
     {
         /// <summary>
         /// Readonly fixes the map instance; its entries can still change.

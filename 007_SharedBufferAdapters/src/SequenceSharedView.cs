@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace NMDB
 {
-    public abstract partial class SequenceSharedView : SBClSequence
+    public partial class SequenceSharedView : SBClSequence
     {
         /// <summary>
         /// Returns the server held in _srv; no lookup happens here.

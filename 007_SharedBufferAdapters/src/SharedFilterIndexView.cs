@@ -4,8 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace NMDB
 {
-    [DefaultMember("Item")]
-    public abstract partial class SharedFilterIndexView : SharedObjectFilterIndex
+    public partial class SharedFilterIndexView : SharedObjectFilterIndex
     {
         /// <summary>
         /// Returns the server held in _srv; no lookup happens here.

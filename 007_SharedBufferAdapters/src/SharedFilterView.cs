@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace NMDB
 {
-    public abstract partial class SharedFilterView : SharedObjectFilter
+    public partial class SharedFilterView : SharedObjectFilter
     {
         /// <summary>
         /// Returns the server held in _srv; no lookup happens here.

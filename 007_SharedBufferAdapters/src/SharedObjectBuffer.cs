@@ -10,7 +10,7 @@ namespace NMDB
 	/// Abstract object store. Every member is left to the concrete subclass, including the
 	/// factories for buffers, indexes, filters and filter indexes.
 	/// </summary>
-	public abstract class SharedObjectBuffer : SharedBuffer
+	public abstract partial class SharedObjectBuffer : SharedBuffer
 {
 		public abstract SharedObjectBuffer create_ObjectBuffer();
 

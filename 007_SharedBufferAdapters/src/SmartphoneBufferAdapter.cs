@@ -4,7 +4,7 @@ using System.Collections;
 
 namespace NMDB
 {
-public abstract partial class SmartphoneBufferAdapter: SBSmartphone
+public partial class SmartphoneBufferAdapter: SBSmartphone
 {
   readonly System.Collections.Generic.Dictionary<  int, Tools.RefCountedObject > _ncmap;
   /// <summary>

@@ -7,7 +7,7 @@ using Tools;
 namespace NMDB
 {
 
-	public abstract partial class StrGlobalSharedBuffer: SBGlobalStr
+	public partial class StrGlobalSharedBuffer: SBGlobalStr
 	{
 		/// <summary>
 		/// Raw native pointer that the garbage collector does not track; releasing what it points

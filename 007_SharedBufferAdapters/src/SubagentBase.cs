@@ -9,7 +9,7 @@ namespace NMDB
 	/// Base implementation of a subagent whose convenience overloads forward to the full overloads
 	/// that the derived class provides.
 	/// </summary>
-	public abstract partial class SubagentBase : SBSubagent
+	public partial class SubagentBase : SBSubagent
 	{
 		unsafe public override Server GetServer() { return _srv; }
 		/// <summary>

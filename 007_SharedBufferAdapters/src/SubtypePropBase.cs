@@ -9,7 +9,7 @@ namespace NMDB
 	/// Base implementation of a subtype property whose convenience overloads forward to the full overloads
 	/// that the derived class provides.
 	/// </summary>
-	public abstract partial class SubtypePropBase : SBSubtypeProp
+	public partial class SubtypePropBase : SBSubtypeProp
 	{
 		unsafe public override Server GetServer() { return _srv; }
 		/// <summary>

@@ -3,7 +3,7 @@ using Tools;
 
 namespace NMDB
 {
-    public abstract unsafe partial class TaskSharedBuffer : SBTask
+    public unsafe partial class TaskSharedBuffer : SBTask
     {
         readonly Dictionary<int, RefCountedObject> _ncmap;
         protected TaskBuffer* sharedBuffer;

@@ -7,7 +7,7 @@ using Tools;
 #pragma warning disable CS0168
 namespace NMDB
 {
-    public abstract partial class ThresholdSharedBuffer:SBThreshold
+    public partial class ThresholdSharedBuffer:SBThreshold
     {
         /// <summary>
         /// Raw unmanaged pointer that the garbage collector never frees. It holds null until

@@ -3,7 +3,7 @@ using Tools;
 namespace NMDB
 {
 
-public abstract partial class UserParAdapter : SBErmUserpar{
+public partial class UserParAdapter : SBErmUserpar{
 	readonly System.Collections.Generic.Dictionary<int,RefCountedObject> _ncmap;
 
 	protected unsafe Tools.BlockAlias *SharedBuffer;

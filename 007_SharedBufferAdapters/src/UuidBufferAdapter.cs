@@ -4,7 +4,7 @@ using System.Collections;
 
 namespace NMDB
 {
-public abstract partial class UuidBufferAdapter: SBGlobalUUID
+public partial class UuidBufferAdapter: SBGlobalUUID
 {
   readonly System.Collections.Generic.Dictionary<  int, Tools.RefCountedObject > _ncmap;
   /// <summary>

@@ -6,7 +6,7 @@ using Tools;
 
 namespace NMDB
 {
-  public unsafe abstract partial class ScanServerCache : SBTopScan {
+  public unsafe partial class ScanServerCache : SBTopScan {
 
     private readonly Dictionary<int, RefCountedObject> _ncmap = new Dictionary<int,RefCountedObject>();
 

@@ -6,7 +6,7 @@ using Tools;
 
 namespace NMDB
 {
-  public unsafe abstract partial class RelationServerCache : SBTopRelation {
+  public unsafe partial class RelationServerCache : SBTopRelation {
 
     private readonly Dictionary<int, RefCountedObject> _ncmap = new Dictionary<int,RefCountedObject>();
 

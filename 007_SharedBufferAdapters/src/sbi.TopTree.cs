@@ -6,7 +6,7 @@ using Tools;
 
 namespace NMDB
 {
-  public unsafe abstract partial class AddressRelationServerCache : SBTopAddressRelation {
+  public unsafe partial class AddressRelationServerCache : SBTopAddressRelation {
 
     private readonly Dictionary<int, RefCountedObject> _ncmap = new Dictionary<int,RefCountedObject>();
 

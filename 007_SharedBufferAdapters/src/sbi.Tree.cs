@@ -6,7 +6,7 @@ using Tools;
 
 namespace NMDB
 {
-  public unsafe abstract partial class TreeServerCache : SBTopTree {
+  public unsafe partial class TreeServerCache : SBTopTree {
 
     private readonly Dictionary<int, RefCountedObject> _ncmap = new Dictionary<int,RefCountedObject>();
 

@@ -6,7 +6,7 @@ using Tools;
 
 namespace NMDB
 {
-  public unsafe abstract partial class TreeNodeServerCache : SBTopTreeNode {
+  public unsafe partial class TreeNodeServerCache : SBTopTreeNode {
 
     private readonly Dictionary<int, RefCountedObject> _ncmap = new Dictionary<int,RefCountedObject>();
 

@@ -1,0 +1,43 @@
+using Tools;
+
+namespace NMDB
+{
+	// The native half of DualMoAdapter: dualMoBuffer is the slot of its buffer state (Module1.Buffer.cs).
+	public unsafe partial class DualMoAdapter
+	{
+		internal DualMoAdapter(Server srv, string name) { serverHandle = srv; dualMoBuffer = (YieldDelta*)Module1.SBAttach(srv, name); }
+		protected void jtr() { Module1.SBRelease(dualMoBuffer); dualMoBuffer = null; }
+		public override void GetAp(void* ap) => Module1.SBGetAp(dualMoBuffer, ap);
+		public override void add_nc(ISBNotify nc, SBNMode mode, AttrGetFilter gf) => Module1.SBAddNc(dualMoBuffer, nc, mode, gf);
+		public override void rem_nc(ISBNotify nc) => Module1.SBRemNc(dualMoBuffer, nc);
+		public override int size() => Module1.SBSize(dualMoBuffer);
+		public override bool empty() => size() == 0;
+		public override AttrVector get_objects(SharedBuffer sb, AttrGetFilter gf) => Module1.SBGetOf(dualMoBuffer, sb, gf);
+		public override AttrVector get_objects(AttrVector vIds, AttrGetFilter gf) => Module1.SBGetIds(dualMoBuffer, vIds, gf);
+		public override AttrVector get_objects(int count, AttrGetFilter gf, AttrCndFilter cnd) => Module1.SBGet(dualMoBuffer, count, gf, cnd);
+		public override AttrObject get_object(object id, AttrGetFilter gf) => Module1.SBObject(dualMoBuffer, id, gf);
+		public override AttrVector get_next_objects(object pre_id, int count, AttrGetFilter gf, AttrCndFilter cnd) => Module1.SBNext(dualMoBuffer, pre_id, count, gf, cnd);
+		public override AttrVector get_ids() => Module1.SBIds(dualMoBuffer);
+		public override void sync() => Module1.SBSync(dualMoBuffer);
+		public override SharedBuffer create_filter(AttrCndFilter cnd) => create_ObjectFilter(cnd);
+		public override ISBIndex create_index(SortListEx sl) => Module1.SBIndexView(dualMoBuffer, null, Module1.SBPred(sl), null);
+		public override ISBIndex create_index(int pt, SORT so, bool use_string_sort, SCM scm) => Module1.SBIndexView(dualMoBuffer, null, Module1.SBPred(pt, so, use_string_sort, scm), null);
+		public override SharedObjectBuffer create_ObjectBuffer() => create_ObjectFilter(null, null);
+		public override SharedObjectBuffer create_ObjectBuffer(object param) => create_ObjectFilter(null, param);
+		public override SharedObjectBuffer create_object_buffer(object param) => create_ObjectFilter(null, param);
+		public override SharedObjectIndex create_ObjectIndex() => create_ObjectFilterIndex(null, 1, SORT.ASC, NATIVE.SORT.STANDARD, null);
+		public override SharedObjectIndex create_ObjectIndex(int pt) => create_ObjectFilterIndex(null, pt, SORT.ASC, NATIVE.SORT.STANDARD, null);
+		public override SharedObjectIndex create_ObjectIndex(int pt, SORT so) => create_ObjectFilterIndex(null, pt, so, NATIVE.SORT.STANDARD, null);
+		public override SharedObjectIndex create_ObjectIndex(int pt, SORT so, NATIVE.SORT st) => create_ObjectFilterIndex(null, pt, so, st, null);
+		public override SharedObjectIndex create_ObjectIndex(int pt, SORT so, NATIVE.SORT st, object param) => create_ObjectFilterIndex(null, pt, so, st, param);
+		public override SharedObjectFilter create_ObjectFilter() => create_ObjectFilter(null, null);
+		public override SharedObjectFilter create_ObjectFilter(AttrCndFilter cnd) => create_ObjectFilter(cnd, null);
+		public override SharedObjectFilter create_ObjectFilter(AttrCndFilter cnd, object param) => Module1.SBFilterView(dualMoBuffer, cnd, param);
+		public override SharedObjectFilterIndex create_ObjectFilterIndex() => create_ObjectFilterIndex(null, 1, SORT.ASC, NATIVE.SORT.STANDARD, null);
+		public override SharedObjectFilterIndex create_ObjectFilterIndex(AttrCndFilter cnd) => create_ObjectFilterIndex(cnd, 1, SORT.ASC, NATIVE.SORT.STANDARD, null);
+		public override SharedObjectFilterIndex create_ObjectFilterIndex(AttrCndFilter cnd, int pt) => create_ObjectFilterIndex(cnd, pt, SORT.ASC, NATIVE.SORT.STANDARD, null);
+		public override SharedObjectFilterIndex create_ObjectFilterIndex(AttrCndFilter cnd, int pt, SORT so) => create_ObjectFilterIndex(cnd, pt, so, NATIVE.SORT.STANDARD, null);
+		public override SharedObjectFilterIndex create_ObjectFilterIndex(AttrCndFilter cnd, int pt, SORT so, NATIVE.SORT st) => create_ObjectFilterIndex(cnd, pt, so, st, null);
+		public override SharedObjectFilterIndex create_ObjectFilterIndex(AttrCndFilter cnd, int pt, SORT so, NATIVE.SORT st, object param) => Module1.SBIndexView(dualMoBuffer, cnd, Module1.SBPred(pt, so, st != NATIVE.SORT.STANDARD, Module1.SBMode(st)), param);
+	}
+}
