@@ -124,12 +124,12 @@ namespace NMDB {
 				try {
 					int prev = index.object_pos((object)vData[0]);
 					try{	Monitor.Enter(_mBuff);
+						_size += vData.size();
 						if (_mIdPos.Count == 0) return;
 						// A single added record placed before the highest cached position shifts
 						// every cached position after it, so both caches are dropped. An insert
 						// past the last cached key leaves them valid.
 						if (prev < _mBuff.Keys[_mBuff.Count - 1]){_mIdPos.Clear();	_mBuff.Clear();	}
-						_size += vData.size();
 					}	finally {	Monitor.Exit(_mBuff);}
 					return;
 				}catch (Exception){}
@@ -301,6 +301,7 @@ namespace NMDB {
 			if (sharedFilter == null) return;
 			try {
 				SortToCore(sharedFilter);
+				raise_ListChanged(this, new ListChangedEventArgs(ListChangedType.Reset, -1));
 			} catch (Exception) { check_connection(); throw; }
 		}
 		protected void SortToCore(SharedBuffer sbBase) {

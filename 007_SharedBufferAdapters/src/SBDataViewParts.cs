@@ -8,11 +8,14 @@ namespace NMDB
 	public abstract partial class SBDataView
 	{
 		/// <summary>
-		/// Appends a sort key in the view's default string mode; the first key is the view's main sort.
+		/// Appends a sort key; the first key is the view's main sort. A column added by AddProp sorts by
+		/// its sorting property, in its own string mode when it has one, else in DefaultSortMode.
 		/// </summary>
 		void add_to_sort(int pt, ListSortDirection dir) {
 			if (_sort_list.Count == 0) { _main_sort_prop = pt; _main_sort_dir = dir; }
-			_sort_list.Add(new SortListEx.Part(pt, Module1.ToSortKind(dir), _scmDefault));
+			Prop p;
+			if (!_mProp.TryGetValue(pt, out p)) p = new Prop(null, pt, SCM.NONE);
+			_sort_list.Add(new SortListEx.Part(p.sort_pt, Module1.ToSortKind(dir), p.sort_mode != SCM.NONE ? p.sort_mode : _scmDefault));
 		}
 	}
 

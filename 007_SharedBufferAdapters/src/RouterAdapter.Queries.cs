@@ -1,0 +1,9 @@
+using System.Runtime.CompilerServices;
+
+namespace NMDB
+{
+	public partial class RouterAdapter
+	{
+		[MethodImpl(MethodImplOptions.Unmanaged)] public override extern int getDefLogicParent();
+	}
+}
