@@ -3,7 +3,7 @@ using Tools;
 
 namespace NMDB
 {
-    public abstract unsafe partial class PollSharedBuffer : SBPoll
+    public unsafe partial class PollSharedBuffer : SBPoll
     {
         readonly Dictionary<int, RefCountedObject> _ncmap;
         protected PollBuffer* sharedBuffer;

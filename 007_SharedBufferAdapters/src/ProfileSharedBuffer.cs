@@ -3,7 +3,7 @@ using Tools;
 
 namespace NMDB
 {
-    public abstract unsafe partial class ProfileSharedBuffer : SBProfile
+    public unsafe partial class ProfileSharedBuffer : SBProfile
     {
         readonly Dictionary<int, RefCountedObject> _ncmap;
         protected ProfileBuffer* sharedBuffer;

@@ -3,7 +3,7 @@ namespace NMDB {
 	using System.Runtime.InteropServices;
 	#pragma warning disable 1591
 
-	public abstract partial class RouterAdapter : SBRouter
+	public partial class RouterAdapter : SBRouter
 	{
 		/// <summary>
 		/// Native change-notification objects are held here by integer key, so they stay referenced

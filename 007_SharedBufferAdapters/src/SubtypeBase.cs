@@ -9,7 +9,7 @@ namespace NMDB
 	/// Base implementation of a subtype whose convenience overloads forward to the full overloads
 	/// that the derived class provides.
 	/// </summary>
-	public abstract partial class SubtypeBase : SBSubtype
+	public partial class SubtypeBase : SBSubtype
 	{
 		unsafe public override Server GetServer() { return _srv; }
 		/// <summary>

@@ -3,7 +3,7 @@ using Tools;
 namespace NMDB
 {
 
-public abstract partial class UserAdapter : SBUser{
+public partial class UserAdapter : SBUser{
 	readonly System.Collections.Generic.Dictionary<int,RefCountedObject> _ncmap;
 
 	protected unsafe Tools.NativeUserBuffer *SharedBuffer;

@@ -3,7 +3,7 @@ using Tools;
 namespace NMDB
 {
 
-public abstract partial class UserDataAdapter : SBUserData{
+public partial class UserDataAdapter : SBUserData{
 	readonly System.Collections.Generic.Dictionary<int,RefCountedObject> _ncmap;
 
 	protected unsafe Tools.NativeUserDataBuffer *SharedBuffer;

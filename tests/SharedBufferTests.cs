@@ -1,0 +1,206 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using NMDB;
+using Xunit;
+
+[Collection("NMDB_DATA")]
+public class SharedBufferTests
+{
+    const int NAME = 16, SOURCE = 1628, CLASS = 1569, ID = 1;
+
+    readonly Server _srv;
+    readonly string _root;
+
+    /// <summary>Each test works on a fresh temporary copy of data/nmdb.xml.</summary>
+    public SharedBufferTests()
+    {
+        _root = AppDomain.CurrentDomain.BaseDirectory;
+        while (!File.Exists(Path.Combine(_root, "data", "nmdb.xml"))) _root = Path.GetDirectoryName(_root);
+        string path = Path.Combine(Path.GetTempPath(), "nmdb-" + Guid.NewGuid() + ".xml");
+        File.Copy(Path.Combine(_root, "data", "nmdb.xml"), path);
+        Environment.SetEnvironmentVariable("NMDB_DATA", path);
+        _srv = Server.connect(true);
+    }
+
+    SharedObjectBuffer Open(string name) { return (SharedObjectBuffer)SharedObjectBuffer.connect(_srv, name); }
+
+    static int[] Ids(System.Collections.IEnumerable v) { return v.Cast<AttrObject>().Select(o => (int)o.Id).ToArray(); }
+
+    static AttrCndFilter Cnd(int pt, object v) { AttrCndFilter c = new AttrCndFilter(); c[pt].eq(v); return c; }
+
+    /// <summary>The buffer names of DisplaySB's tree, as FormMain derives them from the nodes.</summary>
+    IEnumerable<string> TreeNames()
+    {
+        string src = File.ReadAllText(Path.Combine(_root, "001_DisplaySB", "src", "FormMain.Designer.cs"));
+        var tags = Regex.Matches(src, @"(treeNode\d+)\.Tag = ""([^""]*)""").Cast<Match>().ToDictionary(m => m.Groups[1].Value, m => m.Groups[2].Value);
+        foreach (Match m in Regex.Matches(src, @"(treeNode\d+)\.Text = ""([^""]*)"""))
+        {
+            string tag;
+            if (tags.TryGetValue(m.Groups[1].Value, out tag) && tag.Length > 0) { if (tag != "DynMOProps") yield return tag; }
+            else if (m.Groups[2].Value.StartsWith("SB")) yield return "SharedBufferServer" + m.Groups[2].Value.Substring(2);
+        }
+    }
+
+    [Fact]
+    public void EveryTreeBufferOpensWithItsObjects()
+    {
+        List<string> names = TreeNames().ToList();
+        Assert.Equal(99, names.Count);
+        foreach (string name in names)
+        {
+            SharedObjectBuffer sb = Open(name);
+            AttrVector all = sb.get_objects(), first = sb.get_objects(1);
+            Assert.True(sb.size() == all.Count, name);
+            Assert.Equal(Math.Min(1, all.Count), first.Count);
+            if (all.Count > 0) Assert.Equal(((AttrObject)all[0]).Id, ((AttrObject)first[0]).Id);
+        }
+        Assert.Equal(3, Open(DEF.SB_NODE).size());
+    }
+
+    [Fact]
+    public void PagesAfterAnId()
+    {
+        SharedObjectBuffer sb = Open(DEF.SB_NODE);
+        int[] all = Ids(sb.get_objects());
+        List<int> paged = new List<int>();
+        for (AttrVector page = sb.get_objects(3); page.Count > 0; page = sb.get_next_objects(paged.Last(), 3))
+            paged.AddRange(Ids(page));
+        Assert.Equal(all, paged);
+    }
+
+    [Fact]
+    public void FilterAndIndexesInTwoScmModes()
+    {
+        SharedObjectBuffer sb = Open(DEF.SB_NODE);
+        AttrCndFilter s = new AttrCndFilter();
+        s[NAME].lk("s%");
+        SharedBuffer flt = sb.create_filter(s);
+        Assert.Equal(new[] { 1002, 1003 }, Ids(flt.get_objects()));
+        ISBIndex asc = sb.create_index(NAME, SORT.ASC, true, SCM.NONE);
+        ISBIndex desc = flt.create_index(NAME, SORT.DESC, true, SCM.IGNORE);
+        string[] names = Ids(asc.get_objects()).Select(id => (string)sb.get_object(id)[NAME]).ToArray();
+        Assert.Equal(names.OrderBy(n => n, StringComparer.Ordinal), names);
+        string[] flt_names = desc.get_objects().Cast<AttrObject>().Select(o => (string)o[NAME]).ToArray();
+        Assert.Equal(new[] { "switch-1", "server-1" }, flt_names);
+        Assert.Equal(0, asc.object_pos(((AttrObject)asc.get_objects(1)[0]).Id));
+    }
+
+    [Fact]
+    public void EnumeratesEveryObject()
+    {
+        SharedObjectBuffer sb = Open(DEF.SB_SUBTYPE);
+        List<int> seen = new List<int>();
+        foreach (AttrObject o in sb) seen.Add((int)o.Id);
+        Assert.Equal(Ids(sb.get_objects()), seen);
+    }
+
+    class Added : ISBNotify
+    {
+        public readonly List<AttrVector> Got = new List<AttrVector>();
+        public void notify_add(AttrVector vData) { Got.Add(vData); }
+    }
+
+    [Fact]
+    public void ClientsHearAnObjectAdded()
+    {
+        SharedObjectBuffer sb = Open(DEF.SB_NODE);
+        SharedBuffer flt = sb.create_filter(Cnd(SOURCE, 2));
+        Added ids = new Added(), props = new Added();
+        sb.add_nc(ids);
+        flt.add_nc(props, SBNMode.PROP, new AttrGetFilter(0, NAME));
+        int before = sb.size();
+        AttrObject o = new AttrObject(8192);
+        o[NAME] = "added-1";
+        o[SOURCE] = 2;
+        _srv.create(o);
+        Assert.Equal(before + 1, sb.size());
+        Assert.Equal(new object[] { o.Id }, ids.Got.Single().Cast<object>());
+        Assert.Equal("added-1", ((AttrObject)props.Got.Single()[0])[NAME]);
+        sb.rem_nc(ids);
+        o = new AttrObject(8192);
+        o[NAME] = "added-2";
+        _srv.create(o);
+        Assert.Single(ids.Got);
+        Assert.Single(props.Got);
+    }
+
+    [Fact]
+    public void DynamicPropertyColumns()
+    {
+        SBSubtype subtype = SBSubtype.connect(_srv);
+        AttrVector cols = new AttrVector();
+        int col = 65536;
+        foreach (int[] d in new[] { new[] { 1, 1312 }, new[] { 4, 1312 }, new[] { 4, 1 }, new[] { 2, 37253 } })
+        {
+            AttrObject c = new AttrObject();
+            c[16] = ++col;
+            c[261] = d[0];
+            c[1312] = d[1];
+            cols.push_back(c);
+        }
+        AttrObject filt = new AttrObject();
+        filt[65536] = cols;
+        SharedBuffer dyn = subtype.create_ObjectFilter(new AttrCndFilter(), filt);
+        Assert.Equal(subtype.size(), dyn.size());
+        AttrObject row = dyn.get_object(2001);
+        Assert.Equal("router-1", row[65537]);
+        Assert.Equal("FTX1234A0B", row[65538]);
+        Assert.Equal(3003, row[65539]);
+        Assert.Equal("Rack 1", row[65540]);
+        Assert.Equal(1, dyn.get_objects(0, Cnd(65537, "router-1")).Count);
+    }
+
+    // The rules under the jobs
+
+    [Fact]
+    public void IndexOrdersUnderEachScmMode()
+    {
+        SharedObjectBuffer sb = Open(DEF.SB_NODE);
+        foreach (string v in new[] { "b", "B", "a", "A", "ab", "10", "9" })
+        {
+            AttrObject o = new AttrObject(8192);
+            o[NAME] = v;
+            _srv.create(o);
+        }
+        SharedBuffer mine = sb.create_filter(Cnd(SOURCE, 1).set_not(true));
+        Func<SCM, string> order = scm => string.Join(",", mine.create_index(NAME, SORT.ASC, true, scm).get_objects().Cast<AttrObject>().Select(o => o[NAME]));
+        Assert.Equal("10,9,A,B,a,ab,b", order(SCM.NONE));
+        Assert.Equal("10,9,a,A,ab,b,B", order(SCM.IGNORE));
+        Assert.Equal("10,9,A,a,ab,B,b", order(SCM.CAPITAL_FIRST));
+        Assert.Equal("10,9,a,A,ab,b,B", order(SCM.CAPITAL_LAST));
+        Assert.Equal("b,B,a,A,ab,9,10", order(SCM.FORCE_INTEGER));
+        Assert.Equal("b,B,ab,a,A,9,10", string.Join(",", mine.create_index(NAME, SORT.DESC, true, SCM.IGNORE).get_objects().Cast<AttrObject>().Select(o => o[NAME])));
+    }
+
+    [Fact]
+    public void PagingEdges()
+    {
+        SharedObjectBuffer sb = Open(DEF.SB_NODE);
+        int[] all = Ids(sb.get_objects());
+        Assert.Empty(sb.get_next_objects(all.Last(), 5));
+        Assert.Empty(sb.get_next_objects(987654, 5));
+        Assert.Equal(all.Skip(1), Ids(sb.get_next_objects(all[0], 0)));
+        Assert.Equal(all.Skip(2).Take(1), Ids(sb.get_next_objects(all[0], 1, Cnd(ID, all[1]).set_not(true))));
+        Assert.Null(sb.get_object(987654));
+    }
+
+    [Fact]
+    public void FilterConditionsAndProjection()
+    {
+        SharedObjectBuffer sb = Open(DEF.SB_NODE);
+        AttrCndFilter one = Cnd(NAME, "router-1");
+        Assert.Equal(new[] { 1001 }, Ids(sb.get_objects(one)));
+        AttrCndFilter notOne = Cnd(NAME, "router-1").set_not(true);
+        Assert.Equal(sb.size() - 1, sb.get_objects(notOne).Count);
+        AttrObject o = (AttrObject)sb.get_objects(new AttrGetFilter(0, NAME), one)[0];
+        Assert.Equal(2, o.Count);
+        SharedObjectFilter f = sb.create_ObjectFilter(one);
+        f.set_filter(notOne);
+        Assert.Equal(sb.size() - 1, f.size());
+        f.reset_filter();
+        Assert.Equal(sb.size(), f.size());
+    }
+}
