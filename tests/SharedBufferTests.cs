@@ -127,30 +127,42 @@ public class SharedBufferTests
         Assert.Single(props.Got);
     }
 
+    static AttrObject Column(int col, object source, int prop, int pt)
+    {
+        AttrObject c = new AttrObject();
+        c[16] = col;
+        if (source != null) c[1628] = source;
+        c[261] = prop;
+        c[1312] = pt;
+        return c;
+    }
+
     [Fact]
     public void DynamicPropertyColumns()
     {
+        // As DisplaySB's GetDynMOProps: one column per property of sequence 23, holding its value.
         SBSubtype subtype = SBSubtype.connect(_srv);
-        AttrVector cols = new AttrVector();
-        int col = 65536;
-        foreach (int[] d in new[] { new[] { 1, 1312 }, new[] { 4, 1312 }, new[] { 4, 1 }, new[] { 2, 37253 } })
-        {
-            AttrObject c = new AttrObject();
-            c[16] = ++col;
-            c[261] = d[0];
-            c[1312] = d[1];
-            cols.push_back(c);
-        }
+        int cnt = 65536;
+        AttrVector vecDyn = new AttrVector();
+        foreach (int id in subtype.getAvailSequencePropId(23)) vecDyn.push_back(Column(++cnt, null, id, 1312));
         AttrObject filt = new AttrObject();
-        filt[65536] = cols;
-        SharedBuffer dyn = subtype.create_ObjectFilter(new AttrCndFilter(), filt);
+        filt[65536] = vecDyn;
+        SharedBuffer dyn = ((SharedObjectBuffer)subtype).create_ObjectFilter(new AttrCndFilter(), filt);
         Assert.Equal(subtype.size(), dyn.size());
-        AttrObject row = dyn.get_object(2001);
-        Assert.Equal("router-1", row[65537]);
+        AttrObject row = (AttrObject)dyn.get_objects(1)[0];
+        Assert.Equal(new object[] { "router-1", "Rack 1", "FTX1234A0B", "15.2(4)M" }, new[] { row[65537], row[65538], row[65539], row[65540] });
+        // As 009's CreateDynamicPropSB: the id, value and unit of a property, here of one source.
+        AttrVector cols = new AttrVector();
+        cols.push_back(Column(65537, 1, 4, 1));
+        cols.push_back(Column(65538, 1, 4, 37253));
+        cols.push_back(Column(65539, 2, 4, 1613));
+        AttrObject tmp = new AttrObject();
+        tmp[65536] = cols;
+        AttrVector vec = subtype.create_object_buffer(tmp).get_objects(0, Cnd(ID, 2001));
+        row = (AttrObject)vec.Cast<AttrObject>().Single();
+        Assert.Equal(3003, row[65537]);
         Assert.Equal("FTX1234A0B", row[65538]);
-        Assert.Equal(3003, row[65539]);
-        Assert.Equal("Rack 1", row[65540]);
-        Assert.Equal(1, dyn.get_objects(0, Cnd(65537, "router-1")).Count);
+        Assert.False(row.exists(65539));
     }
 
     // The rules under the jobs

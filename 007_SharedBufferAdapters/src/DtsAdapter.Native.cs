@@ -20,24 +20,24 @@ namespace NMDB
 		public override AttrVector get_ids() => Module1.SBIds(dtsBuffer);
 		public override void sync() => Module1.SBSync(dtsBuffer);
 		public override SharedBuffer create_filter(AttrCndFilter cnd) => create_ObjectFilter(cnd);
-		public override ISBIndex create_index(SortListEx sl) => Module1.SBIndexView(dtsBuffer, null, Module1.SBPred(sl), null);
-		public override ISBIndex create_index(int pt, SORT so, bool use_string_sort, SCM scm) => Module1.SBIndexView(dtsBuffer, null, Module1.SBPred(pt, so, use_string_sort, scm), null);
+		public override ISBIndex create_index(SortListEx sl) => Module1.SBIndexView(dtsBuffer, Module1.SBPred(sl));
+		public override ISBIndex create_index(int pt, SORT so, bool use_string_sort, SCM scm) => Module1.SBIndexView(dtsBuffer, Module1.SBPred(pt, so, use_string_sort, scm));
 		public override SharedObjectBuffer create_ObjectBuffer() => create_ObjectFilter(null, null);
 		public override SharedObjectBuffer create_ObjectBuffer(object param) => create_ObjectFilter(null, param);
 		public override SharedObjectBuffer create_object_buffer(object param) => create_ObjectFilter(null, param);
-		public override SharedObjectIndex create_ObjectIndex() => create_ObjectFilterIndex(null, 1, SORT.ASC, NATIVE.SORT.STANDARD, null);
-		public override SharedObjectIndex create_ObjectIndex(int pt) => create_ObjectFilterIndex(null, pt, SORT.ASC, NATIVE.SORT.STANDARD, null);
-		public override SharedObjectIndex create_ObjectIndex(int pt, SORT so) => create_ObjectFilterIndex(null, pt, so, NATIVE.SORT.STANDARD, null);
-		public override SharedObjectIndex create_ObjectIndex(int pt, SORT so, NATIVE.SORT st) => create_ObjectFilterIndex(null, pt, so, st, null);
+		public override SharedObjectIndex create_ObjectIndex() => create_ObjectIndex(1);
+		public override SharedObjectIndex create_ObjectIndex(int pt) => create_ObjectIndex(pt, SORT.ASC);
+		public override SharedObjectIndex create_ObjectIndex(int pt, SORT so) => create_ObjectIndex(pt, so, 0);
+		public override SharedObjectIndex create_ObjectIndex(int pt, SORT so, NATIVE.SORT st) => create_ObjectIndex(pt, so, st, null);
 		public override SharedObjectIndex create_ObjectIndex(int pt, SORT so, NATIVE.SORT st, object param) => create_ObjectFilterIndex(null, pt, so, st, param);
 		public override SharedObjectFilter create_ObjectFilter() => create_ObjectFilter(null, null);
 		public override SharedObjectFilter create_ObjectFilter(AttrCndFilter cnd) => create_ObjectFilter(cnd, null);
 		public override SharedObjectFilter create_ObjectFilter(AttrCndFilter cnd, object param) => Module1.SBFilterView(dtsBuffer, cnd, param);
-		public override SharedObjectFilterIndex create_ObjectFilterIndex() => create_ObjectFilterIndex(null, 1, SORT.ASC, NATIVE.SORT.STANDARD, null);
-		public override SharedObjectFilterIndex create_ObjectFilterIndex(AttrCndFilter cnd) => create_ObjectFilterIndex(cnd, 1, SORT.ASC, NATIVE.SORT.STANDARD, null);
-		public override SharedObjectFilterIndex create_ObjectFilterIndex(AttrCndFilter cnd, int pt) => create_ObjectFilterIndex(cnd, pt, SORT.ASC, NATIVE.SORT.STANDARD, null);
-		public override SharedObjectFilterIndex create_ObjectFilterIndex(AttrCndFilter cnd, int pt, SORT so) => create_ObjectFilterIndex(cnd, pt, so, NATIVE.SORT.STANDARD, null);
+		public override SharedObjectFilterIndex create_ObjectFilterIndex() => create_ObjectFilterIndex(null);
+		public override SharedObjectFilterIndex create_ObjectFilterIndex(AttrCndFilter cnd) => create_ObjectFilterIndex(cnd, 1);
+		public override SharedObjectFilterIndex create_ObjectFilterIndex(AttrCndFilter cnd, int pt) => create_ObjectFilterIndex(cnd, pt, SORT.ASC);
+		public override SharedObjectFilterIndex create_ObjectFilterIndex(AttrCndFilter cnd, int pt, SORT so) => create_ObjectFilterIndex(cnd, pt, so, 0);
 		public override SharedObjectFilterIndex create_ObjectFilterIndex(AttrCndFilter cnd, int pt, SORT so, NATIVE.SORT st) => create_ObjectFilterIndex(cnd, pt, so, st, null);
-		public override SharedObjectFilterIndex create_ObjectFilterIndex(AttrCndFilter cnd, int pt, SORT so, NATIVE.SORT st, object param) => Module1.SBIndexView(dtsBuffer, cnd, Module1.SBPred(pt, so, st != NATIVE.SORT.STANDARD, Module1.SBMode(st)), param);
+		public override SharedObjectFilterIndex create_ObjectFilterIndex(AttrCndFilter cnd, int pt, SORT so, NATIVE.SORT st, object param) => Module1.SBIndexView(dtsBuffer, cnd, Module1.SBPred(pt, so, st), param);
 	}
 }

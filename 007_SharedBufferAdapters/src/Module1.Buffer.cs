@@ -74,13 +74,16 @@ internal unsafe partial class Module1
             List<AttrObject> added = new List<AttrObject>();
             lock (this)
             {
+                // A new list, so that a reader holding the old one reads on undisturbed.
+                List<AttrObject> rows = new List<AttrObject>(Rows);
                 foreach (AttrVector v in new[] { vNew, vChanged })
                     foreach (AttrObject o in v)
                     {
-                        int i = Rows.FindIndex(r => ServerState.IdOf(r) == ServerState.IdOf(o));
-                        if (i >= 0) Rows[i] = o; else { Rows.Add(o); added.Add(o); }
+                        int i = rows.FindIndex(r => ServerState.IdOf(r) == ServerState.IdOf(o));
+                        if (i >= 0) rows[i] = o; else { rows.Add(o); added.Add(o); }
                     }
-                foreach (AttrObject o in vRem) Rows.RemoveAll(r => ServerState.IdOf(r) == ServerState.IdOf(o));
+                foreach (AttrObject o in vRem) rows.RemoveAll(r => ServerState.IdOf(r) == ServerState.IdOf(o));
+                Rows = rows;
                 _version++;
             }
             if (added.Count > 0) NotifyAdd(added);
@@ -117,6 +120,7 @@ internal unsafe partial class Module1
     {
         internal SBState S;
         public void notify(AttrVector vNew, AttrVector vChanged, AttrVector vRem) { S.Apply(vNew, vChanged, vRem); }
+        // The buffer's filter has no condition, so the server has no error to report to it.
         public void error(NMException ex) { }
     }
 
@@ -294,6 +298,8 @@ internal unsafe partial class Module1
         return so == SORT.DESC ? q.reverse() : q;
     }
 
+    internal static ObjectPred SBPred(int pt, SORT so, NMDB.NATIVE.SORT st) { return SBPred(pt, so, st != NMDB.NATIVE.SORT.STANDARD, SBMode(st)); }
+
     /// <summary>The SCM mode a string sort of the native index stands for.</summary>
     internal static SCM SBMode(NMDB.NATIVE.SORT st)
     {
@@ -313,6 +319,8 @@ internal unsafe partial class Module1
     }
 
     internal static SharedFilterView SBFilterView(void* p, AttrCndFilter cnd, object param) { return new SharedFilterView(SB(p).Srv, SBOver(p, cnd, null, param)); }
+
+    internal static SharedFilterIndexView SBIndexView(void* p, ObjectPred pred) { return SBIndexView(p, null, pred, null); }
 
     internal static SharedFilterIndexView SBIndexView(void* p, AttrCndFilter cnd, ObjectPred pred, object param) { return new SharedFilterIndexView(SB(p).Srv, SBOver(p, cnd, pred ?? new ObjectPred(1), param)); }
 
