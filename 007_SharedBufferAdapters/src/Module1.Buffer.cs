@@ -30,9 +30,10 @@ internal unsafe partial class Module1
         int _version, _seen = -1;
         List<AttrObject> _cache;
 
-        int Version { get { return Parent == null ? _version : Parent.Version; } }
+        // Counts the changes of this buffer and of those it is made over.
+        int Version { get { return _version + (Parent == null ? 0 : Parent.Version); } }
 
-        internal void Changed() { if (Parent == null) _version++; else _seen = -1; }
+        internal void Changed() { lock (this) _version++; }
 
         /// <summary>The buffer's objects in its order (the buffer's own, not copies).</summary>
         internal List<AttrObject> Objects()
@@ -40,7 +41,8 @@ internal unsafe partial class Module1
             lock (this)
             {
                 if (Parent == null) return Rows;
-                if (_seen == Version) return _cache;
+                int version = Version;
+                if (_seen == version) return _cache;
                 List<AttrObject> l = new List<AttrObject>();
                 foreach (AttrObject o in Parent.Objects())
                 {
@@ -52,7 +54,7 @@ internal unsafe partial class Module1
                     ObjectPred pred = Pred;
                     l = l.OrderBy(o => o, Comparer<AttrObject>.Create((a, b) => pred.Compare(a, b))).ToList();
                 }
-                _seen = Version;
+                _seen = version;
                 return _cache = l;
             }
         }
@@ -137,7 +139,7 @@ internal unsafe partial class Module1
         SBState s = new SBState { Srv = srv, Ss = (ServerState)NDB::Module1.Target(&ap), Name = name };
         NDB::Module1.destruct(&ap);
         try { s.Types = s.Ss.Store.BufferTypes(name); }
-        catch (KeyNotFoundException ex) { throw new NMException((int)Error.UNKNOWNOBJECTTYPE, ex.Message); }
+        catch (KeyNotFoundException ex) { throw new NMException((int)Error.TABLENOTFOUND, ex.Message); }
         s.Load();
         foreach (int t in s.Types)
         {
