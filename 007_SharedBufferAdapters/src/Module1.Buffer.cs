@@ -30,9 +30,10 @@ internal unsafe partial class Module1
         int _version, _seen = -1;
         List<AttrObject> _cache;
 
-        int Version { get { return Parent == null ? _version : Parent.Version; } }
+        // Counts the changes of this buffer and of those it is made over.
+        int Version { get { return _version + (Parent == null ? 0 : Parent.Version); } }
 
-        internal void Changed() { if (Parent == null) _version++; else _seen = -1; }
+        internal void Changed() { lock (this) _version++; }
 
         /// <summary>The buffer's objects in its order (the buffer's own, not copies).</summary>
         internal List<AttrObject> Objects()
@@ -40,7 +41,8 @@ internal unsafe partial class Module1
             lock (this)
             {
                 if (Parent == null) return Rows;
-                if (_seen == Version) return _cache;
+                int version = Version;
+                if (_seen == version) return _cache;
                 List<AttrObject> l = new List<AttrObject>();
                 foreach (AttrObject o in Parent.Objects())
                 {
@@ -52,7 +54,7 @@ internal unsafe partial class Module1
                     ObjectPred pred = Pred;
                     l = l.OrderBy(o => o, Comparer<AttrObject>.Create((a, b) => pred.Compare(a, b))).ToList();
                 }
-                _seen = Version;
+                _seen = version;
                 return _cache = l;
             }
         }
@@ -74,13 +76,16 @@ internal unsafe partial class Module1
             List<AttrObject> added = new List<AttrObject>();
             lock (this)
             {
+                // A new list, so that a reader holding the old one reads on undisturbed.
+                List<AttrObject> rows = new List<AttrObject>(Rows);
                 foreach (AttrVector v in new[] { vNew, vChanged })
                     foreach (AttrObject o in v)
                     {
-                        int i = Rows.FindIndex(r => ServerState.IdOf(r) == ServerState.IdOf(o));
-                        if (i >= 0) Rows[i] = o; else { Rows.Add(o); added.Add(o); }
+                        int i = rows.FindIndex(r => ServerState.IdOf(r) == ServerState.IdOf(o));
+                        if (i >= 0) rows[i] = o; else { rows.Add(o); added.Add(o); }
                     }
-                foreach (AttrObject o in vRem) Rows.RemoveAll(r => ServerState.IdOf(r) == ServerState.IdOf(o));
+                foreach (AttrObject o in vRem) rows.RemoveAll(r => ServerState.IdOf(r) == ServerState.IdOf(o));
+                Rows = rows;
                 _version++;
             }
             if (added.Count > 0) NotifyAdd(added);
@@ -117,6 +122,7 @@ internal unsafe partial class Module1
     {
         internal SBState S;
         public void notify(AttrVector vNew, AttrVector vChanged, AttrVector vRem) { S.Apply(vNew, vChanged, vRem); }
+        // The buffer's filter has no condition, so the server has no error to report to it.
         public void error(NMException ex) { }
     }
 
@@ -133,7 +139,7 @@ internal unsafe partial class Module1
         SBState s = new SBState { Srv = srv, Ss = (ServerState)NDB::Module1.Target(&ap), Name = name };
         NDB::Module1.destruct(&ap);
         try { s.Types = s.Ss.Store.BufferTypes(name); }
-        catch (KeyNotFoundException ex) { throw new NMException((int)Error.UNKNOWNOBJECTTYPE, ex.Message); }
+        catch (KeyNotFoundException ex) { throw new NMException((int)Error.TABLENOTFOUND, ex.Message); }
         s.Load();
         foreach (int t in s.Types)
         {
@@ -294,6 +300,8 @@ internal unsafe partial class Module1
         return so == SORT.DESC ? q.reverse() : q;
     }
 
+    internal static ObjectPred SBPred(int pt, SORT so, NMDB.NATIVE.SORT st) { return SBPred(pt, so, st != NMDB.NATIVE.SORT.STANDARD, SBMode(st)); }
+
     /// <summary>The SCM mode a string sort of the native index stands for.</summary>
     internal static SCM SBMode(NMDB.NATIVE.SORT st)
     {
@@ -313,6 +321,8 @@ internal unsafe partial class Module1
     }
 
     internal static SharedFilterView SBFilterView(void* p, AttrCndFilter cnd, object param) { return new SharedFilterView(SB(p).Srv, SBOver(p, cnd, null, param)); }
+
+    internal static SharedFilterIndexView SBIndexView(void* p, ObjectPred pred) { return SBIndexView(p, null, pred, null); }
 
     internal static SharedFilterIndexView SBIndexView(void* p, AttrCndFilter cnd, ObjectPred pred, object param) { return new SharedFilterIndexView(SB(p).Srv, SBOver(p, cnd, pred ?? new ObjectPred(1), param)); }
 
