@@ -24,7 +24,7 @@ public class SharedBufferQueryTests
         _srv = Server.connect(true);
     }
 
-    T Open<T>(string name) where T : class { return (T)(object)SharedBufferFactory.connect(_srv, name); }
+    T Open<T>(string name) where T : class { return (T)(object)SharedObjectBuffer.connect(_srv, name); }
 
     static int Id(AttrObject o) { return o == null ? 0 : (int)o.Id; }
     static int First(AttrVector v) { return v.size() == 0 ? 0 : Id((AttrObject)v[0]); }
@@ -37,7 +37,7 @@ public class SharedBufferQueryTests
             case "node name": return Id(Open<SBNode>(DEF.SB_NODE).getObjectByName(key, true));
             case "node address": return First(Open<SBNode>(DEF.SB_NODE).getObjectsByAddress(key));
             case "node alias": return First(Open<SBNode>(DEF.SB_NODE).getObjectsByAlias(key));
-            case "mo uuid": return Id(Open<SBSubtype>(DEF.SB_SUBTYPE).getObjectByUUID(key));
+            case "mo uuid": return Id(SBSubtype.connect(_srv).getObjectByUUID(key));
             case "user login": return Id(Open<SBUser>(DEF.SB_USER).getObjectByLogin(key));
             case "user name": return Id(Open<SBUser>(DEF.SB_USER).getObjectByName(key));
             case "user data": return Id(Open<SBUser>(DEF.SB_USER).getUserDataObject(int.Parse(key)));
@@ -70,7 +70,7 @@ public class SharedBufferQueryTests
     [Fact]
     public void SequencePropertiesComeInTheirOrder()
     {
-        SBSubtype sb = Open<SBSubtype>(DEF.SB_SUBTYPE);
+        SBSubtype sb = SBSubtype.connect(_srv);
         Assert.Equal(new[] { 1, 2, 4, 5 }, sb.getAvailSequencePropId(23).Cast<int>());
         Assert.Equal(new[] { 4, 5 }, sb.getAvailSequencePropId(23, new AttrCndFilter()[ORDER].ge(3)).Cast<int>());
         Assert.Empty(sb.getAvailSequencePropId(99));
@@ -79,7 +79,7 @@ public class SharedBufferQueryTests
     [Fact]
     public void StatesAndVariablesOfManagedObjects()
     {
-        SBSubtype sb = Open<SBSubtype>(DEF.SB_SUBTYPE);
+        SBSubtype sb = SBSubtype.connect(_srv);
         sb.clearStates(new AttrCndFilter()[SUBTYPE].eq(201));
         Assert.Equal(new object[] { 0, 1, 1, 0 }, sb.get_objects().Cast<AttrObject>().Select(o => o[STATE]));
 
@@ -101,9 +101,9 @@ public class SharedBufferQueryTests
     {
         AttrObject policy = new AttrObject();
         policy[SUBTYPE] = 201;
-        Assert.Equal(2, Open<SBSubtype>(DEF.SB_SUBTYPE).getPolicyCount(policy));
+        Assert.Equal(2, SBSubtype.connect(_srv).getPolicyCount(policy));
         policy[NAME] = "nothing";
-        Assert.Equal(0, Open<SBSubtype>(DEF.SB_SUBTYPE).getPolicyCount(policy));
+        Assert.Equal(0, SBSubtype.connect(_srv).getPolicyCount(policy));
     }
 
     [Fact]
@@ -147,5 +147,16 @@ public class SharedBufferQueryTests
         view.AddProp(VALUE, "Value", VALUE, SCM.FORCE_INTEGER);
         view.CommitProps();
         Assert.Equal("16384", SortByValue(view).Last());
+    }
+
+    [Fact]
+    public void ViewCountsAnObjectAddedToItsBuffer()
+    {
+        SBDataView view = new SBDataViewT(Open<SharedBuffer>(DEF.SB_SUBTYPE_PROP));
+        AttrObject prop = new AttrObject(8490);
+        prop[VALUE] = "new";
+        _srv.create(prop);
+        Assert.Equal(9, view.Count);
+        Assert.Equal(9, view.Cast<AttrObject>().Count());
     }
 }
