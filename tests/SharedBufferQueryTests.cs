@@ -150,6 +150,18 @@ public class SharedBufferQueryTests
     }
 
     [Fact]
+    public void EmittedRowsShowTheColumnsOfTheirObjects()
+    {
+        SBDataView view = new SBDataViewE(Open<SharedBuffer>(DEF.SB_SUBTYPE_PROP));
+        view.AddProp(VALUE, "Value", "<", ">");
+        view.CommitProps();
+        view.ApplySort(TypeDescriptor.GetProperties(view[0]).Find("Value", false), ListSortDirection.Descending);
+        object row = view[0];
+        Assert.Equal("<switch-1>", TypeDescriptor.GetProperties(row)["Value"].GetValue(row));
+        Assert.Equal(8, view.Cast<object>().Count());
+    }
+
+    [Fact]
     public void ViewCountsAnObjectAddedToItsBuffer()
     {
         SBDataView view = new SBDataViewT(Open<SharedBuffer>(DEF.SB_SUBTYPE_PROP));
