@@ -4,6 +4,7 @@ using System.IO;
 using NMDB;
 using TELVAVEL.WMDL;
 using TELVAVEL.WMDL.ERM;
+using TELVAVEL.WMDL.SB;
 using Xunit;
 
 [Collection("NMDB_DATA")]
@@ -140,5 +141,72 @@ public class TELVAVELWMDLTests
         AbstractErmGroupUser read = new AbstractErmGroupUser();
         read.SetNMDBObject((AttrObject)Get(srv, 9478, 1, o.Id)[0]);
         Assert.Equal(new[] { (int)o.Id, 5301, 5001 }, new[] { read.Id, read.Groupref, read.Userref });
+    }
+
+    [Fact]
+    public void ManagedObjectDataReadsPropertiesByClassBySourceAndTheRelevantOnes()
+    {
+        Data();
+        ManagedObjectData mo = new ManagedObjectData(2001);
+        Assert.Equal(new object[] { "router-1", 201, "Device" }, new object[] { mo.Name, mo.ClassId, mo.ClassName });
+        Assert.Equal("Rack 1", mo.GetProperties(2)[0].Value);
+        Assert.Equal(new[] { 3001, 3003, 3004 }, mo.GetProperties(Common.Source.Auto).ConvertAll(p => p.Id));
+        Assert.Equal(new[] { 3002 }, mo.GetProperties(Common.Source.Manual).ConvertAll(p => p.Id));
+        // Relevant: one row per property of sequence 15, filled through the dynamic properties buffer.
+        List<PropertyData> rel = mo.RelevantProperties;
+        Assert.Equal(new[] { 1, 2, 3, 4, 5, 6 }, rel.ConvertAll(p => p.ClassId));
+        Assert.Equal(new[] { 3001, 3002, 0, 3003, 3004, 0 }, rel.ConvertAll(p => p.Id));
+        Assert.Equal("FTX1234A0B", rel[3].Value);
+        Assert.Empty(new ManagedObjectData(9999).RelevantProperties);
+    }
+
+    [Fact]
+    public void MOEditDataOfAStoredObjectCarriesItsManualValues()
+    {
+        Data();
+        MOEditData mo = new MOEditData(2001, new User(5102));
+        Assert.Equal(new object[] { 201, "router-1", "Device", 1001 }, new object[] { mo.MOClass, mo.MOName, mo.MOClassName, mo.NodeId });
+        Assert.Equal(new[] { 0, 3002, 0, 0, 0, 0 }, mo.PropData.ConvertAll(p => p.Id));
+        Assert.Equal("Rack 1", mo.PropData[1].Value);
+    }
+
+    [Fact]
+    public void NodeEditDataOfAStoredNodeIsEditedAndUpdated()
+    {
+        Server srv = Data();
+        NodeEditData node = new NodeEditData(1001, new User(5102));
+        Assert.Equal(new[] { 2001, 2002, 0 }, node.MOData.ConvertAll(m => m.Id));
+        MOEditData mo = node.FindMOEditData(2001, 201);
+        PropertyData loc = mo.PropData.Find(p => p.ClassId == 2);
+        loc.Value = loc.RawValue = "Rack 7";
+        mo.AddPropData2Change(loc);
+        node.SetMOData2Change(new List<MOEditData> { mo });
+        node.DBUpdate(1001, new List<int> { 1102, 1103 });
+        Assert.Equal("Rack 7", ((AttrObject)Get(srv, SUBTYPE_PROP, 1, 3002)[0])[1312]);
+        Assert.Equal(new[] { 1102, 1103 }, new[] { node.Location, new NodeEditData(1001, new User(5102)).Department });
+    }
+
+    [Fact]
+    public void NodeEditDataForANewNodeHasOneBlankObjectPerClass()
+    {
+        Data();
+        NodeEditData node = new NodeEditData(new User(5102));
+        Assert.Equal(new[] { 201, 202, 203 }, node.MOData.ConvertAll(m => m.MOClass));
+        Assert.All(node.MOData, m => Assert.Equal(6, m.PropData.Count));
+        Assert.Same(node.MOData[2], node.FindMOEditData(0, 203));
+        Assert.Equal(-12, node.FunctionGroup);
+    }
+
+    [Fact]
+    public void SbAddressFactoryReadsTheAddressBuffer()
+    {
+        Data();
+        SbAddressFactory f = new SbAddressFactory(new User(5102));
+        Assert.Equal(1002, f.GetSbAddress(4002).NodeId);
+        Assert.Equal(0, f.GetSbAddress(9999).Id);
+        Assert.Equal(3, f.GetAllSbAddressAsArray().Length);
+        Assert.Equal(3, f.GetAllSbAddressAsDataSet().Tables["SbAddress"].Rows.Count);
+        Assert.Equal(4003, f.GetSbAddressListAsArray(Common.Filter.Address, "192.0.2.10", 0, 0)[0].Id);
+        Assert.Equal("192.0.2.2", f.GetSbAddressListAsDataSet(Common.Filter.Address, "192.0.2.2", 0, 1).Tables[0].Rows[0]["Address"]);
     }
 }

@@ -49,9 +49,14 @@ namespace TELVAVEL.WMDL.SB
             }
         }
 
+        /// <summary>
+        /// Fills obj from the buffer's object of that id; an id the buffer lacks leaves obj empty.
+        /// </summary>
         protected void Get(int id, AbstractSbObject obj)
         {
-            obj.ConvertObject(SOF.get_object(id));
+            AttrObject o = SOF.get_object(id);
+            if (o != null)
+                obj.ConvertObject(o);
         }
 
         protected DataSet GetAllAsDataSet(AbstractSbObject template)
