@@ -88,7 +88,7 @@ namespace NMDB
             return get_next_objects(pre_id, count, gf, null);
         }
         /// <summary>
-        /// Defaults to SORT.CSA, no string sort and SCM.MERGE. These values are repeated in three
+        /// Defaults to SORT.ASC, no string sort and SCM.NONE. These values are repeated in three
         /// overloads and must be changed together.
         /// </summary>
         public override ISBIndex create_index(int pt) 

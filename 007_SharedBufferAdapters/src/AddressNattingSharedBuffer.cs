@@ -89,7 +89,7 @@ namespace NMDB
             return get_next_objects(pre_id, count, gf, null);
         }
         /// <summary>
-        /// Uses SORT.CSA, string sort off and SCM.MERGE. The same defaults are repeated in the next
+        /// Uses SORT.ASC, string sort off and SCM.NONE. The same defaults are repeated in the next
         /// two overloads and must match across all three.
         /// </summary>
         public override ISBIndex create_index(int pt) 

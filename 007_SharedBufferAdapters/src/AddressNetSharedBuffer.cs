@@ -89,7 +89,7 @@ namespace NMDB
             return get_next_objects(pre_id, count, gf, null);
         }
         /// <summary>
-        /// Falls back to SORT.CSA, no string sort and SCM.MERGE. These defaults are written
+        /// Falls back to SORT.ASC, no string sort and SCM.NONE. These defaults are written
         /// separately in each of the three overloads, so they must be kept in step.
         /// </summary>
         public override ISBIndex create_index(int pt) 

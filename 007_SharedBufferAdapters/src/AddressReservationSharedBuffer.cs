@@ -88,7 +88,7 @@ namespace NMDB
             return get_next_objects(pre_id, count, gf, null);
         }
         /// <summary>
-        /// The default sort is SORT.CSA, with no string sort and SCM.MERGE. Each of the three short
+        /// The default sort is SORT.ASC, with no string sort and SCM.NONE. Each of the three short
         /// overloads repeats these, so a change must be made in all of them.
         /// </summary>
         public override ISBIndex create_index(int pt) 

@@ -121,7 +121,7 @@ namespace NMDB {
 		/// <summary>Implements <see cref="SharedBufferBaseImpl.create_index(int)" />.</summary>
 		public override ISBIndex create_index(int pt) {
 			// Unless the caller says otherwise, an index sorts ascending, does not use string
-			// sorting and uses SCM.KEEP.
+			// sorting and uses SCM.NONE.
 			return create_index(pt, SORT.ASC, false, SCM.NONE);
 		}
 		/// <summary>Implements <see cref="SharedBufferBaseImpl.create_index(int,SORT)" />.</summary>

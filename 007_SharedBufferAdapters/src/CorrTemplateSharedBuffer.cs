@@ -88,7 +88,7 @@ namespace NMDB
             return get_next_objects(pre_id, count, gf, null);
         }
         /// <summary>
-        /// SORT.CSA, no string sort and SCM.MERGE are the defaults. Each shorter overload restates
+        /// SORT.ASC, no string sort and SCM.NONE are the defaults. Each shorter overload restates
         /// them, so changing one means changing all three.
         /// </summary>
         public override ISBIndex create_index(int pt) 

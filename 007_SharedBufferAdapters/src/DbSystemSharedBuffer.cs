@@ -89,7 +89,7 @@ namespace NMDB
             return get_next_objects(pre_id, count, gf, null);
         }
         /// <summary>
-        /// Uses SORT.CSA, no string sort and SCM.MERGE. The three short overloads each repeat these
+        /// Uses SORT.ASC, no string sort and SCM.NONE. The three short overloads each repeat these
         /// defaults, so they must be edited together.
         /// </summary>
         public override ISBIndex create_index(int pt) 

@@ -45,7 +45,7 @@ namespace NMDB
 		public override AttrVector get_next_objects(object pre_id, int count, AttrGetFilter gf) { return get_next_objects(pre_id, count, gf, null); }
 		
 		/// <summary>
-		/// Index defaults are ascending order, no string sort and SCM.ALL, filled in from the
+		/// Index defaults are ascending order, no string sort and SCM.NONE, filled in from the
 		/// right.
 		/// </summary>
 		public override ISBIndex create_index(int pt) { return create_index(pt, SORT.ASC, false, SCM.NONE); }

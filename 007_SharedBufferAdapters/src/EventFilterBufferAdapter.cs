@@ -42,7 +42,7 @@ public partial class EventFilterBufferAdapter: SBEventFilter
   public override AttrVector get_next_objects( object pre_id, int count, AttrCndFilter cnd ) { return get_next_objects( pre_id, count, null, cnd ); }
   public override AttrVector get_next_objects( object pre_id, int count, AttrGetFilter gf ) { return get_next_objects( pre_id, count, gf, null ); }
   /// <summary>
-  /// Defaults: ascending order, no string sort, SCM.Default.
+  /// Defaults: ascending order, no string sort, SCM.NONE.
   /// </summary>
   public override ISBIndex create_index( int pt ) { return create_index( pt, SORT.ASC, false, SCM.NONE ); }
   public override ISBIndex create_index( int pt, SORT so ) { return create_index( pt, so, false, SCM.NONE ); }

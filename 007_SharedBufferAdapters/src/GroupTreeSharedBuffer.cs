@@ -88,7 +88,7 @@ namespace NMDB
             return get_next_objects(pre_id, count, gf, null);
         }
         /// <summary>
-        /// The defaults SORT.CSA, no string sort and SCM.MERGE appear in all three short overloads
+        /// The defaults SORT.ASC, no string sort and SCM.NONE appear in all three short overloads
         /// and must be changed together.
         /// </summary>
         public override ISBIndex create_index(int pt) 

@@ -91,7 +91,7 @@ namespace NMDB
             return get_next_objects(pre_id, count, gf, null);
         }
         /// <summary>
-        /// The defaults are SORT.CSA, string sort off and SCM.MERGE. Each shorter overload repeats
+        /// The defaults are SORT.ASC, string sort off and SCM.NONE. Each shorter overload repeats
         /// them, so a changed default has to change in all three.
         /// </summary>
         public override ISBIndex create_index(int pt) 

@@ -102,7 +102,7 @@ namespace NMDB
         public override ISBIndex create_index(int pt)
         {
             // This form sorts descending rather than ascending, with string sorting off and
-            // SCM.SORT_CUR; pass SORT explicitly for any other order.
+            // SCM.NONE; pass SORT explicitly for any other order.
             return create_index(pt, SORT.DESC, false, SCM.NONE);
         }
 

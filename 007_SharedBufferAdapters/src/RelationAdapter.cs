@@ -92,7 +92,7 @@ namespace NMDB {
 		}
 
 		public override ISBIndex create_index(int pt) {
-			// The default index sorts ascending, without string sort, using SCM.LIST.
+			// The default index sorts ascending, without string sort, using SCM.NONE.
 			return create_index(pt, SORT.ASC, false, SCM.NONE);
 		}
 

@@ -54,7 +54,7 @@ namespace NMDB
 		public override AttrVector get_next_objects (object pre_id, int count, AttrGetFilter gf) { return get_next_objects (pre_id, count, gf, null); }
 
 		/// <summary>
-		/// Defaults: ascending order, no string sort, SCM.Hybrid.
+		/// Defaults: ascending order, no string sort, SCM.NONE.
 		/// </summary>
 		public override ISBIndex create_index (int pt) { return create_index (pt, SORT.ASC, false, SCM.NONE); }
 		public override ISBIndex create_index (int pt, SORT so) { return create_index (pt, so, false, SCM.NONE); }

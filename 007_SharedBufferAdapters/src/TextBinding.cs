@@ -115,7 +115,7 @@ namespace NMDB
         }
 
         /// <summary>
-        /// Index defaults: ascending order, use_string_sort false and SCM.KMP.
+        /// Index defaults: ascending order, use_string_sort false and SCM.NONE.
         /// </summary>
         public override ISBIndex create_index(int pt)
         {

@@ -89,7 +89,7 @@ namespace NMDB
             return get_next_objects(pre_id, count, gf, null);
         }
         /// <summary>
-        /// Defaults are SORT.CSA, no string sort and SCM.MERGE. They are repeated in all three
+        /// Defaults are SORT.ASC, no string sort and SCM.NONE. They are repeated in all three
         /// short overloads and must stay equal.
         /// </summary>
         public override ISBIndex create_index(int pt) 

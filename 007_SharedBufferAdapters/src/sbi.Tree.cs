@@ -51,7 +51,7 @@ namespace NMDB
     public override AttrVector get_next_objects(object pre_id, int count, AttrCndFilter cnd) { return get_next_objects(pre_id, count, null, cnd); }
     public override AttrVector get_next_objects(object pre_id, int count, AttrGetFilter gf) { return get_next_objects(pre_id, count, gf, null); }
     /// <summary>
-    /// Index creation defaults to ascending order, no string sort and SCM.OR, so behaviour changes
+    /// Index creation defaults to ascending order, no string sort and SCM.NONE, so behaviour changes
     /// if these defaults change.
     /// </summary>
     public override ISBIndex create_index(int pt) { return create_index(pt, SORT.ASC, false, SCM.NONE); }

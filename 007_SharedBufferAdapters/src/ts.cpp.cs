@@ -99,7 +99,7 @@ namespace NMDB
 
 		public override ISBIndex create_index(int pt)
 		{ 
-			// Short forms default to ascending order, no string sort and SCM.NO_COPY_MEM, then
+			// Short forms default to ascending order, no string sort and SCM.NONE, then
 			// forward to the four-argument create_index.
 			return create_index(pt, SORT.ASC, false, SCM.NONE);
 		}
