@@ -19,11 +19,8 @@ public class DisplaySBTests : IDisposable
 
     public DisplaySBTests()
     {
-        string root = AppDomain.CurrentDomain.BaseDirectory;
-        while (!File.Exists(Path.Combine(root, "data", "nmdb.xml"))) root = Path.GetDirectoryName(root);
         Directory.CreateDirectory(_dir);
-        File.Copy(Path.Combine(root, "data", "nmdb.xml"), Path.Combine(_dir, "nmdb.xml"));
-        Environment.SetEnvironmentVariable("NMDB_DATA", Path.Combine(_dir, "nmdb.xml"));
+        TestData.Use(Path.Combine(_dir, "nmdb.xml"));
         Directory.SetCurrentDirectory(_dir);
         _form = new FormMain();
         _form.Show();

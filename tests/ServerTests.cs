@@ -10,6 +10,28 @@ using Xunit;
 [CollectionDefinition("NMDB_DATA")]
 public class NmdbDataCollection { }
 
+/// <summary>The example data: each test works on a fresh temporary copy of data/nmdb.xml, which NMDB_DATA names.</summary>
+static class TestData
+{
+    public static readonly string Root = FindRoot();
+
+    static string FindRoot()
+    {
+        string dir = AppDomain.CurrentDomain.BaseDirectory;
+        while (!File.Exists(Path.Combine(dir, "data", "nmdb.xml"))) dir = Path.GetDirectoryName(dir);
+        return dir;
+    }
+
+    /// <summary>Copies the example data to path (a new temporary file by default) and points NMDB_DATA at it.</summary>
+    public static string Use(string path = null)
+    {
+        path = path ?? Path.Combine(Path.GetTempPath(), "nmdb-" + Guid.NewGuid() + ".xml");
+        File.Copy(Path.Combine(Root, "data", "nmdb.xml"), path);
+        Environment.SetEnvironmentVariable("NMDB_DATA", path);
+        return path;
+    }
+}
+
 [Collection("NMDB_DATA")]
 public class ServerTests
 {
@@ -18,11 +40,7 @@ public class ServerTests
     /// <summary>A server on a fresh temporary copy of data/nmdb.xml; path is that copy.</summary>
     static Server Connect(out string path)
     {
-        string dir = AppDomain.CurrentDomain.BaseDirectory;
-        while (!File.Exists(Path.Combine(dir, "data", "nmdb.xml"))) dir = Path.GetDirectoryName(dir);
-        path = Path.Combine(Path.GetTempPath(), "nmdb-" + Guid.NewGuid() + ".xml");
-        File.Copy(Path.Combine(dir, "data", "nmdb.xml"), path);
-        Environment.SetEnvironmentVariable("NMDB_DATA", path);
+        path = TestData.Use();
         return Server.connect(true);
     }
 

@@ -16,11 +16,7 @@ public class SharedBufferQueryTests
     /// <summary>Each test works on a fresh temporary copy of data/nmdb.xml.</summary>
     public SharedBufferQueryTests()
     {
-        string dir = AppDomain.CurrentDomain.BaseDirectory;
-        while (!File.Exists(Path.Combine(dir, "data", "nmdb.xml"))) dir = Path.GetDirectoryName(dir);
-        string path = Path.Combine(Path.GetTempPath(), "nmdb-" + Guid.NewGuid() + ".xml");
-        File.Copy(Path.Combine(dir, "data", "nmdb.xml"), path);
-        Environment.SetEnvironmentVariable("NMDB_DATA", path);
+        TestData.Use();
         _srv = Server.connect(true);
     }
 

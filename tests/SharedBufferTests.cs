@@ -17,11 +17,8 @@ public class SharedBufferTests
     /// <summary>Each test works on a fresh temporary copy of data/nmdb.xml.</summary>
     public SharedBufferTests()
     {
-        _root = AppDomain.CurrentDomain.BaseDirectory;
-        while (!File.Exists(Path.Combine(_root, "data", "nmdb.xml"))) _root = Path.GetDirectoryName(_root);
-        string path = Path.Combine(Path.GetTempPath(), "nmdb-" + Guid.NewGuid() + ".xml");
-        File.Copy(Path.Combine(_root, "data", "nmdb.xml"), path);
-        Environment.SetEnvironmentVariable("NMDB_DATA", path);
+        _root = TestData.Root;
+        TestData.Use();
         _srv = Server.connect(true);
     }
 

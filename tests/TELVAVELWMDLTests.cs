@@ -15,11 +15,7 @@ public class TELVAVELWMDLTests
     /// <summary>A server on a fresh temporary copy of data/nmdb.xml, which Common.Connect opens too.</summary>
     static Server Data()
     {
-        string dir = AppDomain.CurrentDomain.BaseDirectory;
-        while (!File.Exists(Path.Combine(dir, "data", "nmdb.xml"))) dir = Path.GetDirectoryName(dir);
-        string path = Path.Combine(Path.GetTempPath(), "nmdb-" + Guid.NewGuid() + ".xml");
-        File.Copy(Path.Combine(dir, "data", "nmdb.xml"), path);
-        Environment.SetEnvironmentVariable("NMDB_DATA", path);
+        TestData.Use();
         return Server.connect(true);
     }
 

@@ -18,11 +18,7 @@ public class WMCLTests
 
     static TreeServer Connect()
     {
-        string dir = AppDomain.CurrentDomain.BaseDirectory;
-        while (!File.Exists(Path.Combine(dir, "data", "nmdb.xml"))) dir = Path.GetDirectoryName(dir);
-        string path = Path.Combine(Path.GetTempPath(), "nmdb-" + Guid.NewGuid() + ".xml");
-        File.Copy(Path.Combine(dir, "data", "nmdb.xml"), path);
-        Environment.SetEnvironmentVariable("NMDB_DATA", path);
+        TestData.Use();
         return new TreeServer();
     }
 
