@@ -1,0 +1,131 @@
+using System;
+using System.IO;
+using NMRCBase;
+using Xunit;
+using Reg = Microsoft.Win32.Registry;
+
+public class NMRCBaseTests
+{
+	const string RC = Registry.PATH_TGRC, SETUP = @"SOFTWARE\ZALVAREX\theGuard!\Setup\";
+	static readonly string Tmp = Path.Combine(Path.GetTempPath(), "nmrcbase-" + Guid.NewGuid().ToString("N"));
+	static readonly string Inst = Path.Combine(Tmp, "inst");
+
+	static NMRCBaseTests()
+	{
+		// Mono's registry, kept apart from the machine's; the log lands below the temp folder.
+		Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Tmp, "registry"));
+		Directory.CreateDirectory(Tmp);
+		Set(SETUP, "InstallDir", Inst);
+	}
+
+	static void Set(string path, string name, string value)
+	{
+		using (var k = Reg.LocalMachine.CreateSubKey(path))
+			if (value == null) k.DeleteValue(name, false); else k.SetValue(name, value);
+	}
+
+	static string LogText() => File.Exists(Inst + LogFile.C_LOGFILE) ? File.ReadAllText(Inst + LogFile.C_LOGFILE) : "";
+
+	[Fact]
+	public void Job4_DatabaseSettingsFromRegistryAndDateLiterals()
+	{
+		string enc = Encryption.encrypt("s3cret");
+		Set(RC, "Database", "Provider=SQLOLEDB.1;User ID=rc;Password=" + enc + ";Initial Catalog=SLA;Data Source=localhost;Connect Timeout=1");
+		var db = new Database();
+		Assert.Equal(("rc", "s3cret", "SLA", "localhost", false), (db.user, db.password, db.name, db.host, db.integratedSecurity));
+		Assert.Equal("User ID=rc;Password=s3cret;Initial Catalog=SLA;Data Source=localhost;Connect Timeout=1", db.connectionString());
+		// No SQL Server here: the language probe fails, which means "DE" (year-day-month), and the
+		// literal comes back unchecked.
+		Assert.Equal("2024-03-05 07:08:09.000", db.dateTo(3, 5, 2024, 7, 8, 9));
+		Assert.Equal("2024-31-4", db.validateDate(31, 4, 2024));
+		Set(RC, "Database", "Integrated Security=SSPI;Initial Catalog=SLA;Data Source=localhost");
+		db = new Database();
+		Assert.Equal(("SLA", "localhost", true), (db.name, db.host, db.integratedSecurity));
+		Set(RC, "Database", null);
+		Assert.Equal("Initial Catalog=SLA;Data Source=localhost;Integrated Security=SSPI;", new Database().connectionString());
+	}
+
+	[Fact]
+	public void Job5_Helpers()
+	{
+		string enc = Encryption.encrypt("pa'ss wörd");
+		Assert.NotEqual("pa'ss wörd", enc);
+		Assert.Equal("pa'ss wörd", Encryption.decipher(enc));
+		Assert.Equal("plain", Encryption.decipher("plain"));
+		Assert.Equal("05.03.2024", NMRCBase.DateAndTime.formatDate(new DateTime(2024, 3, 5), 2));
+		Assert.Equal("25:00:00", NMRCBase.DateAndTime.secToTime(90000));
+		Assert.Equal(new DateTime(2024, 3, 5, 7, 8, 9), NMRCBase.DateAndTime.stringTodate("20240305 07:08:09"));
+		Assert.Equal("2024-03-05T07-08-09", NMRCBase.DateAndTime.ISO8601(new DateTime(2024, 3, 5, 7, 8, 9)));
+		Assert.Equal(33.3, Utilities.getPercentage(1, 3, 1), 9);
+		Assert.Equal(3, Utilities.splitCount("a,,b"));
+		Assert.True(UUID.equal(new Guid("0f8fad5b-d9cb-469f-a165-70867728950e"), "{0F8FAD5B-D9CB-469F-A165-70867728950E}"));
+		Assert.False(UUID.equal("{0f8fad5b-d9cb-469f-a165-70867728950e}", "0f8fad5bd9cb469fa16570867728950e"));
+	}
+
+	[Fact]
+	public void RegistryReadWithAndWithoutKey()
+	{
+		Set(RC, "Debug", "1");
+		Assert.Equal("1", Registry.read("Debug"));
+		Assert.True(DebugClass.debugState());
+		Assert.Equal("dflt", Registry.read("NoSuchValue", "dflt"));
+		Assert.Null(Registry.read("Debug", "dflt", @"SOFTWARE\ZALVAREX\NoSuchKey\"));
+		Set(RC, "Debug", null);
+		Assert.False(DebugClass.debugState());
+	}
+
+	[Fact]
+	public void LogFileLevelsCategoriesAndPlace()
+	{
+		Set(RC, "Debug", "1"); Set(RC, "LogLevel", "2"); Set(RC, "LogCategory", "sql,Text");
+		try
+		{
+			var log = new LogFile();
+			Assert.Equal(Inst + LogFile.C_LOGFILE, log.LogFilename);
+			string id = Guid.NewGuid().ToString("N");
+			log.debugLog(id + "-low", 1, "SQL");
+			log.debugLog(id + "-cat", 2, "Text");
+			log.debugLog(id + "-other", 5, "SETTING");
+			log.errorLog(id + "-err", "setting", "F", 7);
+			string text = LogText();
+			Assert.DoesNotContain(id + "-low", text);
+			Assert.Contains("[DEBUG  ][TEXT]" + id + "-cat", text);
+			Assert.DoesNotContain(id + "-other", text);
+			Assert.Contains("[ERROR  ][SETTING][F][7]" + id + "-err", text);
+			Set(RC, "LogCategory", "ALL");
+			new LogFile().debugLog(id + "-all", 2, "SETTING");
+			Assert.Contains(id + "-all", LogText());
+			// A folder that doesn't exist: nothing is written and nothing is thrown.
+			Set(SETUP, "InstallDir", Path.Combine(Tmp, "missing", "inst"));
+			log = new LogFile();
+			log.errorLog("lost");
+			Assert.False(File.Exists(log.LogFilename));
+		}
+		finally
+		{
+			Set(RC, "Debug", null); Set(RC, "LogLevel", null); Set(RC, "LogCategory", null); Set(SETUP, "InstallDir", Inst);
+		}
+	}
+
+	[Fact]
+	public void DivisionAndPercentageEdges()
+	{
+		Assert.Equal(0, Utilities.getDisionResult(5, 0, 2));
+		Assert.Equal(0.66, Utilities.getDisionResult(2, 3, 2), 9);
+		Assert.Equal(-2, Utilities.getDisionResult(-7, 3, -1));
+		Assert.Equal(0.3333333333, Utilities.getDisionResult(1, 3, 15), 12);
+		Assert.Throws<OverflowException>(() => Utilities.getDisionResult(1000000000, 3, 10));
+		Assert.Equal(0, Utilities.getPercentage(1, 0, 2));
+		Assert.Equal(66, Utilities.getPercentage(2, 3, -5), 9);
+	}
+
+	[Fact]
+	public void DateFormatsPerStyle()
+	{
+		Assert.Equal("dd/MM/yyyy", NMRCBase.DateAndTime.getFormatDate(1));
+		Assert.Equal("MM/dd/yyyy", NMRCBase.DateAndTime.getFormatDate(3));
+		Assert.Equal("dd/MM/yyyy", NMRCBase.DateAndTime.getFormatDate(7));
+		Assert.Equal("dd.MM.yyyy HH:mm:ss", NMRCBase.DateAndTime.getFormatDateTime(2));
+		Assert.Equal("03/05/2024 13:08:09", NMRCBase.DateAndTime.formatDateTime(new DateTime(2024, 3, 5, 13, 8, 9), 3));
+	}
+}
