@@ -4,11 +4,14 @@ using NMRCBase;
 using Xunit;
 using Reg = Microsoft.Win32.Registry;
 
+[Collection("NMDB_DATA")]
 public class NMRCBaseTests
 {
 	const string RC = Registry.PATH_TGRC, SETUP = @"SOFTWARE\ZALVAREX\theGuard!\Setup\";
 	static readonly string Tmp = Path.Combine(Path.GetTempPath(), "nmrcbase-" + Guid.NewGuid().ToString("N"));
-	static readonly string Inst = Path.Combine(Tmp, "inst");
+	static readonly string Inst = Path.Combine(Tmp, "inst"), Data = Path.Combine(Tmp, "nmdb.xml");
+	// No SQL Server here: a short timeout lets the code's failed-query paths run quickly.
+	const string SqlLogin = "Integrated Security=SSPI;Initial Catalog=SLA;Data Source=localhost;Connect Timeout=1";
 
 	static NMRCBaseTests()
 	{
@@ -16,7 +19,13 @@ public class NMRCBaseTests
 		Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Tmp, "registry"));
 		Directory.CreateDirectory(Tmp);
 		Set(SETUP, "InstallDir", Inst);
+		Set(RC, "Database", SqlLogin);
+		string dir = AppDomain.CurrentDomain.BaseDirectory;
+		while (!File.Exists(Path.Combine(dir, "data", "nmdb.xml"))) dir = Path.GetDirectoryName(dir);
+		File.Copy(Path.Combine(dir, "data", "nmdb.xml"), Data);
 	}
+
+	public NMRCBaseTests() => Environment.SetEnvironmentVariable("NMDB_DATA", Data);
 
 	static void Set(string path, string name, string value)
 	{
@@ -43,6 +52,72 @@ public class NMRCBaseTests
 		Assert.Equal(("SLA", "localhost", true), (db.name, db.host, db.integratedSecurity));
 		Set(RC, "Database", null);
 		Assert.Equal("Initial Catalog=SLA;Data Source=localhost;Integrated Security=SSPI;", new Database().connectionString());
+		Set(RC, "Database", SqlLogin);
+		// From the server's settings; a password that isn't a cipher passes through.
+		db.initAM();
+		Assert.Equal("Persist Security Info=False;User ID=am;PASSWORD=am-pass;Initial Catalog=AlarmManager;Data Source=localhost", db.connectionString());
+		db.initSC();
+		Assert.Equal(("hd", "hd-plain", "ServiceCenter", false), (db.user, db.password, db.name, db.integratedSecurity));
+	}
+
+	[Fact]
+	public void Job1_NMDBSrvSessions()
+	{
+		var srv = new NMDBSrv();
+		Assert.Equal(true, srv.initialized());
+		Assert.Equal("620", srv.ServerVersion());
+		Assert.Equal("620", new NMDBSrv(Environment.MachineName).srv().Version);
+		var bad = new NMDBSrv("no-such-server.invalid");
+		Assert.Null(bad.srv());
+		Assert.Equal("", bad.ServerVersion());
+		Assert.Matches("no-such-server.invalid is not reachable.(.|\n)*Database Server - Object \\(NMDBSrv\\) not initialized!", LogText());
+	}
+
+	[Fact]
+	public void Job2_SettingSaveLoadChange()
+	{
+		string name = "RC_" + Guid.NewGuid().ToString("N");
+		Assert.Equal("", Setting.load(name, 5001));
+		Assert.True(Setting.Save(name, "a", 5001));
+		Assert.Equal("a", Setting.load(name, 5001));
+		Assert.Equal("", Setting.load(name, 5002));
+		Assert.True(Setting.Save(name, "b", 5001));
+		Assert.Equal("b", Setting.load(name, 5001));
+		Assert.Contains("<str id=\"9574\">" + name + "</str>\n    <str id=\"9575\">b</str>", File.ReadAllText(Data).Replace("\r", ""));
+	}
+
+	[Fact]
+	public void Job3_TextsFromTheServer()
+	{
+		// The date style comes from the default user's setting AC_DEFAULT_DATETIMEFORMAT = 2.
+		Assert.Equal("01.04.2024 00:00:00 - 30.04.2024 23:59:59", Text.reportPeriod(7101));
+		Assert.Equal("02.05.2024 08:15:00", Text.reportCreated(7101));
+		Assert.Equal("Gold SLA Example Networks", Text.Contract(7101));
+		Assert.Equal("99.5", Text.getReportrunparValue(7101, "availabilitytarget"));
+		Assert.Equal("n/a", Text.getReportrunparValue(7101, "nosuchpar", "n/a"));
+		Assert.Equal("(c) 2024 Example Networks", Text.Copyright(7101));
+		Assert.Equal(2, Language.getUserLanguageRef());
+		Assert.Equal("Error", Text.reportTitle(1, 7101));
+	}
+
+	[Fact]
+	public void TextsOfMissingRunsAndParameters()
+	{
+		Assert.Equal("Error", Text.reportPeriodFrom(9999));
+		Assert.Equal("Error", Text.Contract(7102));
+		Assert.Equal("", Text.Copyright(7102));
+		Assert.Contains("No Copyright Text found!", LogText());
+	}
+
+	[Fact]
+	public void DateFormatsPerUser()
+	{
+		Assert.Equal(("dd.MM.yyyy", "dd.MM.yyyy HH:mm:ss"), (Language.getUserDateFormat(0), Language.getUserDateAndTimeFormat(0)));
+		Assert.Equal(("MM/dd/yyyy", "MM/dd/yyyy HH:mm:ss"), (Language.getUserDateFormat(5001), Language.getUserDateAndTimeFormat(5001)));
+		Assert.Equal("dd.MM.yyyy", Language.getUserDateFormat(5002));
+		Assert.Equal(("dd/MM/yyyy", "dd/MM/yyyy hh:mm:ss tt"), (Language.getUserDateFormat(5003), Language.getUserDateAndTimeFormat(5003)));
+		Assert.Equal((1, 1), (Language.getUserLanguageRef(5001), Language.getUserLanguageRef(5003)));
+		Assert.Equal("dd.MM.yyyy", NMRCBase.DateAndTime.getFormatDate());
 	}
 
 	[Fact]

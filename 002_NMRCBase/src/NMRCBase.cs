@@ -647,7 +647,7 @@ namespace NMRCBase
 				}
 				case 3:
 				{
-					return "MM/dd/yyyy hh:mm:";
+					return "MM/dd/yyyy HH:mm:ss";
 				}
 				default:
 				{

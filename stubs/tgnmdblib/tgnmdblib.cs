@@ -1,8 +1,11 @@
 // Stand-in for the COM client library tgnmdblib (the NMDB server's COM API), which can't be had here.
-// Only the members 002 calls. Filters, vectors and objects keep their own values; ServerClass turns
-// them into the project's own NMDB client types (005) and calls the same stand-in server as the program.
+// Only the members 002 calls, each handed on to the project's own NMDB client (005: Server.connect,
+// AttrGetFilter, AttrCndFilter, AttrVector, AttrObject), so 002 reaches the same stand-in server as the program.
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Runtime.InteropServices;
 
 namespace tgnmdblib
@@ -46,54 +49,68 @@ namespace tgnmdblib
 
     public class GetFilterClass : GetFilter
     {
-        public int ObjectType { get; set; }
+        internal readonly NMDB.AttrGetFilter Attr = new NMDB.AttrGetFilter();
+        public int ObjectType { get => Attr.ObjectType; set => Attr.ObjectType = value; }
     }
 
-    /// <summary>The conditions of one property; 002 calls eq late-bound.</summary>
-    public class Condition
-    {
-        internal readonly List<object> Values = new List<object>();
-        public void eq(object v) => Values.Add(v);
-    }
-
+    /// <summary>The indexer gives the client's condition of one property, whose eq 002 calls late-bound.</summary>
     public class CndFilterClass : CndFilter
     {
-        internal readonly Dictionary<int, Condition> Props = new Dictionary<int, Condition>();
-        public object this[int prop]
-        {
-            get
-            {
-                if (!Props.TryGetValue(prop, out Condition c)) Props[prop] = c = new Condition();
-                return c;
-            }
-        }
+        internal readonly NMDB.AttrCndFilter Attr = new NMDB.AttrCndFilter();
+        public object this[int prop] => Attr[prop];
     }
 
     public class VectorClass : Vector
     {
-        internal readonly List<ObjectClass> Items = new List<ObjectClass>();
-        public int size() => Items.Count;
-        public object this[int index] => Items[index];
+        readonly List<ObjectClass> _items = new List<ObjectClass>();
+        internal VectorClass(NMDB.AttrVector v)
+        {
+            foreach (object o in v) _items.Add(new ObjectClass((NMDB.AttrObject)o));
+        }
+        public int size() => _items.Count;
+        public object this[int index] => _items[index];
     }
 
     public class ObjectClass : Object
     {
-        internal readonly Dictionary<int, object> Values = new Dictionary<int, object>();
-        public int ObjectType { get; set; }
-        public object this[int prop]
-        {
-            get => Values.TryGetValue(prop, out object v) ? v : null;
-            set => Values[prop] = value;
-        }
+        internal readonly NMDB.AttrObject Attr;
+        public ObjectClass() : this(new NMDB.AttrObject()) { }
+        internal ObjectClass(NMDB.AttrObject o) { Attr = o; }
+        public int ObjectType { get => Attr.ObjectType; set => Attr.ObjectType = value; }
+        public object this[int prop] { get => Attr[prop]; set => Attr[prop] = value; }
     }
 
+    /// <summary>
+    /// The default server and a server named after this machine (its name, or a name or address
+    /// that resolves to it) are the stand-in server that NMDB_DATA names; other names aren't reachable.
+    /// </summary>
     public class ServerClass : Server
     {
-        public void get_remote_server(byte flags) => throw new COMException("NMDB server not reachable");
-        public void get_remote_server_ex(string name, ushort port, byte flags) => throw new COMException("NMDB server not reachable: " + name);
-        public string Version => throw new COMException("not connected");
-        public Vector get(GetFilter gf, CndFilter cnd) => throw new COMException("not connected");
-        public void set(object obj, object cnd) => throw new COMException("not connected");
-        public void create(Object obj) => throw new COMException("not connected");
+        NMDB.Server _srv;
+
+        public void get_remote_server(byte flags) => _srv = NMDB.Server.connect(true);
+
+        public void get_remote_server_ex(string name, ushort port, byte flags)
+        {
+            if (!IsThisMachine(name)) throw new COMException("The NMDB server " + name + " is not reachable.");
+            _srv = NMDB.Server.connect(true);
+        }
+
+        static bool IsThisMachine(string name)
+        {
+            if (string.Equals(name, Environment.MachineName, StringComparison.OrdinalIgnoreCase)) return true;
+            try
+            {
+                var local = new HashSet<IPAddress>(Dns.GetHostAddresses(Dns.GetHostName()));
+                return Dns.GetHostAddresses(name).Any(a => IPAddress.IsLoopback(a) || local.Contains(a));
+            }
+            catch (SocketException) { return false; }
+        }
+
+        NMDB.Server Srv => _srv ?? throw new COMException("Not connected to an NMDB server.");
+        public string Version => Srv.Version;
+        public Vector get(GetFilter gf, CndFilter cnd) => new VectorClass(Srv.get(((GetFilterClass)gf).Attr, ((CndFilterClass)cnd).Attr));
+        public void set(object obj, object cnd) => Srv.set(((ObjectClass)obj).Attr);
+        public void create(Object obj) => Srv.create(((ObjectClass)obj).Attr);
     }
 }
