@@ -33,7 +33,7 @@ namespace tgnmdblib
         object this[int prop] { get; }
     }
 
-    [ComImport, Guid("6C1E1A10-0002-4E4D-8D42-000000000004"), CoClass(typeof(VectorClass))]
+    [ComImport, Guid("6C1E1A10-0002-4E4D-8D42-000000000004")]
     public interface Vector
     {
         int size();
