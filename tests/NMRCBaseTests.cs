@@ -53,10 +53,10 @@ public class NMRCBaseTests
 		Set(RC, "Database", null);
 		Assert.Equal("Initial Catalog=SLA;Data Source=localhost;Integrated Security=SSPI;", new Database().connectionString());
 		Set(RC, "Database", SqlLogin);
-		// From the server's settings; a password that isn't a cipher passes through.
+		// From the server's settings (DB_AM_PASSWORD is a cipher).
 		db.initAM();
 		Assert.Equal("Persist Security Info=False;User ID=am;PASSWORD=am-pass;Initial Catalog=AlarmManager;Data Source=localhost", db.connectionString());
-		db.initSC();
+		db.initSC(); // DB_HD_PASSWORD isn't a cipher: it passes through.
 		Assert.Equal(("hd", "hd-plain", "ServiceCenter", false), (db.user, db.password, db.name, db.integratedSecurity));
 	}
 
