@@ -7,7 +7,8 @@ using Reg = Microsoft.Win32.Registry;
 [Collection("NMDB_DATA")]
 public class NMRCBaseTests
 {
-	const string RC = Registry.PATH_TGRC, SETUP = @"SOFTWARE\ZALVAREX\theGuard!\Setup\";
+	const string RC = Registry.PATH_TGRC;
+	static readonly string SETUP = RC.Replace("ReportingConsole", "Setup");
 	static readonly string Tmp = Path.Combine(Path.GetTempPath(), "nmrcbase-" + Guid.NewGuid().ToString("N"));
 	static readonly string Inst = Path.Combine(Tmp, "inst"), Data = Path.Combine(Tmp, "nmdb.xml");
 	// No SQL Server here: a short timeout lets the code's failed-query paths run quickly.
@@ -20,9 +21,7 @@ public class NMRCBaseTests
 		Directory.CreateDirectory(Tmp);
 		Set(SETUP, "InstallDir", Inst);
 		Set(RC, "Database", SqlLogin);
-		string dir = AppDomain.CurrentDomain.BaseDirectory;
-		while (!File.Exists(Path.Combine(dir, "data", "nmdb.xml"))) dir = Path.GetDirectoryName(dir);
-		File.Copy(Path.Combine(dir, "data", "nmdb.xml"), Data);
+		TestData.Use(Data);
 	}
 
 	public NMRCBaseTests() => Environment.SetEnvironmentVariable("NMDB_DATA", Data);
