@@ -559,7 +559,9 @@ internal partial class Module1
 		{
 			return 0;
 		}
-		int y, m, d, h, n, s, ms; SplitDate(*((double*)((uint)b + 16)), &y, &m, &d, &h, &n, &s, &ms); calcNextInterval(ref y, ref m, ref d, ref h, ref n, ref s, 1);
+		int y, m, d, h, n, s, ms;
+		SplitDate(*((double*)((uint)b + 16)), &y, &m, &d, &h, &n, &s, &ms);
+		calcNextInterval(ref y, ref m, ref d, ref h, ref n, ref s, 1);
 		if (ggk(y, m, d, h, n, s, ms) < curtime)
 		{
 			return 1;

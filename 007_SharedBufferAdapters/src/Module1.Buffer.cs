@@ -214,8 +214,6 @@ internal unsafe partial class Module1
 
     internal static int SBSize(void* p) { return SB(p).Objects().Count; }
 
-    internal static Server SBServer(void* p) { return SB(p).Srv; }
-
     /// <summary>The server's access point, as the server gives it.</summary>
     internal static void SBGetAp(void* p, void* ap) { SB(p).Srv.GetAp(ap); }
 
@@ -333,8 +331,6 @@ internal unsafe partial class Module1
     internal static AttrCndFilter SBGetFilter(void* p) { return SB(p).Cnd; }
 
     internal static void SBSetPred(void* p, ObjectPred pred) { SB(p).Pred = pred; SB(p).Changed(); }
-
-    internal static ObjectPred SBGetPred(void* p) { return SB(p).Pred; }
 
     internal static int SBPos(void* p, object id) { return Pos(SB(p).Objects(), id is AttrObject ? ((AttrObject)id).Id : id); }
 
