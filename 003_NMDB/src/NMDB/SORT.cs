@@ -7,7 +7,6 @@ namespace NMDB
 	{
 		NONE = 0,
 		ASC,
-		DESC,
-		ASCENDING = ASC
+		DESC
 	}
 }

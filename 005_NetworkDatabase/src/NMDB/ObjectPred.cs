@@ -81,7 +81,7 @@ namespace NMDB
         /// <param name="pt">PID to set</param>
         public unsafe ObjectPred Set(int pt) {
             // Defaults: integer comparison, binary rather than string sorting, literal case mode.
-            Module1.set(_pred, pt, NativePredicate.PRED_TYPE.PT_INT, false, SCM.SCM_LITERAL);
+            Module1.set(_pred, pt, NativePredicate.PRED_TYPE.PT_INT, false, SCM.NONE);
 			
             return this;
         }
@@ -93,7 +93,7 @@ namespace NMDB
         public unsafe ObjectPred Set(int pt, PRED_TYPE type) {
             // The cast keeps the numeric value, so the managed PRED_TYPE values must match the
             // native enum.
-            Module1.set(_pred, pt, (NativePredicate.PRED_TYPE)type, false, SCM.SCM_LITERAL);
+            Module1.set(_pred, pt, (NativePredicate.PRED_TYPE)type, false, SCM.NONE);
 			
             return this;
         }
@@ -104,7 +104,7 @@ namespace NMDB
         /// <param name="type">Type to employ</param>
         /// <param name="string_sort">true to use string sorting, false for binary</param>
         public unsafe ObjectPred Set(int pt, PRED_TYPE type, [MarshalAs (UnmanagedType.U1)] bool string_sort) {
-            Module1.set(_pred, pt, (NativePredicate.PRED_TYPE)type, string_sort, SCM.SCM_LITERAL);
+            Module1.set(_pred, pt, (NativePredicate.PRED_TYPE)type, string_sort, SCM.NONE);
 			
             return this;
         }
@@ -126,7 +126,7 @@ namespace NMDB
         /// </summary>
         public unsafe ObjectPred reset() {
             // Same defaults as Set(int): PT_INT, binary, literal case.
-            Module1.reset(_pred, NativePredicate.PRED_TYPE.PT_INT, false, SCM.SCM_LITERAL);
+            Module1.reset(_pred, NativePredicate.PRED_TYPE.PT_INT, false, SCM.NONE);
 			
             return this;
         }
@@ -135,7 +135,7 @@ namespace NMDB
         /// </summary>
         /// <param name="type">Type to employ</param>
         public unsafe ObjectPred reset(PRED_TYPE type) {
-            Module1.reset(_pred, (NativePredicate.PRED_TYPE)type, false, SCM.SCM_LITERAL);
+            Module1.reset(_pred, (NativePredicate.PRED_TYPE)type, false, SCM.NONE);
 			
             return this;
         }
@@ -145,7 +145,7 @@ namespace NMDB
         /// <param name="type">Type to employ</param>
         /// <param name="string_sort">true to employ string sorting, false for binary</param>
         public unsafe ObjectPred reset(PRED_TYPE type, [MarshalAs (UnmanagedType.U1)] bool string_sort) {
-            Module1.reset(_pred, (NativePredicate.PRED_TYPE)type, string_sort, SCM.SCM_LITERAL);
+            Module1.reset(_pred, (NativePredicate.PRED_TYPE)type, string_sort, SCM.NONE);
 			
             return this;
         }

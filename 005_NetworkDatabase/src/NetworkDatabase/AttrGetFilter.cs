@@ -42,7 +42,7 @@ namespace NMDB
 
         public AttrGetFilter add_to_sortlist(int pt)
         {
-            return add_to_sortlist(pt, SORT.ASCENDING);
+            return add_to_sortlist(pt, SORT.ASC);
         }
 
         /// <summary>
