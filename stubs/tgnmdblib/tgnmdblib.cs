@@ -3,9 +3,7 @@
 // AttrGetFilter, AttrCndFilter, AttrVector, AttrObject), so 002 reaches the same stand-in server as the program.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Runtime.InteropServices;
 
 namespace tgnmdblib
@@ -81,8 +79,8 @@ namespace tgnmdblib
     }
 
     /// <summary>
-    /// The default server and a server named after this machine (its name, or a name or address
-    /// that resolves to it) are the stand-in server that NMDB_DATA names; other names aren't reachable.
+    /// The default server and a server named after this machine (its name, localhost or a
+    /// loopback address) are the stand-in server that NMDB_DATA names; other names aren't reachable.
     /// </summary>
     public class ServerClass : Server
     {
@@ -98,13 +96,10 @@ namespace tgnmdblib
 
         static bool IsThisMachine(string name)
         {
-            if (string.Equals(name, Environment.MachineName, StringComparison.OrdinalIgnoreCase)) return true;
-            try
-            {
-                var local = new HashSet<IPAddress>(Dns.GetHostAddresses(Dns.GetHostName()));
-                return Dns.GetHostAddresses(name).Any(a => IPAddress.IsLoopback(a) || local.Contains(a));
-            }
-            catch (SocketException) { return false; }
+            // Decided without a name lookup, so no query leaves this machine.
+            return string.Equals(name, Environment.MachineName, StringComparison.OrdinalIgnoreCase)
+                || string.Equals(name, "localhost", StringComparison.OrdinalIgnoreCase)
+                || (IPAddress.TryParse(name, out IPAddress a) && IPAddress.IsLoopback(a));
         }
 
         NMDB.Server Srv => _srv ?? throw new COMException("Not connected to an NMDB server.");
