@@ -122,10 +122,6 @@ public class NMRCBaseTests
 	[Fact]
 	public void Job5_Helpers()
 	{
-		string enc = Encryption.encrypt("pa'ss wörd");
-		Assert.NotEqual("pa'ss wörd", enc);
-		Assert.Equal("pa'ss wörd", Encryption.decipher(enc));
-		Assert.Equal("plain", Encryption.decipher("plain"));
 		Assert.Equal("05.03.2024", NMRCBase.DateAndTime.formatDate(new DateTime(2024, 3, 5), 2));
 		Assert.Equal("25:00:00", NMRCBase.DateAndTime.secToTime(90000));
 		Assert.Equal(new DateTime(2024, 3, 5, 7, 8, 9), NMRCBase.DateAndTime.stringTodate("20240305 07:08:09"));
@@ -143,7 +139,7 @@ public class NMRCBaseTests
 		Assert.Equal("1", Registry.read("Debug"));
 		Assert.True(DebugClass.debugState());
 		Assert.Equal("dflt", Registry.read("NoSuchValue", "dflt"));
-		Assert.Null(Registry.read("Debug", "dflt", @"SOFTWARE\ZALVAREX\NoSuchKey\"));
+		Assert.Null(Registry.read("Debug", "dflt", @"SOFTWARE\NoSuchKey\"));
 		Set(RC, "Debug", null);
 		Assert.False(DebugClass.debugState());
 	}

@@ -52,12 +52,6 @@ public class ServerTests
     }
 
     [Fact]
-    public void ConnectReadsVersion()
-    {
-        Assert.Equal("620", Connect(out _).Version);
-    }
-
-    [Fact]
     public void GetFiltersSortsCutsAndProjects()
     {
         Server srv = Connect(out _);

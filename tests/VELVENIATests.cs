@@ -37,20 +37,17 @@ public class VELVENIATests
     }
 
     [Fact]
-    public void RelatedIdsOfOneId()
-    {
-        using (RelationServer rs = Connect())
-            Assert.Equal(new object[] { 2002 }, Ids(rs.get_relations(OT.NODE, 1001, OT.SUBTYPE)));
-    }
-
-    [Fact]
-    public void RelatedIdsOfSeveralIds()
+    public void RelatedIdsOfOneOrSeveralIds()
     {
         AttrVector v = new AttrVector();
         v.push_back(1001);
         v.push_back(1002);
         using (RelationServer rs = Connect())
+        {
+            Assert.Equal(new object[] { 2002 }, Ids(rs.get_relations(OT.NODE, 1001, OT.SUBTYPE)));
             Assert.Equal(new object[] { 2002, 2004 }, Ids(rs.get_relations(OT.NODE, v, OT.SUBTYPE)));
+            Assert.Empty(Ids(rs.get_relations(OT.NODE, 1003, OT.SUBTYPE)));
+        }
     }
 
     [Fact]
@@ -67,22 +64,15 @@ public class VELVENIATests
     public void RelatedIdsIntoOTIdLists()
     {
         List<RelationProvider.OTId> r = new List<RelationProvider.OTId> { new RelationProvider.OTId(OT.POLL) };
+        List<RelationProvider.OTId> none = new List<RelationProvider.OTId>();
         using (RelationServer rs = Connect())
+        {
             rs.get_relations(OT.SUBTYPE, 2002, r);
+            rs.get_relations(OT.NODE, 1003, none);
+        }
         Assert.Equal(new[] { OT.NODE, OT.ADDRESS }, r.ConvertAll(o => o.OT));
         Assert.Equal(new object[] { 1001 }, Ids(r[0].Ids));
         Assert.Equal(new object[] { 4001 }, Ids(r[1].Ids));
-    }
-
-    [Fact]
-    public void IdWithoutRelationsGivesEmptyResult()
-    {
-        List<RelationProvider.OTId> r = new List<RelationProvider.OTId>();
-        using (RelationServer rs = Connect())
-        {
-            Assert.Empty(Ids(rs.get_relations(OT.NODE, 1003, OT.SUBTYPE)));
-            rs.get_relations(OT.NODE, 1003, r);
-        }
-        Assert.Empty(r);
+        Assert.Empty(none);
     }
 }

@@ -11,7 +11,7 @@ namespace TGENSCRIPTLib
 {
     public class EncryptClass
     {
-        static readonly byte[] Key = Encoding.ASCII.GetBytes("tGRC-NMRCBase");
+        static readonly byte[] Key = Encoding.ASCII.GetBytes("report-cipher");
 
         static byte Mask(int i) => (byte)(Key[i % Key.Length] + i * 31);
 
