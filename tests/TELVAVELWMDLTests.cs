@@ -102,6 +102,25 @@ public class TELVAVELWMDLTests
     }
 
     [Fact]
+    public void AnEditOfAManagedObjectReadsBack()
+    {
+        Data();
+        User user = new User(5102);
+        MOEditData mo = new MOEditData(2001, user);
+        PropertyData loc = mo.PropData.Find(p => p.ClassId == 2), fw = mo.PropData.Find(p => p.ClassId == 5);
+        loc.Value = fw.Value = "v2";
+        mo.AddPropData2Change(loc);
+        mo.AddPropData2Insert(fw);
+        mo.DBUpdate(true);
+        mo.DBInsert(true);
+        mo = new MOEditData(2001, user);
+        Assert.Equal(new[] { "Location=v2", "Firmware version=v2" }, new ManagedObjectData(2001).GetProperties(Common.Source.Manual).ConvertAll(p => p.Name + "=" + p.Value));
+        mo.AddPropData2Delete(mo.PropData.Find(p => p.ClassId == 2));
+        mo.DBDelete(true);
+        Assert.Equal(new[] { 0, 0, 0, 0, 5, 0 }, new MOEditData(2001, user).PropData.ConvertAll(p => p.Id == 0 ? 0 : p.ClassId));
+    }
+
+    [Fact]
     public void FactoriesAndLookupsReadTheServersObjects()
     {
         Data();
@@ -115,7 +134,7 @@ public class TELVAVELWMDLTests
         Assert.Null(user.GetParameter(Parameter.WRITE_HISTOY));
         Assert.Equal("Interface", TELVAVEL.WMDL.SharedBuffer.GetMOClassName(TELVAVEL.WMDL.SharedBuffer.GetMOClass(2002, user), user));
         Assert.Equal("router-1", TELVAVEL.WMDL.SharedBuffer.GetNodeName(TELVAVEL.WMDL.SharedBuffer.GetNodeId4MO(2002, user), user));
-        Assert.Equal(3, TELVAVEL.WMDL.SharedBuffer.GetEffPropertyUnit(6, 203));
+        Assert.Equal(new[] { 3, 4 }, new[] { TELVAVEL.WMDL.SharedBuffer.GetEffPropertyUnit(6, 203), TELVAVEL.WMDL.SharedBuffer.GetEffPropertyUnit(6, 201) });
         Assert.Equal("", TELVAVEL.WMDL.SharedBuffer.GetNodeName(999, user));
     }
 
@@ -188,7 +207,7 @@ public class TELVAVELWMDLTests
         Data();
         NodeEditData node = new NodeEditData(new User(5102));
         Assert.Equal(new[] { 201, 202, 203 }, node.MOData.ConvertAll(m => m.MOClass));
-        Assert.All(node.MOData, m => Assert.Equal(6, m.PropData.Count));
+        Assert.Equal(new[] { 1, 6 }, node.MOData[2].PropData.ConvertAll(p => p.ClassId));
         Assert.Same(node.MOData[2], node.FindMOEditData(0, 203));
         Assert.Equal(-12, node.FunctionGroup);
     }

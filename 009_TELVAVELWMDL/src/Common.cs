@@ -35,8 +35,9 @@ namespace TELVAVEL.WMDL
         }
 
         /// <summary>
-        /// The property classes of the class sequence, in its order; names come from the property
-        /// buffer when one is given.
+        /// The property classes of the class sequence that the managed object class has (its
+        /// NMDB.OT.CLASS_PROPERTY_SUBTYPE_CONFIG objects, read from the class buffer when one is
+        /// given), in the sequence's order; names come from the property buffer when one is given.
         /// </summary>
         public static List<IdNameItem> GetManagedObjectPropertyData(int moClass, int sequence, NMDB.SBClass sbClass, NMDB.SBClProperty sbClProperty)
         {
@@ -44,9 +45,14 @@ namespace TELVAVEL.WMDL
             cnd[VELVENIA.PT.SEQUENCE].eq(sequence);
             NMDB.AttrVector v = Connect().get(NMDB.OT.CLASS_SEQUENCE_PROPERTY, cnd);
             v.sort(new NMDB.ObjectPred(VELVENIA.PT.ORDER));
+            NMDB.AttrCndFilter cls = new NMDB.AttrCndFilter();
+            cls[1569].eq(moClass);
+            NMDB.AttrVector has = (sbClass == null ? Connect().get(NMDB.OT.CLASS_PROPERTY_SUBTYPE_CONFIG, cls) : sbClass.get_objects(cls)).create_prop_vector(261);
             List<IdNameItem> items = new List<IdNameItem>(v.Count);
             foreach (NMDB.AttrObject o in v)
             {
+                if (!has.Contains(o[261]))
+                    continue;
                 IdNameItem item = new IdNameItem();
                 item.id = (int)o[261];
                 item.name = sbClProperty == null ? GetPropertyName(item.id) : (string)sbClProperty.get_object(item.id)[16];
@@ -62,17 +68,22 @@ namespace TELVAVEL.WMDL
         }
 
         /// <summary>
-        /// The managed object classes with name and icon.
+        /// The managed object classes of the class sequence (its NMDB.OT.CLASS_SEQUENCE_SUBTYPE_CONFIG
+        /// objects) in its order, with name and icon.
         /// </summary>
         public static List<IdNameStrValueItem> GetMOTypes(int sequence)
         {
+            NMDB.AttrCndFilter cnd = new NMDB.AttrCndFilter();
+            cnd[VELVENIA.PT.SEQUENCE].eq(sequence);
+            NMDB.AttrVector v = Connect().get(NMDB.OT.CLASS_SEQUENCE_SUBTYPE_CONFIG, cnd);
+            v.sort(new NMDB.ObjectPred(VELVENIA.PT.ORDER));
             List<IdNameStrValueItem> items = new List<IdNameStrValueItem>();
-            foreach (NMDB.AttrObject o in Connect().get(NMDB.OT.CLASS_SUBTYPE))
+            foreach (NMDB.AttrObject o in v)
             {
                 IdNameStrValueItem item = new IdNameStrValueItem();
-                item.id = (int)o[1];
-                item.name = (string)o[16];
-                item.value = (string)o[1538];
+                item.id = (int)o[1569];
+                item.name = SharedBuffer.GetMOClassName(item.id, null);
+                item.value = SharedBuffer.GetMOClassIcon(item.id, null);
                 items.Add(item);
             }
             return items;

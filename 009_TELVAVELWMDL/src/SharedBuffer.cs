@@ -65,8 +65,18 @@ namespace TELVAVEL.WMDL
             return (string)Prop(NMDB.OT.CLASS, (int)(node[1537] ?? 0), 1538) ?? "";
         }
 
+        /// <summary>
+        /// The unit the class moc sets for the property class (its NMDB.OT.CLASS_PROPERTY_SUBTYPE_CONFIG
+        /// object), else the property class's own.
+        /// </summary>
         public static int GetEffPropertyUnit(int propClass, int moc)
         {
+            NMDB.AttrCndFilter cnd = new NMDB.AttrCndFilter();
+            cnd[261].eq(propClass);
+            cnd[1569].eq(moc);
+            NMDB.AttrVector v = Common.Connect().get(NMDB.OT.CLASS_PROPERTY_SUBTYPE_CONFIG, cnd);
+            if (v.Count > 0 && ((NMDB.AttrObject)v[0]).exists(1613))
+                return (int)((NMDB.AttrObject)v[0])[1613];
             return (int)(Prop(NMDB.OT.CLASS_PROPERTY, propClass, 1613) ?? 0);
         }
 

@@ -1,5 +1,6 @@
 // Stand-in for the NMDB database and shared-buffer server (the NMDB server process and its named
-// shared buffers), kept in-process over one XML file. It only stores: filtering, projection,
+// shared buffers), kept in-process over one XML file. It stores, and adds to the objects of its
+// buffers the fields the shared-buffer server derives (Derived.cs): filtering, projection,
 // sorting, indexes and notification dispatch are the project's own code (005, 007) working over it.
 //
 // API (all members take one lock, so a loader thread may read while another thread changes):
@@ -10,7 +11,8 @@
 //   string Path               the full path of the file.
 //   BufferNames               the names of the shared buffers, in file order.
 //   BufferTypes(name)         the object types a buffer holds.
-//   Buffer(name)              copies of the stored objects of those types (file order); unknown name: KeyNotFoundException.
+//   Buffer(name)              copies of the stored objects of those types (file order), with the fields
+//                             the server derives (Derived.cs); unknown name: KeyNotFoundException.
 //   Objects(type)             copies of the stored objects of one type.
 //   Get(id)                   a copy of the object with that id, or null.
 //   Create(obj)               stores a copy under the next free id (any id it carries, temporary or
@@ -44,7 +46,7 @@ using System.Xml.Linq;
 
 namespace NMDBServer
 {
-    public class Store
+    public partial class Store
     {
         /// <summary>The environment setting naming the data file.</summary>
         public const string Setting = "NMDB_DATA";
@@ -129,7 +131,7 @@ namespace NMDBServer
             lock (_lock)
             {
                 int[] types = BufferTypes(name);
-                return _objects.Where(o => Array.IndexOf(types, o.Type) >= 0).Select(o => o.Clone()).ToList();
+                return _objects.Where(o => Array.IndexOf(types, o.Type) >= 0).Select(o => Derived(o.Clone())).ToList();
             }
         }
 

@@ -25,14 +25,12 @@ namespace TELVAVEL.WMDL.SB
         protected static readonly ILog Log = LogManager.GetLogger(typeof(AbstractSbFactory));
 
         protected Server srv;
-        protected User user;
         private Common.Filter filter;
         private NMDB.SharedBuffer sof;
 
         public AbstractSbFactory(Common.Filter filter, User user)
         {
             this.filter = filter;
-            this.user = user;
             srv = Common.Connect();
         }
 
@@ -155,15 +153,13 @@ namespace TELVAVEL.WMDL.SB
 
     public abstract class AbstractSbPoll
     {
-        protected User user;
         public AbstractSbPoll() { }
-        public AbstractSbPoll(User user) { this.user = user; }
+        public AbstractSbPoll(User user) { }
     }
 
     public abstract class AbstractSbErmContactgroup
     {
-        protected User user;
         public AbstractSbErmContactgroup() { }
-        public AbstractSbErmContactgroup(User user) { this.user = user; }
+        public AbstractSbErmContactgroup(User user) { }
     }
 }
