@@ -41,6 +41,8 @@ namespace TELVAVEL.WMDL.ERM
 		public virtual int GetNMDBObjectType() { return ermType; }
 
 		public virtual void SetId(int id) { ermObj[1] = id; }
+
+		public virtual void Fill(AbstractDataObject obj) { }
 	}
 
 	/// <summary>

@@ -67,7 +67,7 @@ namespace TELVAVEL.WMDL.ERM
 			this._id = id;
 		}
 
-		public void Fill(TELVAVEL.WMDL.AbstractDataObject obj)
+		public override void Fill(TELVAVEL.WMDL.AbstractDataObject obj)
 		{
 			throw new Exception("The method or operation is not implemented.");
 		}

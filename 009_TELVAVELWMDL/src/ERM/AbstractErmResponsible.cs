@@ -88,7 +88,7 @@ namespace TELVAVEL.WMDL.ERM
 		/// Fill abstract WM object.
 		/// </summary>
 		/// <param name="obj">Responsible</param>
-		public void Fill(AbstractDataObject obj)
+		public override void Fill(AbstractDataObject obj)
 		{
 			// The object passed in must be a Responsible, or the cast throws.
 			Responsible typedObj = (Responsible)obj;
