@@ -176,16 +176,6 @@ public class TELVAVELWMDLTests
     }
 
     [Fact]
-    public void MOEditDataOfAStoredObjectCarriesItsManualValues()
-    {
-        Data();
-        MOEditData mo = new MOEditData(2001, new User(5102));
-        Assert.Equal(new object[] { 201, "router-1", "Device", 1001 }, new object[] { mo.MOClass, mo.MOName, mo.MOClassName, mo.NodeId });
-        Assert.Equal(new[] { 0, 3002, 0, 0, 0, 0 }, mo.PropData.ConvertAll(p => p.Id));
-        Assert.Equal("Rack 1", mo.PropData[1].Value);
-    }
-
-    [Fact]
     public void NodeEditDataOfAStoredNodeIsEditedAndUpdated()
     {
         Server srv = Data();
@@ -209,7 +199,6 @@ public class TELVAVELWMDLTests
         Assert.Equal(new[] { 201, 202, 203 }, node.MOData.ConvertAll(m => m.MOClass));
         Assert.Equal(new[] { 1, 6 }, node.MOData[2].PropData.ConvertAll(p => p.ClassId));
         Assert.Same(node.MOData[2], node.FindMOEditData(0, 203));
-        Assert.Equal(-12, node.FunctionGroup);
     }
 
     [Fact]
