@@ -185,6 +185,19 @@ public class SharedBufferTests
     }
 
     [Fact]
+    public void ShortIndexOfTheNodesIgnoresCase()
+    {
+        foreach (string v in new[] { "Gamma", "beta", "Alpha" })
+        {
+            AttrObject o = new AttrObject(8192);
+            o[NAME] = v;
+            _srv.create(o);
+        }
+        ISBIndex index = Open(DEF.SB_NODE).create_index(NAME);
+        Assert.Equal("Alpha,beta,Gamma,router-1,server-1,switch-1", string.Join(",", index.get_objects().Cast<AttrObject>().Select(o => o[NAME])));
+    }
+
+    [Fact]
     public void PagingEdges()
     {
         SharedObjectBuffer sb = Open(DEF.SB_NODE);

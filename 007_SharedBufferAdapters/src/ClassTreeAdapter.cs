@@ -130,23 +130,23 @@ namespace NMDB {
 		/// <merfrom cref="SBClassTree.create_index(Int32)"/>
 		public override ISBIndex create_index ( Int32 pt )
 		{
-			// Defaults are case-insensitive sort, no string sort and IND_CREATE mode. Changing
+			// Defaults are an ascending case-insensitive sort (SCM.IGNORE) and no string sort. Changing
 			// them alters every caller of the short overloads.
-			return create_index ( pt , SORT.ASC , false , SCM.NONE );
+			return create_index ( pt , SORT.ASC , false , SCM.IGNORE );
 		}
 
 		/// <merfrom cref="SBClassTree.create_index(Int32,SORT)"/>
 		public override ISBIndex create_index ( Int32 pt , SORT so )
 		{
-			return create_index ( pt , so , false , SCM.NONE );
+			return create_index ( pt , so , false , SCM.IGNORE );
 		}
 
 		/// <merfrom cref="SBClassTree.create_index(Int32,SORT,Boolean)"/>
 		public override ISBIndex create_index ( Int32 pt , SORT so ,
 				[MarshalAs(UnmanagedType.U1)] bool use_string_sort )
 		{
-			// use_string_sort passes through unchanged, and only the mode defaults to IND_CREATE.
-			return create_index ( pt , so , use_string_sort , SCM.NONE );
+			// use_string_sort passes through unchanged, and only the mode defaults to ignoring case.
+			return create_index ( pt , so , use_string_sort , SCM.IGNORE );
 		}
 
 		/// <merfrom cref="System.Collections.IEnumerable.GetEnumerator()"/>
