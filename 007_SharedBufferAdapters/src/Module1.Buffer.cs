@@ -69,11 +69,11 @@ internal unsafe partial class Module1
 
         /// <summary>
         /// A change the server reports: new and changed objects replace those of the same id (or
-        /// are added), removed ones go; the objects added are handed on.
+        /// are added), removed ones go; the objects added and changed are handed on.
         /// </summary>
         internal void Apply(AttrVector vNew, AttrVector vChanged, AttrVector vRem)
         {
-            List<AttrObject> added = new List<AttrObject>();
+            List<KeyValuePair<AttrObject, AttrObject>> changes = new List<KeyValuePair<AttrObject, AttrObject>>();
             lock (this)
             {
                 // A new list, so that a reader holding the old one reads on undisturbed.
@@ -82,38 +82,51 @@ internal unsafe partial class Module1
                     foreach (AttrObject o in v)
                     {
                         int i = rows.FindIndex(r => ServerState.IdOf(r) == ServerState.IdOf(o));
-                        if (i >= 0) rows[i] = o; else { rows.Add(o); added.Add(o); }
+                        changes.Add(new KeyValuePair<AttrObject, AttrObject>(i >= 0 ? rows[i] : null, o));
+                        if (i >= 0) rows[i] = o; else rows.Add(o);
                     }
                 foreach (AttrObject o in vRem) rows.RemoveAll(r => ServerState.IdOf(r) == ServerState.IdOf(o));
                 Rows = rows;
                 _version++;
             }
-            if (added.Count > 0) NotifyAdd(added);
+            if (changes.Count > 0) NotifyAdd(changes);
         }
 
-        /// <summary>Tells the clients of this buffer and of those over it of the objects added.</summary>
-        internal void NotifyAdd(List<AttrObject> added)
+        /// <summary>
+        /// Tells the clients of this buffer and of those over it of the objects added to them: each
+        /// change is the object before it (null for an object new to the buffer) and after it; in a
+        /// buffer over another one an object is added when the change brings it into the condition.
+        /// </summary>
+        internal void NotifyAdd(List<KeyValuePair<AttrObject, AttrObject>> changes)
         {
-            List<AttrObject> mine = added;
+            List<KeyValuePair<AttrObject, AttrObject>> mine = changes;
             if (Parent != null)
             {
-                mine = new List<AttrObject>();
-                foreach (AttrObject o in added)
+                mine = new List<KeyValuePair<AttrObject, AttrObject>>();
+                foreach (var c in changes)
                 {
-                    AttrObject r = Cols == null ? o : WithColumns(o, Cols);
-                    if (Cnd == null || Cnd.test_object(r)) mine.Add(r);
+                    AttrObject r = Row(c.Value), was = c.Key == null ? null : Row(c.Key);
+                    if (r != null) mine.Add(new KeyValuePair<AttrObject, AttrObject>(was, r));
                 }
             }
-            if (mine.Count == 0) return;
-            foreach (var c in Clients.ToArray())
-            {
-                AttrVector v = new AttrVector();
-                foreach (AttrObject o in mine)
-                    if (c.Value.Key == SBNMode.ID) v.push_back(o.Id);
-                    else v.push_back(Out(o, c.Value.Value));
-                c.Key.notify_add(v);
-            }
-            foreach (SBState s in Children.ToArray()) s.NotifyAdd(mine);
+            List<AttrObject> added = mine.Where(c => c.Key == null).Select(c => c.Value).ToList();
+            if (added.Count > 0)
+                foreach (var c in Clients.ToArray())
+                {
+                    AttrVector v = new AttrVector();
+                    foreach (AttrObject o in added)
+                        if (c.Value.Key == SBNMode.ID) v.push_back(o.Id);
+                        else v.push_back(Out(o, c.Value.Value));
+                    c.Key.notify_add(v);
+                }
+            if (mine.Count > 0) foreach (SBState s in Children.ToArray()) s.NotifyAdd(mine);
+        }
+
+        /// <summary>The row of an object of the buffer made over this one, null when its condition leaves it out.</summary>
+        AttrObject Row(AttrObject o)
+        {
+            AttrObject r = Cols == null ? o : WithColumns(o, Cols);
+            return Cnd == null || Cnd.test_object(r) ? r : null;
         }
     }
 
