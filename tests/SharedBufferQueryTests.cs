@@ -167,4 +167,84 @@ public class SharedBufferQueryTests
         Assert.Equal(9, view.Count);
         Assert.Equal(9, view.Cast<AttrObject>().Count());
     }
+
+    [Fact]
+    public void FilterViewGrowsWhenAChangeBringsAnObjectIn()
+    {
+        SBDataView view = new SBDataViewT(Open<SharedBuffer>(DEF.SB_NODE));
+        view.ApplyFilter(new AttrCndFilter()[NAME].lk("s%"));
+        Assert.Equal(2, view.Count);
+        AttrObject node = new AttrObject(8192);
+        node.Id = 1001;
+        node[NAME] = "spine-1";
+        Server.connect(true).set(node);
+        Assert.Equal(3, view.Count);
+        Assert.Equal(3, view.Cast<AttrObject>().Count());
+    }
+
+    // The node and router queries: defaults, protocol settings, MO lookups, history, logical parent
+
+    [Fact]
+    public void DefaultsAreTheObjectsMarkedDefault()
+    {
+        SBNode nodes = Open<SBNode>(DEF.SB_NODE);
+        Assert.Equal(new[] { 8001, 0 }, new[] { Id(nodes.getDefaultNode(1, 301)), Id(nodes.getDefaultNode(1, 302)) });
+        Assert.Equal(new[] { 8002, 0 }, new[] { Id(nodes.getDefaultManagedObject(3)), Id(nodes.getDefaultManagedObject(7)) });
+        Assert.Equal(new[] { 4103, 0 }, new[] { Id(nodes.getDefaultPoll(10)), Id(nodes.getDefaultPoll(1)) });
+        Assert.Equal(new[] { 8003, 0 }, new[] { Id(nodes.getDefaultThreshold(1)), Id(nodes.getDefaultThreshold(2)) });
+    }
+
+    [Fact]
+    public void ProtocolSettingsAreTheNodesOwnElseTheirDefaults()
+    {
+        SBNode nodes = Open<SBNode>(DEF.SB_NODE);
+        Assert.Equal(new object[] { 8544, 8551 }, nodes.getProtocolOrder(1001, 3).Cast<AttrObject>().Select(p => p[1594]));
+        Assert.True(nodes.getAutodetect(1001, 3));
+        Assert.Equal(2, nodes.getRemoveOption(1001, 3));
+        Assert.Empty(nodes.getProtocolOrder(1003, 3));
+        Assert.False(nodes.getAutodetect(1001, 0));
+        Assert.Equal(0, nodes.getRemoveOption(1003, 3));
+    }
+
+    [Fact]
+    public void ManagedObjectLookups()
+    {
+        SBNode nodes = Open<SBNode>(DEF.SB_NODE);
+        Assert.Equal(new[] { 2002, 0 }, new[] { Id(nodes.getInterface(1001, 1)), Id(nodes.getInterface(1003, 1)) });
+        Assert.Equal(new[] { 2002, 0 }, new[] { Id(nodes.getMO(1001, 3, new AttrVector { 1 })), Id(nodes.getMO(1001, 3, new AttrVector { 2 })) });
+        Assert.Equal(new[] { 2001, 2002 }, nodes.getAllMoIds(OT.NODE, 1001).Cast<int>());
+        Assert.Empty(nodes.getAllMoIds(OT.NODE, 9999));
+        Assert.Equal(new[] { 1001 }, nodes.getBVNodeIds(OT.SUBTYPE, 2002).Cast<int>());
+        Assert.Equal(new[] { 1003 }, nodes.getBVNodeIds(OT.NODE, 1003).Cast<int>());
+        AttrObject edit = nodes.getEditObject(new AttrVector { 1001, 1002, 9999 });
+        Assert.Equal(new object[] { false, 1 }, new[] { edit.exists(NAME), edit[1628] });
+        Assert.Null(nodes.getEditObject(new AttrVector { 9999 }));
+    }
+
+    [Fact]
+    public void HistoryAndMovementOfNodesAndElements()
+    {
+        SBNode nodes = Open<SBNode>(DEF.SB_NODE);
+        double from = new DateTime(2024, 4, 15).ToOADate(), to = new DateTime(2024, 12, 31).ToOADate();
+        Assert.Equal(new[] { 8031, 8032 }, Ids(nodes.getNodeHistory(1001, DateTime.MinValue, DateTime.MaxValue, 1)));
+        Assert.Equal(new[] { 8031 }, Ids(nodes.getNodeHistory(1001, from, to, 1)));
+        Assert.Equal(new[] { 8031 }, Ids(nodes.getNodeMovement(1001, DateTime.MinValue, DateTime.MaxValue, 1)));
+        Assert.Empty(nodes.getNodeHistory(1001, from, to, 2));
+        Assert.Empty(nodes.getNodeHistory(2002, from, to, 1));
+        Assert.Equal(new[] { 8033 }, Ids(nodes.getBVHistory(2002, from, to, 1)));
+        Assert.Equal(new[] { 8033 }, Ids(nodes.getBVMovement(2002, from, to, 1)));
+        Assert.Empty(nodes.getBVMovement(1003, from, to, 1));
+    }
+
+    [Fact]
+    public void DefaultLogicalParentIsTheRouterMarkedDefault()
+    {
+        SBRouter routers = Open<SBRouter>(DEF.SB_ROUTER);
+        Assert.Equal(8021, routers.getDefLogicParent());
+        AttrObject router = new AttrObject(36872);
+        router.Id = 8021;
+        router[1614] = false;
+        _srv.set(router);
+        Assert.Equal(0, routers.getDefLogicParent());
+    }
 }

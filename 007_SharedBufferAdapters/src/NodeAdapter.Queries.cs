@@ -1,12 +1,11 @@
 using System;
-using System.Runtime.CompilerServices;
+using System.Collections.Generic;
 using VELVENIA;
 
 namespace NMDB
 {
 	/// <summary>
-	/// SBNode's queries over the node buffer; the lookups the buffers' data answers are worked here,
-	/// the rest stays native.
+	/// SBNode's queries over the node buffer and the server's objects.
 	/// </summary>
 	public partial class NodeAdapter
 	{
@@ -53,23 +52,88 @@ namespace NMDB
 		public override AttrVector getChildGroups(int nIdGroup, AttrCndFilter cndNode) { return getChildGroups(nIdGroup, cndNode, null); }
 		public override AttrVector getChildGroups(int nIdGroup, AttrCndFilter cndNode, AttrGetFilter gf) { return SEAPIQuery.ChildGroups(this, DEF.SB_NODEGROUPNODE, nIdGroup, cndNode, gf); }
 
-		[MethodImpl(MethodImplOptions.Unmanaged)] public override extern AttrObject getEditObject(AttrVector vecEditId);
-		[MethodImpl(MethodImplOptions.Unmanaged)] public override extern AttrObject getDefaultNode(int nPollType, int nClass);
-		[MethodImpl(MethodImplOptions.Unmanaged)] public override extern AttrObject getDefaultManagedObject(int nManagedObjectType);
-		[MethodImpl(MethodImplOptions.Unmanaged)] public override extern AttrObject getDefaultPoll(int nPollType);
-		[MethodImpl(MethodImplOptions.Unmanaged)] public override extern AttrObject getDefaultThreshold(int nThresholdType);
-		[MethodImpl(MethodImplOptions.Unmanaged)] public override extern AttrVector getProtocolOrder(int nIdNode, int nMOT);
-		[MethodImpl(MethodImplOptions.Unmanaged)] public override extern bool getAutodetect(int nIdNode, int nMOT);
-		[MethodImpl(MethodImplOptions.Unmanaged)] public override extern int getRemoveOption(int nIdNode, int nMOT);
-		[MethodImpl(MethodImplOptions.Unmanaged)] public override extern AttrObject getInterface(int nIdNode, int nParamInterface);
-		[MethodImpl(MethodImplOptions.Unmanaged)] public override extern AttrObject getInterface(int nIdNode, int nParamInterface, AttrGetFilter gfMO);
-		[MethodImpl(MethodImplOptions.Unmanaged)] public override extern AttrVector getAllMoIds(int nObjType, int nObjId);
-		[MethodImpl(MethodImplOptions.Unmanaged)] public override extern AttrObject getMO(int nIdNode, int nMOT, AttrVector vecParams);
-		[MethodImpl(MethodImplOptions.Unmanaged)] public override extern AttrObject getMO(int nIdNode, int nMOT, AttrVector vecParams, AttrGetFilter gfMO);
-		[MethodImpl(MethodImplOptions.Unmanaged)] public override extern AttrVector getNodeHistory(int id, ValueType from, ValueType to, int source);
-		[MethodImpl(MethodImplOptions.Unmanaged)] public override extern AttrVector getNodeMovement(int id, ValueType from, ValueType to, int source);
-		[MethodImpl(MethodImplOptions.Unmanaged)] public override extern AttrVector getBVHistory(int id, ValueType from, ValueType to, int source);
-		[MethodImpl(MethodImplOptions.Unmanaged)] public override extern AttrVector getBVMovement(int id, ValueType from, ValueType to, int source);
-		[MethodImpl(MethodImplOptions.Unmanaged)] public override extern AttrVector getBVNodeIds(int nObjType, int nObjId);
+		/// <summary>
+		/// The values every node of vecEditId holds alike, as one node to edit them together; ids
+		/// the buffer doesn't hold are left out, null when it holds none of them.
+		/// </summary>
+		public override AttrObject getEditObject(AttrVector vecEditId)
+		{
+			AttrObject edit = null;
+			foreach (AttrObject o in get_objects(vecEditId, (AttrGetFilter)null))
+				if (edit == null) edit = o;
+				else foreach (KeyValuePair<int, object> p in (AttrObject)edit.Clone())
+					if (!o.exists(p.Key) || !o[p.Key].Equals(p.Value)) edit.Remove(p.Key);
+			return edit;
+		}
+
+		// The defaults are the objects marked PT.DEFAULT: the node template of a poll type and class,
+		// the MO template of an MO type (PT.MO_TYPE, an SBT kind), the poll of a poll type and the
+		// threshold of a type; null when there is none.
+		public override AttrObject getDefaultNode(int nPollType, int nClass) { return SEAPIQuery.Default(SEAPIQuery.Buffer(this, DEF.SB_NODE_TEMPLATE), SEAPIQuery.Is(SEAPIQuery.Is(null, PT.POLL_TYPE, nPollType), PT.CLASS, nClass)); }
+		public override AttrObject getDefaultManagedObject(int nManagedObjectType) { return SEAPIQuery.Default(SEAPIQuery.Buffer(this, DEF.SB_MO_TEMPLATE), SEAPIQuery.Is(null, PT.MO_TYPE, nManagedObjectType)); }
+		public override AttrObject getDefaultPoll(int nPollType) { return SEAPIQuery.Default(SEAPIQuery.Buffer(this, DEF.SB_POLL), SEAPIQuery.Is(null, PT.POLL_TYPE, nPollType)); }
+		public override AttrObject getDefaultThreshold(int nThresholdType) { return SEAPIQuery.Default(SEAPIQuery.Buffer(this, DEF.SB_THRESHOLD), SEAPIQuery.Is(null, PT.TYPE, nThresholdType)); }
+
+		public override AttrVector getProtocolOrder(int nIdNode, int nMOT) { return (AttrVector)setting(nIdNode, nMOT, PT.PROTOCOL_ORDER, PT.CUSTOM_PROTOCOL_ORDER, new AttrVector()); }
+		public override bool getAutodetect(int nIdNode, int nMOT) { return (bool)setting(nIdNode, nMOT, PT.AUTODETECT, PT.DEFAUTODETECT, false); }
+		public override int getRemoveOption(int nIdNode, int nMOT) { return (int)setting(nIdNode, nMOT, PT.REMOVEOPTION, PT.DEFREMOVEOPTION, 0); }
+
+		/// <summary>
+		/// A protocol setting of the MOs of type nMOT on the node, from the server's OT.PROTOCOL_ORDER
+		/// object of that node (PT.NODE) and MO type (PT.MO_TYPE): its effective value is the
+		/// setting pt, else its default ptDef, else none.
+		/// </summary>
+		object setting(int nIdNode, int nMOT, int pt, int ptDef, object none)
+		{
+			AttrObject o = SEAPIQuery.First(GetServer().get(OT.PROTOCOL_ORDER, SEAPIQuery.Is(SEAPIQuery.Is(null, PT.NODE, nIdNode), PT.MO_TYPE, nMOT)));
+			return o == null ? none : o.exists(pt) ? o[pt] : o.exists(ptDef) ? o[ptDef] : none;
+		}
+
+		public override AttrObject getInterface(int nIdNode, int nParamInterface) { return getInterface(nIdNode, nParamInterface, null); }
+		public override AttrObject getInterface(int nIdNode, int nParamInterface, AttrGetFilter gfMO) { return getMO(nIdNode, (int)SBT.INTERFACE, new AttrVector { nParamInterface }, gfMO); }
+		public override AttrObject getMO(int nIdNode, int nMOT, AttrVector vecParams) { return getMO(nIdNode, nMOT, vecParams, null); }
+		/// <summary>
+		/// The MO of type nMOT (PT.MO_TYPE) on the node whose parameters, in the order SUBTYPEID1,
+		/// SUBTYPEID2, SUBTYPEPARAM, are vecParams; null when the node has none.
+		/// </summary>
+		public override AttrObject getMO(int nIdNode, int nMOT, AttrVector vecParams, AttrGetFilter gfMO)
+		{
+			AttrCndFilter cnd = SEAPIQuery.Is(SEAPIQuery.Is(null, PT.NODE, nIdNode), PT.MO_TYPE, nMOT);
+			int[] pts = { PT.SUBTYPEID1, PT.SUBTYPEID2, PT.SUBTYPEPARAM };
+			for (int i = 0; i < vecParams.Count; i++) cnd = SEAPIQuery.Is(cnd, pts[i], vecParams[i]);
+			return SEAPIQuery.First(SEAPIQuery.Find(SEAPIQuery.Buffer(this, DEF.SB_SUBTYPE), cnd, gfMO));
+		}
+
+		/// <summary>The ids of the MOs of a node (nObjType OT.NODE), else of the MO of that id.</summary>
+		public override AttrVector getAllMoIds(int nObjType, int nObjId) { return SEAPIQuery.Buffer(this, DEF.SB_SUBTYPE).get_objects(SEAPIQuery.Is(null, nObjType == OT.NODE ? PT.NODE : PT.ID, nObjId)).create_prop_vector(PT.ID); }
+
+		/// <summary>
+		/// The node ids of a business view element: of an MO (nObjType OT.SUBTYPE) its node, else
+		/// the node of that id.
+		/// </summary>
+		public override AttrVector getBVNodeIds(int nObjType, int nObjId)
+		{
+			bool mo = nObjType == OT.SUBTYPE;
+			return (mo ? SEAPIQuery.Buffer(this, DEF.SB_SUBTYPE) : this).get_objects(SEAPIQuery.Is(null, PT.ID, nObjId)).create_prop_vector(mo ? PT.NODE : PT.ID);
+		}
+
+		public override AttrVector getNodeHistory(int id, ValueType from, ValueType to, int source) { return history(SEAPIQuery.Is(null, PT.OBJECTTYPE, OT.NODE), id, from, to, source, false); }
+		public override AttrVector getNodeMovement(int id, ValueType from, ValueType to, int source) { return history(SEAPIQuery.Is(null, PT.OBJECTTYPE, OT.NODE), id, from, to, source, true); }
+		// A business view element is a node or an MO, so its changes are those of its id.
+		public override AttrVector getBVHistory(int id, ValueType from, ValueType to, int source) { return history(null, id, from, to, source, false); }
+		public override AttrVector getBVMovement(int id, ValueType from, ValueType to, int source) { return history(null, id, from, to, source, true); }
+
+		/// <summary>
+		/// The server's changes (OT.CHANGE_HISTORY) of the object id (PT.OBJECTID) meeting cnd, from
+		/// the source (PT.SOURCE), made (PT.TIMESTAMP) from from to to (OLE dates or DateTimes); a
+		/// movement is a change of the parent (PT.PROPERTY is PT.PARENT).
+		/// </summary>
+		AttrVector history(AttrCndFilter cnd, int id, ValueType from, ValueType to, int source, bool movement)
+		{
+			cnd = SEAPIQuery.Is(SEAPIQuery.Is(cnd, PT.OBJECTID, id), PT.SOURCE, source)[PT.TIMESTAMP].rg(date(from), date(to));
+			return GetServer().get(OT.CHANGE_HISTORY, movement ? SEAPIQuery.Is(cnd, PT.PROPERTY, PT.PARENT) : cnd);
+		}
+
+		static object date(ValueType v) { return v is DateTime ? v : DateTime.FromOADate(Convert.ToDouble(v)); }
 	}
 }

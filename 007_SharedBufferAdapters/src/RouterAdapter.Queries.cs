@@ -1,9 +1,17 @@
-using System.Runtime.CompilerServices;
-
 namespace NMDB
 {
+	/// <summary>
+	/// SBRouter's query over the router buffer.
+	/// </summary>
 	public partial class RouterAdapter
 	{
-		[MethodImpl(MethodImplOptions.Unmanaged)] public override extern int getDefLogicParent();
+		/// <summary>
+		/// The id of the router marked PT.DEFAULT, 0 when none is.
+		/// </summary>
+		public override int getDefLogicParent()
+		{
+			AttrObject o = SEAPIQuery.Default(this, null);
+			return o == null ? 0 : (int)o.Id;
+		}
 	}
 }

@@ -4,7 +4,7 @@ using VELVENIA;
 namespace NMDB
 {
 	/// <summary>
-	/// The queries of the SEAPI buffers (SBNode, SBPoll, SBSubtype, SBUser, SBUserData, SBProfile),
+	/// The queries of the SEAPI buffers (SBNode, SBPoll, SBSubtype, SBUser, SBUserData, SBProfile, SBRouter),
 	/// worked over a buffer's own get_objects and 005's conditions.
 	/// </summary>
 	internal static class SEAPIQuery
@@ -34,6 +34,14 @@ namespace NMDB
 		internal static AttrObject First(AttrVector v)
 		{
 			return v.size() == 0 ? null : (AttrObject)v[0];
+		}
+
+		/// <summary>
+		/// The object of sb meeting cnd that is marked PT.DEFAULT, null when there is none.
+		/// </summary>
+		internal static AttrObject Default(SharedObjectBuffer sb, AttrCndFilter cnd)
+		{
+			return First(sb.get_objects(Is(cnd, PT.DEFAULT, true)));
 		}
 
 		/// <summary>
