@@ -276,6 +276,23 @@ public class ServerTests
     }
 
     [Fact]
+    public void FailedCommitLeavesTheStoreAndItsFileAsBefore()
+    {
+        Server srv = Connect(out string path);
+        string before = File.ReadAllText(path);
+        DBTraceMod trans = new DBTraceMod(srv, 7, 2, "bad");
+        AttrObject node = new AttrObject(NODE);
+        node[NAME] = "never";
+        trans.create(node);
+        AttrObject noId = new AttrObject(NODE);
+        noId[NAME] = "no id";
+        trans.set(noId);
+        Assert.Equal((int)Error.UNKNOWNOBJECT, Assert.Throws<NMException>(() => trans.commit()).Id);
+        Assert.True(srv.get(NODE, NameIs("never")).empty());
+        Assert.Equal(before, File.ReadAllText(path));
+    }
+
+    [Fact]
     public void FailedCallsThrowNMException()
     {
         Server srv = Connect(out _);
@@ -294,22 +311,5 @@ public class ServerTests
         Environment.SetEnvironmentVariable("NMDB_DATA", Path.Combine(Path.GetTempPath(), "missing-nmdb.xml"));
         Assert.Equal((int)Error.DBASENOTFOUND, Assert.Throws<NMException>(() => Server.connect(true)).Id);
         Assert.Null(Server.connect(false));
-    }
-
-    [Fact]
-    public void WPSystemExecutesTheServersSqlScripts()
-    {
-        Server srv = Connect(out _);
-        AttrObject row = new AttrObject(0);
-        row[1] = 5;
-        row[NAME] = "five";
-        AttrObject script = new AttrObject(OT.SQLSCRIPT);
-        script[VELVENIA.PT.SQLCOMMAND] = "select 5";
-        script[VELVENIA.PT.RETURNS] = new AttrVector { row };
-        srv.create(script);
-        WPSystem system = new WPSystem(srv);
-        AttrVector rows = system.execute("select 5", 0, null);
-        Assert.Equal("five", ((AttrObject)rows[0])[NAME]);
-        Assert.Throws<NMException>(() => system.execute("select 6", 0, null));
     }
 }

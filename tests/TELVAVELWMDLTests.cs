@@ -120,12 +120,18 @@ public class TELVAVELWMDLTests
     }
 
     [Fact]
-    public void GenericSqlInterfaceRunsTheServersScript()
+    public void GenericSqlInterfaceRunsTheStatementOverTheServersObjects()
     {
-        Data();
-        List<IdNameStrValueItem> rows = new GenericSQLInterface().getSQLbyDBServer("select id, name from nodegroup");
-        Assert.Equal(new[] { 1102, 1103 }, rows.ConvertAll(r => r.id));
-        Assert.Contains("Core", rows[0].name);
+        Server srv = Data();
+        AttrObject group = new AttrObject(OT.NODEGROUP);
+        group[1] = 1102;
+        group[16] = "Backbone";
+        srv.set(group);
+        GenericSQLInterface sql = new GenericSQLInterface();
+        List<IdNameStrValueItem> rows = sql.getSQLbyDBServer("select id, name from nodegroup");
+        Assert.Equal(new[] { 1101, 1102, 1103 }, rows.ConvertAll(r => r.id));
+        Assert.Contains("Backbone", rows[1].name);
+        Assert.Equal((int)Error.DBASE, Assert.Throws<NMException>(() => sql.getSQLbyDBServer("select id from nothing")).Id);
     }
 
     [Fact]

@@ -1,9 +1,10 @@
 // Native side of the server connection (CINEMA ServerRemote), its transactions, WPSystem and the
 // notification clients, written in C#. Each native object is an 8-byte slot holding a GCHandle to its
 // managed state below; the server they reach is the in-process stand-in of stubs/NMDBServer, which
-// only stores. Filtering, projection, sorting and notification dispatch are done here.
+// stores and runs SQL statements. Filtering, projection, sorting and notification dispatch are done here.
 using System;
 using System.Collections.Generic;
+using System.Data.Common;
 using System.Runtime.InteropServices;
 using NMDB;
 using NMDBServer;
@@ -19,6 +20,7 @@ internal partial class Module1
         internal readonly Store Store;
         internal readonly List<NcState> Clients = new List<NcState>();
         static readonly Dictionary<Store, ServerState> _open = new Dictionary<Store, ServerState>();
+        [ThreadStatic] static List<Action> _held;
 
         ServerState(Store store) { Store = store; }
 
@@ -277,11 +279,28 @@ internal partial class Module1
         }
 
         /// <summary>
+        /// Runs a commit's calls all or none: when one fails, the store (and its file) is put back
+        /// as it was and the failure goes on. The notifications go out once all calls have run.
+        /// </summary>
+        internal void Atomic(Action calls)
+        {
+            List<Action> held = _held = new List<Action>();
+            try { Store.Atomic(calls); }
+            finally { _held = null; }
+            foreach (Action n in held) n();
+        }
+
+        /// <summary>
         /// Hands a change to each notification client whose filter takes the object, projected by
         /// its get filter.
         /// </summary>
         internal void Notify(ServerMethodes kind, AttrObject o)
         {
+            if (_held != null)
+            {
+                _held.Add(() => Notify(kind, o));
+                return;
+            }
             NcState[] clients;
             lock (Clients) clients = Clients.ToArray();
             foreach (NcState c in clients)
@@ -570,7 +589,8 @@ internal partial class Module1
     /// int, such as a Guid) is replaced by its new id wherever a later call's objects hold it. A
     /// set or delete of an id the server doesn't hold fails before anything runs. A traced
     /// transaction then records the change (user, source, comment, time) as a CHANGE_HISTORY
-    /// object, whose id is the transaction's Id.
+    /// object, whose id is the transaction's Id. The calls apply all or none: when one fails, the
+    /// server is as before the commit and the call's NMException goes on.
     /// </summary>
     internal static unsafe void CommitTransaction(CINEMA.DBTransaction* p, int scp)
     {
@@ -584,30 +604,33 @@ internal partial class Module1
         Dictionary<object, int> ids = new Dictionary<object, int>();
         TxOp[] ops = t.Ops.ToArray();
         t.Ops.Clear();
-        foreach (TxOp op in ops)
+        t.Server.Atomic(() =>
         {
-            op.Scp |= scp;
-            foreach (AttrObject o in op.Objects())
-                foreach (KeyValuePair<int, object> v in new List<KeyValuePair<int, object>>(o))
-                    if (v.Value != null && !(v.Value is int) && ids.ContainsKey(v.Value)) o[v.Key] = ids[v.Value];
-            if (op.Kind != ServerMethodes.CREATE_O && op.Kind != ServerMethodes.CREATE_L) t.Server.Run(op);
-            else
+            foreach (TxOp op in ops)
+            {
+                op.Scp |= scp;
                 foreach (AttrObject o in op.Objects())
-                {
-                    object temp = o.exists(1) ? o[1] : null;
-                    int id = t.Server.Create(o, op.Scp);
-                    if (temp != null && !(temp is int)) ids[temp] = id;
-                }
-        }
-        if (t.Traced)
-        {
-            AttrObject trace = new AttrObject(OT.CHANGE_HISTORY);
-            trace[VELVENIA.PT.MODUSER] = t.User;
-            trace[VELVENIA.PT.SOURCE] = t.Source;
-            trace[VELVENIA.PT.COMMENT] = t.Comment;
-            trace[VELVENIA.PT.TIMESTAMP] = DateTime.Now;
-            t.TraceId = t.Server.Create(trace, 0);
-        }
+                    foreach (KeyValuePair<int, object> v in new List<KeyValuePair<int, object>>(o))
+                        if (v.Value != null && !(v.Value is int) && ids.ContainsKey(v.Value)) o[v.Key] = ids[v.Value];
+                if (op.Kind != ServerMethodes.CREATE_O && op.Kind != ServerMethodes.CREATE_L) t.Server.Run(op);
+                else
+                    foreach (AttrObject o in op.Objects())
+                    {
+                        object temp = o.exists(1) ? o[1] : null;
+                        int id = t.Server.Create(o, op.Scp);
+                        if (temp != null && !(temp is int)) ids[temp] = id;
+                    }
+            }
+            if (t.Traced)
+            {
+                AttrObject trace = new AttrObject(OT.CHANGE_HISTORY);
+                trace[VELVENIA.PT.MODUSER] = t.User;
+                trace[VELVENIA.PT.SOURCE] = t.Source;
+                trace[VELVENIA.PT.COMMENT] = t.Comment;
+                trace[VELVENIA.PT.TIMESTAMP] = DateTime.Now;
+                t.TraceId = t.Server.Create(trace, 0);
+            }
+        });
         t.Commited = true;
     }
 
@@ -624,22 +647,24 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// No database runs SQL here: the server holds SQL scripts (SQLSCRIPT objects) with their
-    /// command text (SQLCOMMAND) and their result rows (RETURNS). A statement runs as an exec on
-    /// SQLSCRIPT with the command and the values of the parameter object; the rows of the script
-    /// found are the result. A statement the server holds no script for fails.
+    /// Runs the statement on the server's SQL database; the values of the parameter object are its
+    /// parameters (see Store.Execute of stubs/NMDBServer). The rows come back as objects. A
+    /// statement the database rejects fails with Error.DBASE.
     /// </summary>
     internal static unsafe CINEMA.AttrVector* WPExecute(CINEMA.WPSystem* p, string sql, int scp, object param)
     {
-        AttrObject q = new AttrObject();
-        if (param is AttrObject)
-            foreach (KeyValuePair<int, object> v in (AttrObject)param) q[v.Key] = v.Value;
-        q[VELVENIA.PT.SQLCOMMAND] = sql;
-        TxOp op = new TxOp { Kind = ServerMethodes.EXEC, Ot = OT.SQLSCRIPT, Obj = q, List = new AttrVector(), Gf = new AttrGetFilter(), Cnd = new AttrCndFilter(), Scp = scp };
-        ((ServerState)Target(p)).Run(op);
-        if (op.List.Count == 0) throw new NMException((int)Error.UNKNOWNOBJECT, "The server holds no SQL script \"" + sql + "\".");
-        AttrObject script = (AttrObject)op.List[0];
-        return VecPtr(script.exists(VELVENIA.PT.RETURNS) ? (AttrVector)script[VELVENIA.PT.RETURNS] : new AttrVector());
+        AttrVector v = new AttrVector();
+        try
+        {
+            foreach (Dictionary<int, object> row in ((ServerState)Target(p)).Store.Execute(sql, param as AttrObject))
+            {
+                AttrObject o = new AttrObject(0);
+                foreach (KeyValuePair<int, object> c in row) o[c.Key] = c.Value;
+                v.push_back(o);
+            }
+        }
+        catch (DbException ex) { throw new NMException((int)Error.DBASE, ex.Message); }
+        return VecPtr(v);
     }
 
     // The server handle of RemoteServer (Tools.NativeThread / NativeBuffer): a slot holding the

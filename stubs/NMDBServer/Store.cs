@@ -1,6 +1,7 @@
 // Stand-in for the NMDB database and shared-buffer server (the NMDB server process and its named
-// shared buffers), kept in-process over one XML file. It only stores: filtering, projection,
-// sorting, indexes and notification dispatch are the project's own code (005, 007) working over it.
+// shared buffers), kept in-process over one XML file. It stores (and runs SQL statements, Sql.cs):
+// filtering, projection, sorting, indexes and notification dispatch are the project's own code (005,
+// 007) working over it.
 //
 // API (all members take one lock, so a loader thread may read while another thread changes):
 //   Store.Open(path)          the store of that file; one instance per file, shared by every caller.
@@ -20,6 +21,10 @@
 //                             Unknown id: KeyNotFoundException.
 //   Delete(id)                removes the object; false if there was none.
 //   Save()                    writes the file back; Create, Set and Delete call it on every change.
+//   Atomic(calls)             runs calls (Create, Set, Delete...) as one change, the file written once at
+//                             the end; when one throws, the store is put back as before and the file is
+//                             left unwritten, and the exception goes on. Other callers wait meanwhile.
+//   Execute(sql, param)       runs a SQL statement over the stored objects (Sql.cs).
 // Objects handed in or out are copies, so a caller's changes reach the store only through Set.
 // An object's id is StoredObject.Id (property 1 in NMDB terms); Create and Set drop a property 1 in Props.
 //
@@ -44,7 +49,7 @@ using System.Xml.Linq;
 
 namespace NMDBServer
 {
-    public class Store
+    public partial class Store
     {
         /// <summary>The environment setting naming the data file.</summary>
         public const string Setting = "NMDB_DATA";
@@ -57,6 +62,7 @@ namespace NMDBServer
         readonly List<StoredObject> _objects = new List<StoredObject>();
         readonly Dictionary<int, StoredObject> _byId = new Dictionary<int, StoredObject>();
         int _nextId = 1;
+        bool _atomic;
 
         public int Version { get; private set; }
         public string Path { get { return _path; } }
@@ -191,10 +197,32 @@ namespace NMDBServer
             }
         }
 
+        public void Atomic(Action calls)
+        {
+            lock (_lock)
+            {
+                List<StoredObject> objects = _objects.Select(o => o.Clone()).ToList();
+                int nextId = _nextId;
+                _atomic = true;
+                try { calls(); }
+                catch
+                {
+                    _objects.Clear();
+                    _byId.Clear();
+                    objects.ForEach(Add);
+                    _nextId = nextId;
+                    throw;
+                }
+                finally { _atomic = false; }
+                Save();
+            }
+        }
+
         public void Save()
         {
             lock (_lock)
             {
+                if (_atomic) return;
                 var root = new XElement("nmdb", new XAttribute("version", Version));
                 foreach (var b in _buffers)
                     root.Add(new XElement("buffer", new XAttribute("name", b.Key), new XAttribute("type", string.Join(" ", b.Value))));
