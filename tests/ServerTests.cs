@@ -62,7 +62,7 @@ public class ServerTests
     {
         Server srv = Connect(out _);
         AttrCndFilter cnd = new AttrCndFilter();
-        cnd[ADDRESS].lk("192.0.2.%");
+        cnd[ADDRESS].mtch("^192\\.0\\.2\\.");
         AttrGetFilter gf = new AttrGetFilter(NODE, NAME).add_to_sortlist(NAME, SORT.DESC);
         gf.Top = 2;
         AttrVector v = srv.get(gf, cnd);
@@ -95,7 +95,7 @@ public class ServerTests
         Assert.DoesNotContain("router-9", File.ReadAllText(path));
         AttrObject quiet = new AttrObject(NODE);
         srv.create(quiet, SCP.NO_RETURN_UPDATE);
-        Assert.Null(quiet.Id);
+        Assert.Equal(DBNull.Value, quiet.Id);
         Assert.True(srv.get(NODE, NameIs("router-9")).empty());
     }
 
@@ -104,7 +104,7 @@ public class ServerTests
     {
         Server srv = Connect(out _);
         AttrCndFilter cnd = new AttrCndFilter();
-        cnd[NAME].lk("%-1");
+        cnd[NAME].mtch("-1$");
         AttrObject values = new AttrObject(NODE);
         values[DESCR] = "checked";
         Assert.Equal(3, srv.set(values, cnd).Count);

@@ -68,7 +68,7 @@ public class SharedBufferQueryTests
     {
         SBSubtype sb = SBSubtype.connect(_srv);
         Assert.Equal(new[] { 1, 2, 4, 5 }, sb.getAvailSequencePropId(23).Cast<int>());
-        Assert.Equal(new[] { 4, 5 }, sb.getAvailSequencePropId(23, new AttrCndFilter()[ORDER].ge(3)).Cast<int>());
+        Assert.Equal(new[] { 4, 5 }, sb.getAvailSequencePropId(23, new AttrCndFilter()[ORDER].mtch("[34]")).Cast<int>());
         Assert.Empty(sb.getAvailSequencePropId(99));
     }
 

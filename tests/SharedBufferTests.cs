@@ -73,7 +73,7 @@ public class SharedBufferTests
     {
         SharedObjectBuffer sb = Open(DEF.SB_NODE);
         AttrCndFilter s = new AttrCndFilter();
-        s[NAME].lk("s%");
+        s[NAME].mtch("^s");
         SharedBuffer flt = sb.create_filter(s);
         Assert.Equal(new[] { 1002, 1003 }, Ids(flt.get_objects()));
         ISBIndex asc = sb.create_index(NAME, SORT.ASC, true, SCM.NONE);
@@ -159,7 +159,7 @@ public class SharedBufferTests
         row = (AttrObject)vec.Cast<AttrObject>().Single();
         Assert.Equal(3003, row[65537]);
         Assert.Equal("FTX1234A0B", row[65538]);
-        Assert.False(row.exists(65539));
+        Assert.Null(row[65539]);
     }
 
     // The rules under the jobs

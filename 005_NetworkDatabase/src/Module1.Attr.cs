@@ -50,24 +50,20 @@ internal unsafe partial class Module1
     }
 
     internal static void destruct(NativeBuffer* p) { destruct((void*)p); }
-    internal static void ReleaseSlot(void* p) { destruct(p); delete(p); }
 
-    /// <summary>
-    /// Copy into a fresh block: the target gets its own handle to a deep copy of the source state.
-    /// </summary>
-    internal static void CopySlot(void* b, void* d)
+    internal static void ReleaseSlot(void* p)
     {
-        *(long*)b = ((IntPtr)GCHandle.Alloc(CloneState(Target(d)))).ToInt64();
+        destruct(p);
+        delete(p);
     }
 
-    internal static void dvh(CINEMA.AttrGetFilter* b, CINEMA.AttrGetFilter* d) { CopySlot(b, d); }
     internal static void ddy(CINEMA.AttrGetFilter* b) { destruct(b); }
-    internal static void dur(CINEMA.AttrCndFilter* b, CINEMA.AttrCndFilter* d) { CopySlot(b, d); }
     internal static void ddq(CINEMA.AttrCndFilter* b) { destruct(b); }
-    internal static void dcn(CINEMA.AttrString* b, CINEMA.AttrString* d) { CopySlot(b, d); }
-    internal static void ejj(std.NativeBuffer* b, std.NativeBuffer* d) { CopySlot(b, d); }
     internal static void ejn(std.NativeBuffer* b) { destruct(b); }
 
+    /// <summary>
+    /// A deep copy of an attribute's state, as the wrappers' Clone and CloneValue make it.
+    /// </summary>
     internal static object CloneState(object s)
     {
         if (s is ObjectData o)
@@ -76,12 +72,34 @@ internal unsafe partial class Module1
             foreach (KeyValuePair<int, object> kv in o.Props) r.Props.Add(kv.Key, CloneValue(kv.Value));
             return r;
         }
-        if (s is List<object> v) { List<object> r = new List<object>(v.Count); foreach (object x in v) r.Add(CloneValue(x)); return r; }
-        if (s is CndData c) { CndData r = (CndData)CloneMembers(c); r.Items = c.Items.ConvertAll(i => (CndData)CloneState(i)); return r; }
-        if (s is PredData p) { PredData r = new PredData { Default = p.Default.With(p.Default.Prop) }; foreach (PredData.Key k in p.Keys) { PredData.Key n = k.With(k.Prop); n.Desc = k.Desc; r.Keys.Add(n); } return r; }
+        if (s is List<object> v)
+        {
+            List<object> r = new List<object>(v.Count);
+            foreach (object x in v) r.Add(CloneValue(x));
+            return r;
+        }
+        if (s is CndData c)
+        {
+            CndData r = (CndData)CloneMembers(c);
+            r.Items = c.Items.ConvertAll(i => (CndData)CloneState(i));
+            return r;
+        }
+        if (s is PredData p)
+        {
+            PredData r = new PredData { Default = p.Default.With(p.Default.Prop) };
+            foreach (PredData.Key k in p.Keys)
+            {
+                PredData.Key n = k.With(k.Prop);
+                n.Desc = k.Desc;
+                r.Keys.Add(n);
+            }
+            return r;
+        }
         if (s is GetFilterData g)
         {
-            GetFilterData r = new GetFilterData { Type = g.Type, Top = g.Top, Props = new List<int>(g.Props), SortList = new List<KeyValuePair<int, SORT>>(g.SortList), Joins = new List<GetFilterData.JoinData>(g.Joins) };
+            GetFilterData r = new GetFilterData { Type = g.Type, Top = g.Top, Props = new List<int>(g.Props) };
+            r.SortList = new List<KeyValuePair<int, SORT>>(g.SortList);
+            r.Joins = new List<GetFilterData.JoinData>(g.Joins);
             foreach (KeyValuePair<int, NMDB.AttrObject> kv in g.PropOptions) r.PropOptions[kv.Key] = (NMDB.AttrObject)kv.Value.Clone();
             foreach (var kv in g.SubFilters) r.SubFilters.Add(kv.Key, kv.Value);
             return r;
@@ -89,7 +107,11 @@ internal unsafe partial class Module1
         return s;
     }
 
-    static object CloneMembers(object o) { return typeof(object).GetMethod("MemberwiseClone", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(o, null); }
+    static object CloneMembers(object o)
+    {
+        System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+        return typeof(object).GetMethod("MemberwiseClone", flags).Invoke(o, null);
+    }
 
     internal static object CloneValue(object v)
     {
@@ -100,7 +122,11 @@ internal unsafe partial class Module1
 
     // ---- objects ----
 
-    internal static CINEMA.AttrObject* NewAttrObject(int ot) { return (CINEMA.AttrObject*)NewSlot(new ObjectData { Type = ot }, 8); }
+    internal static CINEMA.AttrObject* NewAttrObject(int ot)
+    {
+        return (CINEMA.AttrObject*)NewSlot(new ObjectData { Type = ot }, 8);
+    }
+
     internal static ObjectData Obj(CINEMA.AttrObject* p) { return (ObjectData)Target(p); }
     internal static List<object> Vec(CINEMA.AttrVector* p) { return (List<object>)Target(p); }
 
@@ -110,6 +136,9 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void* ShareSlot(void* p, int size) { return NewSlot(Target(p), size); }
 
+    /// <summary>
+    /// The value of a property, null when the object lacks it (where the indexer gives DBNull.Value).
+    /// </summary>
     internal static object GetProp(CINEMA.AttrObject* p, int pt)
     {
         object v;
@@ -129,13 +158,17 @@ internal unsafe partial class Module1
     internal static object GetPropChecked(CINEMA.AttrObject* p, int pt)
     {
         object v;
-        if (!Obj(p).Props.TryGetValue(pt, out v)) throw new NMException((int)Error.UNKNOWN, "property " + pt + " not found");
+        if (!Obj(p).Props.TryGetValue(pt, out v))
+            throw new NMException((int)Error.UNKNOWN, "property " + pt + " not found");
         return v;
     }
 
     // ---- value order (the SCM modes) ----
 
-    static bool IsNumber(object v) { return v is int || v is long || v is double || v is short || v is byte || v is float || v is decimal || v is uint || v is ulong; }
+    static bool IsNumber(object v)
+    {
+        return v is int || v is long || v is double || v is short || v is byte || v is float || v is decimal || v is uint || v is ulong;
+    }
 
     static string Alnum(string s)
     {
@@ -211,7 +244,8 @@ internal unsafe partial class Module1
             case NativePredicate.PRED_TYPE.PT_INT64: return ToLong(a, SCM.FORCE_INTEGER64).CompareTo(ToLong(b, SCM.FORCE_INTEGER64));
             case NativePredicate.PRED_TYPE.PT_DOUBLE: return ToDouble(a).CompareTo(ToDouble(b));
             case NativePredicate.PRED_TYPE.PT_STRING: return CompareStrings(Str(a), Str(b), mode);
-            case NativePredicate.PRED_TYPE.PT_DATE: return Convert.ToDateTime(a, CultureInfo.InvariantCulture).CompareTo(Convert.ToDateTime(b, CultureInfo.InvariantCulture));
+            case NativePredicate.PRED_TYPE.PT_DATE:
+                return Convert.ToDateTime(a, CultureInfo.InvariantCulture).CompareTo(Convert.ToDateTime(b, CultureInfo.InvariantCulture));
         }
         if (a is string sa && b is string sb) return CompareStrings(sa, sb, mode);
         if ((IsNumber(a) || a is bool) && (IsNumber(b) || b is bool)) return ToDouble(a).CompareTo(ToDouble(b));
@@ -219,12 +253,17 @@ internal unsafe partial class Module1
         if (ra != rb) return ra.CompareTo(rb);
         if (a is DateTime da) return da.CompareTo((DateTime)b);
         if (a is Guid ga) return ga.CompareTo((Guid)b);
-        if (a is NMDB.AttrObject oa) return CompareValues(oa[1], ((NMDB.AttrObject)b)[1], type, mode);
+        if (a is NMDB.AttrObject oa) return CompareValues(GetProp(oa.Attr, 1), GetProp(((NMDB.AttrObject)b).Attr, 1), type, mode);
         if (a is byte[] ba) return CompareStrings(Convert.ToBase64String(ba), Convert.ToBase64String((byte[])b), SCM.NONE);
         return CompareStrings(a.ToString(), b.ToString(), mode);
     }
 
-    static long ToLong(object v, SCM mode) { return v is string s ? (mode == SCM.FORCE_INTEGER ? ParseInt(s) : ParseLong(s)) : Convert.ToInt64(v, CultureInfo.InvariantCulture); }
+    static long ToLong(object v, SCM mode)
+    {
+        if (v is string s) return mode == SCM.FORCE_INTEGER ? ParseInt(s) : ParseLong(s);
+        return Convert.ToInt64(v, CultureInfo.InvariantCulture);
+    }
+
     static double ToDouble(object v) { return v is string s ? ParseDouble(s) : Convert.ToDouble(v, CultureInfo.InvariantCulture); }
 
     internal static bool ValuesEqual(object a, object b)
@@ -262,6 +301,12 @@ internal unsafe partial class Module1
     internal static CINEMA.AttrVector* NewAttrVector() { return (CINEMA.AttrVector*)NewSlot(new List<object>(), 8); }
 
     /// <summary>
+    /// The default order of a vector, the one sort() sorts in (fge ascending, case ignored): find,
+    /// insert_sorted and erase_sorted without a comparer use it.
+    /// </summary>
+    internal static readonly IComparer DefaultOrder = new ValueComparer((SCM)CINEMA.STRING_CASE_MODE.CASE_INSENSITIVE, false);
+
+    /// <summary>
     /// Sorts the values in the default order (fge), strings in the case mode given.
     /// </summary>
     internal static void fge(CINEMA.AttrVector* v, bool descending, CINEMA.STRING_CASE_MODE mode)
@@ -276,15 +321,30 @@ internal unsafe partial class Module1
         // A stable sort: equal values keep their order.
         int[] idx = new int[a.Length];
         for (int i = 0; i < idx.Length; i++) idx[i] = i;
-        Array.Sort(idx, (x, y) => { int r = cmp.Compare(a[x], a[y]); return r != 0 ? r : x.CompareTo(y); });
+        Array.Sort(idx, (x, y) =>
+        {
+            int r = cmp.Compare(a[x], a[y]);
+            return r != 0 ? r : x.CompareTo(y);
+        });
         for (int i = 0; i < idx.Length; i++) l[i] = a[idx[i]];
     }
 
     internal class ValueComparer : IComparer
     {
-        readonly SCM _mode; readonly bool _desc;
-        public ValueComparer(SCM mode, bool desc) { _mode = mode; _desc = desc; }
-        public int Compare(object x, object y) { int r = CompareValues(x, y, NativePredicate.PRED_TYPE.BEST_GUESS, _mode); return _desc ? -r : r; }
+        readonly SCM _mode;
+        readonly bool _desc;
+
+        public ValueComparer(SCM mode, bool desc)
+        {
+            _mode = mode;
+            _desc = desc;
+        }
+
+        public int Compare(object x, object y)
+        {
+            int r = CompareValues(x, y, NativePredicate.PRED_TYPE.BEST_GUESS, _mode);
+            return _desc ? -r : r;
+        }
     }
 
     /// <summary>
@@ -300,7 +360,8 @@ internal unsafe partial class Module1
             int mid = (lo + hi) / 2;
             int r = cmp.Compare(l[mid], value);
             if (r == 0) return mid;
-            if (r < 0) lo = mid + 1; else hi = mid - 1;
+            if (r < 0) lo = mid + 1;
+            else hi = mid - 1;
         }
         return find_pos ? ~lo : -1;
     }
@@ -322,16 +383,20 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Removes from a sorted vector every value of val (ems); returns how many went.
+    /// Removes from a vector sorted in the default order every value of val (ems); returns how many
+    /// went.
     /// </summary>
     internal static int ems(CINEMA.AttrVector* v, CINEMA.AttrVector* val, std.qa cmp)
     {
         int n = 0;
-        IComparer c = new ValueComparer(SCM.NONE, false);
         foreach (object x in Vec(val))
         {
-            int pos = FindSorted(v, x, false, c);
-            if (pos >= 0) { Vec(v).RemoveAt(pos); n++; }
+            int pos = FindSorted(v, x, false, DefaultOrder);
+            if (pos >= 0)
+            {
+                Vec(v).RemoveAt(pos);
+                n++;
+            }
         }
         return n;
     }
@@ -358,7 +423,11 @@ internal unsafe partial class Module1
             NMDB.AttrObject src = o[j] as NMDB.AttrObject;
             if (src == null) continue;
             int i = IndexOfId(l, src[1]);
-            if (i < 0) { if (append_missing) l.Add(src); continue; }
+            if (i < 0)
+            {
+                if (append_missing) l.Add(src);
+                continue;
+            }
             FillObject(Obj(((NMDB.AttrObject)l[i]).Attr), Obj(src.Attr), overwrite);
             if (remove_joined) o.RemoveAt(j--);
         }
@@ -421,7 +490,11 @@ internal unsafe partial class Module1
     // ---- get filter ----
 
     internal static GetFilterData Gf(CINEMA.AttrGetFilter* p) { return (GetFilterData)Target(p); }
-    internal static CINEMA.AttrGetFilter* NewGetFilter(int ot) { return (CINEMA.AttrGetFilter*)NewSlot(new GetFilterData { Type = ot }, sizeof(CINEMA.AttrGetFilter)); }
+
+    internal static CINEMA.AttrGetFilter* NewGetFilter(int ot)
+    {
+        return (CINEMA.AttrGetFilter*)NewSlot(new GetFilterData { Type = ot }, sizeof(CINEMA.AttrGetFilter));
+    }
 
     /// <summary>
     /// Adds a property to the filter's projection (ffe), once.
@@ -446,7 +519,12 @@ internal unsafe partial class Module1
     {
         PredData p = new PredData();
         p.Default.Type = NativePredicate.PRED_TYPE.BEST_GUESS;
-        foreach (KeyValuePair<int, SORT> s in g.SortList) { PredData.Key k = p.Default.With(s.Key); k.Desc = s.Value == SORT.DESC; p.Keys.Add(k); }
+        foreach (KeyValuePair<int, SORT> s in g.SortList)
+        {
+            PredData.Key k = p.Default.With(s.Key);
+            k.Desc = s.Value == SORT.DESC;
+            p.Keys.Add(k);
+        }
         return p;
     }
 
@@ -480,7 +558,8 @@ internal unsafe partial class Module1
         CINEMA.AttrObject* r = NewAttrObject(s.Type);
         foreach (KeyValuePair<int, object> kv in s.Props)
         {
-            if (g.Props.Count > 0 && !g.Props.Contains(kv.Key) && !(keep_id && kv.Key == 1) && !g.SubFilters.ContainsKey(kv.Key)) continue;
+            bool kept = g.Props.Contains(kv.Key) || (keep_id && kv.Key == 1) || g.SubFilters.ContainsKey(kv.Key) || g.Joins.Exists(j => j.UnionProp == kv.Key);
+            if (g.Props.Count > 0 && !kept) continue;
             object v = CloneValue(kv.Value);
             KeyValuePair<NMDB.AttrGetFilter, NMDB.AttrCndFilter> sub;
             if (v is NMDB.AttrVector sv && g.SubFilters.TryGetValue(kv.Key, out sub))
@@ -495,6 +574,26 @@ internal unsafe partial class Module1
         return r;
     }
 
+    /// <summary>
+    /// Applies the filter's joins to the objects a get chose, before the filter reduces them: the
+    /// objects that select gives for the type and condition of a join and whose bind_prop equals
+    /// an object's target_prop go, reduced by the join's filter, into its union_prop.
+    /// </summary>
+    internal static void ApplyJoins(NMDB.AttrGetFilter gf, NMDB.AttrVector v, Func<int, NMDB.AttrCndFilter, List<NMDB.AttrObject>> select)
+    {
+        foreach (GetFilterData.JoinData j in Gf(gf.Attr).Joins)
+        {
+            List<NMDB.AttrObject> what = select(j.What.ObjectType, j.Cond);
+            foreach (NMDB.AttrObject o in v)
+            {
+                NMDB.AttrVector u = new NMDB.AttrVector();
+                foreach (NMDB.AttrObject w in what)
+                    if (w.exists(j.BindProp) && ValuesEqual(w[j.BindProp], o[j.TargetProp])) u.push_back(w);
+                o[j.UnionProp] = j.What.filter(u, true);
+            }
+        }
+    }
+
     // ---- condition filter ----
 
     internal static CndData Cnd(CINEMA.AttrCndFilter* p) { return (CndData)Target(p); }
@@ -503,10 +602,10 @@ internal unsafe partial class Module1
     /// <summary>
     /// Adds one condition on a property; the conditions of one filter hold together (AND).
     /// </summary>
-    internal static void AddCondition(CINEMA.AttrCndFilter* p, int pt, CT op, object value, object value2)
+    internal static void AddCondition(CINEMA.AttrCndFilter* p, int pt, CT op, object value)
     {
         if (value is Enum) value = Convert.ToInt32(value);
-        Cnd(p).Items.Add(new CndData { Prop = pt, Op = op, Value = value, Value2 = value2 });
+        Cnd(p).Items.Add(new CndData { Prop = pt, Op = op, Value = value });
     }
 
     /// <summary>
@@ -544,7 +643,11 @@ internal unsafe partial class Module1
         {
             r = !c.Or || c.Items.Count == 0;
             foreach (CndData i in c.Items)
-                if (Test(i, o, ignore_missing) == c.Or) { r = c.Or; break; }
+                if (Test(i, o, ignore_missing) == c.Or)
+                {
+                    r = c.Or;
+                    break;
+                }
         }
         else
         {
@@ -554,35 +657,16 @@ internal unsafe partial class Module1
         return r != c.Not;
     }
 
-    static int Cmp(object v, object w) { return CompareValues(v, w, NativePredicate.PRED_TYPE.BEST_GUESS, SCM.NONE); }
-
     /// <summary>
-    /// The operators of NMDB.CT: EQ/NEQ/LS/LE/GT/GE compare (EQ also takes a text for the number it
-    /// spells), RG is the closed range Value..Value2,
-    /// LK the pattern with % or * for any text and _ or ? for one character ignoring case, MCS the
-    /// same pattern with case, MTCH the regular expression Value on the text, RMTCH the value's text
-    /// as regular expression on Value, CONT a vector holding Value or a text holding it.
+    /// The operators of NMDB.CT that conditions use: EQ compares (and takes a text for the number it
+    /// spells), MTCH matches the regular expression Value on the text.
     /// </summary>
     static bool Meets(CndData c, object v)
     {
         switch (c.Op)
         {
             case CT.EQ: return ValuesEqual(v, c.Value) || ((v is string) != (c.Value is string) && Str(v) == Str(c.Value));
-            case CT.NEQ: c = new CndData { Op = CT.EQ, Value = c.Value }; return !Meets(c, v);
-            case CT.LS: return Cmp(v, c.Value) < 0;
-            case CT.LE: return Cmp(v, c.Value) <= 0;
-            case CT.GT: return Cmp(v, c.Value) > 0;
-            case CT.GE: return Cmp(v, c.Value) >= 0;
-            case CT.RG: return Cmp(v, c.Value) >= 0 && Cmp(v, c.Value2) <= 0;
-            case CT.LK:
-            case CT.MCS:
-                string re = "^" + Regex.Escape(Str(c.Value)).Replace("%", ".*").Replace("\\*", ".*").Replace("_", ".").Replace("\\?", ".") + "$";
-                return Regex.IsMatch(Str(v), re, c.Op == CT.LK ? RegexOptions.IgnoreCase | RegexOptions.Singleline : RegexOptions.Singleline);
             case CT.MTCH: return Regex.IsMatch(Str(v), Str(c.Value));
-            case CT.RMTCH: return Regex.IsMatch(Str(c.Value), Str(v));
-            case CT.CONT:
-                if (v is NMDB.AttrVector vec) return Vec(vec.Attr).Exists(x => ValuesEqual(x, c.Value));
-                return Str(v).IndexOf(Str(c.Value), StringComparison.Ordinal) >= 0;
         }
         return false;
     }
@@ -600,7 +684,8 @@ internal unsafe partial class Module1
         PredData d = Pred(p);
         PredData.Key k = new PredData.Key { Prop = pt, Type = type, StringSort = string_sort, Mode = mode };
         d.Keys.RemoveAll(x => x.Prop == pt);
-        if (d.Keys.Count > 0) d.Keys[0] = k; else d.Keys.Add(k);
+        if (d.Keys.Count > 0) d.Keys[0] = k;
+        else d.Keys.Add(k);
     }
 
     /// <summary>
@@ -697,8 +782,10 @@ internal unsafe partial class Module1
             if (a == null || b == null) return CompareValues(x, y, NativePredicate.PRED_TYPE.BEST_GUESS, SCM.NONE);
             foreach (PredData.Key k in _p.Keys)
             {
-                object va = a[k.Prop], vb = b[k.Prop];
-                int r = k.StringSort ? (va == null || vb == null ? CompareValues(va, vb, k.Type, k.Mode) : CompareStrings(Str(va), Str(vb), k.Mode)) : CompareValues(va, vb, k.Type, k.Mode);
+                object va = GetProp(a.Attr, k.Prop), vb = GetProp(b.Attr, k.Prop);
+                int r;
+                if (k.StringSort && va != null && vb != null) r = CompareStrings(Str(va), Str(vb), k.Mode);
+                else r = CompareValues(va, vb, k.Type, k.Mode);
                 if (r != 0) return k.Desc ? -r : r;
             }
             return 0;
@@ -711,7 +798,11 @@ internal unsafe partial class Module1
         {
             Dictionary<object, int> pos = new Dictionary<object, int>();
             for (int i = 0; i < l.Count; i++) pos[l[i]] = i;
-            return Comparer<object>.Create((x, y) => { int r = Compare(x, y); return r != 0 ? r : pos[x].CompareTo(pos[y]); });
+            return Comparer<object>.Create((x, y) =>
+            {
+                int r = Compare(x, y);
+                return r != 0 ? r : pos[x].CompareTo(pos[y]);
+            });
         }
     }
 
@@ -792,46 +883,13 @@ internal unsafe partial class Module1
         w.Flush();
     }
 
-    internal static object ReadXml(XmlElement e)
-    {
-        string t = e.InnerText;
-        switch (e.Name)
-        {
-            case "null": return null;
-            case "int": return int.Parse(t, CultureInfo.InvariantCulture);
-            case "int64": return long.Parse(t, CultureInfo.InvariantCulture);
-            case "double": return double.Parse(t, CultureInfo.InvariantCulture);
-            case "bool": return t == "true";
-            case "date": return DateTime.Parse(t, CultureInfo.InvariantCulture);
-            case "uuid": return new Guid(t);
-            case "bin": return Convert.FromBase64String(t);
-            case "object":
-                NMDB.AttrObject o = new NMDB.AttrObject(int.Parse(e.GetAttribute("type"), CultureInfo.InvariantCulture));
-                foreach (XmlNode n in e.ChildNodes) if (n is XmlElement c) o[int.Parse(c.GetAttribute("pt"), CultureInfo.InvariantCulture)] = ReadXml(c);
-                return o;
-            case "vector":
-                NMDB.AttrVector v = new NMDB.AttrVector();
-                foreach (XmlNode n in e.ChildNodes) if (n is XmlElement c) v.push_back(ReadXml(c));
-                return v;
-        }
-        return t;
-    }
-
-    /// <summary>
-    /// Reads back what WriteXml wrote.
-    /// </summary>
-    internal static object xml_read(Stream s)
-    {
-        XmlDocument d = new XmlDocument();
-        d.Load(s);
-        return ReadXml(d.DocumentElement);
-    }
-
     internal static void xml_indent(Stream src, Stream dst)
     {
         XmlDocument d = new XmlDocument();
         d.Load(src);
-        XmlWriter w = XmlWriter.Create(dst, new XmlWriterSettings { Indent = true, OmitXmlDeclaration = true, Encoding = new UTF8Encoding(false), CloseOutput = false });
+        XmlWriterSettings settings = new XmlWriterSettings { Indent = true, OmitXmlDeclaration = true, Encoding = new UTF8Encoding(false) };
+        settings.CloseOutput = false;
+        XmlWriter w = XmlWriter.Create(dst, settings);
         d.Save(w);
         w.Flush();
     }
@@ -847,7 +905,8 @@ internal unsafe partial class Module1
         if (v is NMDB.AttrObject o)
         {
             StringBuilder sb = new StringBuilder(o.ObjectType != 0 ? o.ObjectType.ToString(CultureInfo.InvariantCulture) + "{" : "{");
-            foreach (KeyValuePair<int, object> kv in Obj(o.Attr).Props) sb.Append(sb[sb.Length - 1] == '{' ? "" : ", ").Append(kv.Key).Append('=').Append(ToText(kv.Value));
+            foreach (KeyValuePair<int, object> kv in Obj(o.Attr).Props)
+                sb.Append(sb[sb.Length - 1] == '{' ? "" : ", ").Append(kv.Key).Append('=').Append(ToText(kv.Value));
             return sb.Append('}').ToString();
         }
         if (v is NMDB.AttrVector vec)

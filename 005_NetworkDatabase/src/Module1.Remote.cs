@@ -101,11 +101,12 @@ internal partial class Module1
             return r;
         }
 
-        /// <summary>Select, sorted by the get filter's sort list, cut at Top, then projected.</summary>
+        /// <summary>Select with the get filter's joins, sorted by its sort list, cut at Top, then projected.</summary>
         internal AttrVector Get(AttrGetFilter gf, AttrCndFilter cnd)
         {
             AttrVector v = new AttrVector();
             foreach (AttrObject o in Select(gf.ObjectType, cnd)) v.push_back(o);
+            ApplyJoins(gf, v, Select);
             return gf.filter(v, true);
         }
 

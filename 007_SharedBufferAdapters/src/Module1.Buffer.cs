@@ -176,7 +176,8 @@ internal unsafe partial class Module1
     /// <summary>
     /// A row of a buffer with dynamic columns: each descriptor (16 column, 261 property, 1312 the
     /// field of it, 1628 its source when given) puts into its column that field of the object's
-    /// subtype property (in its property list 8483) of that property id and source.
+    /// subtype property (in its property list 8483) of that property id and source; a column with
+    /// no such field holds null.
     /// </summary>
     static AttrObject WithColumns(AttrObject o, AttrVector cols)
     {
@@ -184,7 +185,8 @@ internal unsafe partial class Module1
         AttrVector props = o.exists(8483) ? o[8483] as AttrVector : null;
         foreach (AttrObject d in cols)
         {
-            if (props == null) break;
+            r[(int)d[16]] = null;
+            if (props == null) continue;
             foreach (AttrObject sp in props)
                 if (NDB::Module1.ValuesEqual(sp[261], d[261]) && (!d.exists(1628) || NDB::Module1.ValuesEqual(sp[1628], d[1628])))
                 {
@@ -380,7 +382,7 @@ internal unsafe partial class Module1
     {
         SBState s = SB(p);
         int pt = s.Pred == null ? 1 : s.Pred.MainProp;
-        AttrObject o = s.Objects().Find(x => x[pt] != null && x[pt].ToString().StartsWith(str, StringComparison.OrdinalIgnoreCase));
+        AttrObject o = s.Objects().Find(x => x.exists(pt) && x[pt] != null && x[pt].ToString().StartsWith(str, StringComparison.OrdinalIgnoreCase));
         return o == null ? null : Out(o, gf);
     }
 }

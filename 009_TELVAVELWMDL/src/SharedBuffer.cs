@@ -19,7 +19,7 @@ namespace TELVAVEL.WMDL
         private static object Prop(int ot, int id, int pt)
         {
             NMDB.AttrObject o = Get(ot, id);
-            return o == null ? null : o[pt];
+            return o == null || !o.exists(pt) ? null : o[pt];
         }
 
         public static string GetMOClassName(int moClass, User user)
@@ -60,9 +60,9 @@ namespace TELVAVEL.WMDL
             NMDB.AttrObject node = Get(NMDB.OT.NODE, nodeId);
             if (node == null)
                 return "";
-            if (!string.IsNullOrEmpty((string)node[1538]))
+            if (!string.IsNullOrEmpty(node[1538] as string))
                 return (string)node[1538];
-            return (string)Prop(NMDB.OT.CLASS, (int)(node[1537] ?? 0), 1538) ?? "";
+            return (string)Prop(NMDB.OT.CLASS, node[1537] as int? ?? 0, 1538) ?? "";
         }
 
         public static int GetEffPropertyUnit(int propClass, int moc)

@@ -39,15 +39,15 @@ namespace CINEMA
     }
 
     /// <summary>
-    /// Managed state behind an AttrCndFilter slot: a leaf (Prop compared by Op with Value, Value2
-    /// the upper bound of a range) or a node joining Items by AND or OR; Not negates either.
+    /// Managed state behind an AttrCndFilter slot: a leaf (Prop compared by Op with Value) or a
+    /// node joining Items by AND or OR; Not negates either.
     /// </summary>
     [Serializable]
     public class CndData
     {
         public NMDB.CT Op;
         public int Prop;
-        public object Value, Value2;
+        public object Value;
         public bool Or, Not;
         public List<CndData> Items = new List<CndData>();
     }

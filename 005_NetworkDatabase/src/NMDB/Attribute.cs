@@ -57,14 +57,6 @@ namespace NMDB
         }
 
         /// <summary>
-        /// Reads XML as xml_write writes it back into an object, a vector or a value.
-        /// </summary>
-        public static object xml_read(Stream s)
-        {
-            return Module1.xml_read(s);
-        }
-
-        /// <summary>
         /// Copies the XML of src to dst, indented.
         /// </summary>
         public static void xml_indent(Stream src, Stream dst)

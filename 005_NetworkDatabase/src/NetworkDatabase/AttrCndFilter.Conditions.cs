@@ -6,7 +6,7 @@ using System.Runtime.Serialization;
 namespace NMDB
 {
     /// <summary>
-    /// Conditions on the properties of an object: cnd[pt].eq(v) and the other operators of CT; all
+    /// Conditions on the properties of an object: cnd[pt].eq(v) and cnd[pt].mtch(regex); all
     /// conditions of one filter must hold, AND/OR/NOT join whole filters.
     /// </summary>
     public partial class AttrCndFilter
@@ -99,24 +99,14 @@ namespace NMDB
                 _pt = pt;
             }
 
-            private unsafe AttrCndFilter add(CT op, object v, object v2)
+            private unsafe AttrCndFilter add(CT op, object v)
             {
-                Module1.AddCondition(_flt._pCnd, _pt, op, v, v2);
+                Module1.AddCondition(_flt._pCnd, _pt, op, v);
                 return _flt;
             }
 
-            public AttrCndFilter eq(object v) { return add(CT.EQ, v, null); }
-            public AttrCndFilter neq(object v) { return add(CT.NEQ, v, null); }
-            public AttrCndFilter ls(object v) { return add(CT.LS, v, null); }
-            public AttrCndFilter le(object v) { return add(CT.LE, v, null); }
-            public AttrCndFilter gt(object v) { return add(CT.GT, v, null); }
-            public AttrCndFilter ge(object v) { return add(CT.GE, v, null); }
-            public AttrCndFilter rg(object from, object to) { return add(CT.RG, from, to); }
-            public AttrCndFilter lk(string pattern) { return add(CT.LK, pattern, null); }
-            public AttrCndFilter mcs(string pattern) { return add(CT.MCS, pattern, null); }
-            public AttrCndFilter mtch(string regex) { return add(CT.MTCH, regex, null); }
-            public AttrCndFilter rmtch(string text) { return add(CT.RMTCH, text, null); }
-            public AttrCndFilter cont(object v) { return add(CT.CONT, v, null); }
+            public AttrCndFilter eq(object v) { return add(CT.EQ, v); }
+            public AttrCndFilter mtch(string regex) { return add(CT.MTCH, regex); }
         }
     }
 }

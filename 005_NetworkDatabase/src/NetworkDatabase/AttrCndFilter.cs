@@ -39,8 +39,8 @@ namespace NMDB
 
         public virtual unsafe object Clone()
         {
-            // Builds a new wrapper from the same native filter pointer.
-            return new AttrCndFilter(_pCnd);
+            // A deep copy.
+            return Module1.CloneValue(this);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -37,7 +37,7 @@ namespace NMDB
 
         public virtual unsafe object Clone()
         {
-            return new AttrGetFilter(_pGf);
+            return Module1.CloneValue(this);
         }
 
         public AttrGetFilter add_to_sortlist(int pt)

@@ -75,14 +75,14 @@ namespace NMDB
         }
 
         /// <summary>
-        /// A property the object lacks reads as null; setting null keeps the property with a null
-        /// value.
+        /// A property the object lacks reads as DBNull.Value; setting null keeps the property with a
+        /// null value.
         /// </summary>
         public unsafe object this[int pt]
         {
             get
             {
-                return Module1.GetProp(_pObj, pt);
+                return exists(pt) ? Module1.GetProp(_pObj, pt) : DBNull.Value;
             }
             set
             {
@@ -136,7 +136,7 @@ namespace NMDB
         }
 
         /// <summary>
-        /// The id, property 1; null while the object has none.
+        /// The id, property 1; DBNull.Value while the object has none.
         /// </summary>
         public object Id
         {

@@ -159,7 +159,7 @@ namespace NMDB
         /// </summary>
         public unsafe int find(object value, [MarshalAs(UnmanagedType.U1)] bool find_pos)
         {
-            return Module1.FindSorted(_pVec, value, find_pos, new Module1.ValueComparer(SCM.NONE, false));
+            return Module1.FindSorted(_pVec, value, find_pos, Module1.DefaultOrder);
         }
 
         public unsafe int find(object value, [MarshalAs(UnmanagedType.U1)] bool find_pos, IComparer cmp)
@@ -169,7 +169,7 @@ namespace NMDB
 
         public unsafe InsertResult insert_sorted(object val, [MarshalAs(UnmanagedType.U1)] bool replace)
         {
-            return Module1.InsertSorted(_pVec, val, replace, new Module1.ValueComparer(SCM.NONE, false));
+            return Module1.InsertSorted(_pVec, val, replace, Module1.DefaultOrder);
         }
 
         public unsafe InsertResult insert_sorted(object val, [MarshalAs(UnmanagedType.U1)] bool replace, IComparer cmp)

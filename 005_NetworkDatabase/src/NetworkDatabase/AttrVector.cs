@@ -77,11 +77,11 @@ namespace NMDB
         }
 
         /// <summary>
-        /// Builds a new wrapper from the same native pointer.
+        /// A deep copy.
         /// </summary>
         public virtual unsafe object Clone()
         {
-            return new AttrVector(_pVec);
+            return Module1.CloneValue(this);
         }
 
         [SpecialName]
@@ -137,7 +137,7 @@ namespace NMDB
         }
 
         /// <summary>
-        /// Removes the entries of val from this vector, using a default native comparer.
+        /// Removes the entries of val from this vector, in the default order.
         /// </summary>
         public unsafe int erase_sorted(AttrVector val)
         {

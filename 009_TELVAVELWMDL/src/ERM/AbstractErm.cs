@@ -36,7 +36,7 @@ namespace TELVAVEL.WMDL.ERM
 
 		public virtual void SetNMDBObject(AttrObject obj) { ermObj = obj; }
 
-		public virtual int GetId() { return (int)(ermObj[1] ?? 0); }
+		public virtual int GetId() { return ermObj[1] as int? ?? 0; }
 
 		public virtual int GetNMDBObjectType() { return ermType; }
 

@@ -130,7 +130,7 @@ namespace TELVAVEL.WMDL.SB
         {
             Id = (int)obj[1];
             Address = (string)obj[1542];
-            NodeId = (int)(obj[1536] ?? 0);
+            NodeId = obj[1536] as int? ?? 0;
             return this;
         }
     }
