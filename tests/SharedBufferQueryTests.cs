@@ -172,7 +172,7 @@ public class SharedBufferQueryTests
     public void FilterViewGrowsWhenAChangeBringsAnObjectIn()
     {
         SBDataView view = new SBDataViewT(Open<SharedBuffer>(DEF.SB_NODE));
-        view.ApplyFilter(new AttrCndFilter()[NAME].lk("s%"));
+        view.ApplyFilter(new AttrCndFilter()[NAME].mtch("^s"));
         Assert.Equal(2, view.Count);
         AttrObject node = new AttrObject(8192);
         node.Id = 1001;

@@ -602,10 +602,10 @@ internal unsafe partial class Module1
     /// <summary>
     /// Adds one condition on a property; the conditions of one filter hold together (AND).
     /// </summary>
-    internal static void AddCondition(CINEMA.AttrCndFilter* p, int pt, CT op, object value)
+    internal static void AddCondition(CINEMA.AttrCndFilter* p, int pt, CT op, object value, object value2)
     {
         if (value is Enum) value = Convert.ToInt32(value);
-        Cnd(p).Items.Add(new CndData { Prop = pt, Op = op, Value = value });
+        Cnd(p).Items.Add(new CndData { Prop = pt, Op = op, Value = value, Value2 = value2 });
     }
 
     /// <summary>
@@ -659,13 +659,16 @@ internal unsafe partial class Module1
 
     /// <summary>
     /// The operators of NMDB.CT that conditions use: EQ compares (and takes a text for the number it
-    /// spells), MTCH matches the regular expression Value on the text.
+    /// spells), RG is the closed range Value..Value2, MTCH matches the regular expression Value on the text.
     /// </summary>
     static bool Meets(CndData c, object v)
     {
         switch (c.Op)
         {
             case CT.EQ: return ValuesEqual(v, c.Value) || ((v is string) != (c.Value is string) && Str(v) == Str(c.Value));
+            case CT.RG:
+                return CompareValues(v, c.Value, NativePredicate.PRED_TYPE.BEST_GUESS, SCM.NONE) >= 0
+                    && CompareValues(v, c.Value2, NativePredicate.PRED_TYPE.BEST_GUESS, SCM.NONE) <= 0;
             case CT.MTCH: return Regex.IsMatch(Str(v), Str(c.Value));
         }
         return false;

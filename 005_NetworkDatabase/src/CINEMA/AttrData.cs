@@ -39,7 +39,8 @@ namespace CINEMA
     }
 
     /// <summary>
-    /// Managed state behind an AttrCndFilter slot: a leaf (Prop compared by Op with Value) or a
+    /// Managed state behind an AttrCndFilter slot: a leaf (Prop compared by Op with Value, a range up
+    /// to Value2) or a
     /// node joining Items by AND or OR; Not negates either.
     /// </summary>
     [Serializable]
@@ -47,7 +48,7 @@ namespace CINEMA
     {
         public NMDB.CT Op;
         public int Prop;
-        public object Value;
+        public object Value, Value2;
         public bool Or, Not;
         public List<CndData> Items = new List<CndData>();
     }

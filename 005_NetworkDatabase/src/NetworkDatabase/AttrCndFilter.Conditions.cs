@@ -6,7 +6,7 @@ using System.Runtime.Serialization;
 namespace NMDB
 {
     /// <summary>
-    /// Conditions on the properties of an object: cnd[pt].eq(v) and cnd[pt].mtch(regex); all
+    /// Conditions on the properties of an object: cnd[pt].eq(v), rg(from, to) and mtch(regex); all
     /// conditions of one filter must hold, AND/OR/NOT join whole filters.
     /// </summary>
     public partial class AttrCndFilter
@@ -99,14 +99,15 @@ namespace NMDB
                 _pt = pt;
             }
 
-            private unsafe AttrCndFilter add(CT op, object v)
+            private unsafe AttrCndFilter add(CT op, object v, object v2)
             {
-                Module1.AddCondition(_flt._pCnd, _pt, op, v);
+                Module1.AddCondition(_flt._pCnd, _pt, op, v, v2);
                 return _flt;
             }
 
-            public AttrCndFilter eq(object v) { return add(CT.EQ, v); }
-            public AttrCndFilter mtch(string regex) { return add(CT.MTCH, regex); }
+            public AttrCndFilter eq(object v) { return add(CT.EQ, v, null); }
+            public AttrCndFilter rg(object from, object to) { return add(CT.RG, from, to); }
+            public AttrCndFilter mtch(string regex) { return add(CT.MTCH, regex, null); }
         }
     }
 }
