@@ -4,6 +4,7 @@
 // A managed object (OT.SUBTYPE):
 //   SHORT_TITLE 37272        its name (16)
 //   TYPE_AS_STRING 36866     the name of its class (the OT.CLASS_SUBTYPE object its 1569 names)
+//   ICON 1538                when it has no icon of its own, the icon of its class
 //   SUBTYPE_PROP 8483        its property rows (the OT.SUBTYPE_PROP objects whose 1569 is its id),
 //                            each source (1628) one run, in ascending order
 //   SUBTYPE_PROP_DEF 37307   those rows whose property class (261) its class has (an
@@ -24,7 +25,7 @@ namespace NMDBServer
     public partial class Store
     {
         const int SUBTYPE = 8480, SUBTYPE_PROP = 8490, CLASS_SUBTYPE = 24704, CLASS_PROPERTY = 24832, CLASS_PROPERTY_SUBTYPE_CONFIG = 24928;
-        const int NAME = 16, VALUE = 1312, SOURCE = 1628, PROPERTY = 261, UNIT = 1613;
+        const int NAME = 16, ICON = 1538, VALUE = 1312, SOURCE = 1628, PROPERTY = 261, UNIT = 1613;
         const int CLASS = 1569; // PT.SUBTYPE: a managed object's class, a row's managed object, a config's class
 
         /// <summary>c, a copy of a stored object, with the fields the server derives for it.</summary>
@@ -35,6 +36,7 @@ namespace NMDBServer
                 object cls = Value(c, CLASS);
                 Copy(c, 37272, c, NAME);
                 Copy(c, 36866, Find(CLASS_SUBTYPE, cls), NAME);
+                if (!c.Props.ContainsKey(ICON)) Copy(c, ICON, Find(CLASS_SUBTYPE, cls), ICON);
                 List<StoredObject> rows = _objects.Where(o => o.Type == SUBTYPE_PROP && Equals(Value(o, CLASS), c.Id))
                     .OrderBy(o => Value(o, SOURCE) as int? ?? 0).Select(o => Row(o.Clone(), cls)).ToList();
                 c.Props[8483] = rows;
