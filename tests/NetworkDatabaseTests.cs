@@ -170,23 +170,6 @@ public class NetworkDatabaseTests
         Assert.Equal("[3, 1, 2]", v.create_prop_vector(1).ToString());
     }
 
-    [Theory]
-    [InlineData(SCM.NONE, "B,a,b,c")]
-    [InlineData(SCM.IGNORE, "a,B,c")]
-    [InlineData(SCM.CAPITAL_FIRST, "a,B,b,c")]
-    [InlineData(SCM.CAPITAL_LAST, "a,b,B,c")]
-    [InlineData(SCM.IGNORE_CASE_ALNUM, "a,-B,c")]
-    [InlineData(SCM.FORCE_INTEGER, "x,2,10,11")]
-    [InlineData(SCM.FORCE_DOUBLE, "x,2,10,10.5")]
-    public void ScmModesOrderText(SCM mode, string expected)
-    {
-        string[] words = expected.Split(',');
-        AttrVector v = new AttrVector();
-        for (int i = words.Length - 1; i >= 0; i--) v.push_back(Obj(i, 16, words[i]));
-        v.sort(new ObjectPred(16, PRED_TYPE.PT_STRING, true, mode));
-        Assert.Equal(expected, string.Join(",", v.create_prop_vector(16).Cast<string>()));
-    }
-
     // Job 5: text and XML
     [Fact]
     public void XmlOfNestedObjectsAndVectors()

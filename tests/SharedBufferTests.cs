@@ -69,23 +69,6 @@ public class SharedBufferTests
     }
 
     [Fact]
-    public void FilterAndIndexesInTwoScmModes()
-    {
-        SharedObjectBuffer sb = Open(DEF.SB_NODE);
-        AttrCndFilter s = new AttrCndFilter();
-        s[NAME].mtch("^s");
-        SharedBuffer flt = sb.create_filter(s);
-        Assert.Equal(new[] { 1002, 1003 }, Ids(flt.get_objects()));
-        ISBIndex asc = sb.create_index(NAME, SORT.ASC, true, SCM.NONE);
-        ISBIndex desc = flt.create_index(NAME, SORT.DESC, true, SCM.IGNORE);
-        string[] names = Ids(asc.get_objects()).Select(id => (string)sb.get_object(id)[NAME]).ToArray();
-        Assert.Equal(names.OrderBy(n => n, StringComparer.Ordinal), names);
-        string[] flt_names = desc.get_objects().Cast<AttrObject>().Select(o => (string)o[NAME]).ToArray();
-        Assert.Equal(new[] { "switch-1", "server-1" }, flt_names);
-        Assert.Equal(0, asc.object_pos(((AttrObject)asc.get_objects(1)[0]).Id));
-    }
-
-    [Fact]
     public void EnumeratesEveryObject()
     {
         SharedObjectBuffer sb = Open(DEF.SB_SUBTYPE);
@@ -168,7 +151,7 @@ public class SharedBufferTests
     public void IndexOrdersUnderEachScmMode()
     {
         SharedObjectBuffer sb = Open(DEF.SB_NODE);
-        foreach (string v in new[] { "b", "B", "a", "A", "ab", "10", "9" })
+        foreach (string v in new[] { "b", "B", "a", "A", "ab", "10", "9.5", "9", "-B" })
         {
             AttrObject o = new AttrObject(8192);
             o[NAME] = v;
@@ -176,12 +159,16 @@ public class SharedBufferTests
         }
         SharedBuffer mine = sb.create_filter(Cnd(SOURCE, 1).set_not(true));
         Func<SCM, string> order = scm => string.Join(",", mine.create_index(NAME, SORT.ASC, true, scm).get_objects().Cast<AttrObject>().Select(o => o[NAME]));
-        Assert.Equal("10,9,A,B,a,ab,b", order(SCM.NONE));
-        Assert.Equal("10,9,a,A,ab,b,B", order(SCM.IGNORE));
-        Assert.Equal("10,9,A,a,ab,B,b", order(SCM.CAPITAL_FIRST));
-        Assert.Equal("10,9,a,A,ab,b,B", order(SCM.CAPITAL_LAST));
-        Assert.Equal("b,B,a,A,ab,9,10", order(SCM.FORCE_INTEGER));
-        Assert.Equal("b,B,ab,a,A,9,10", string.Join(",", mine.create_index(NAME, SORT.DESC, true, SCM.IGNORE).get_objects().Cast<AttrObject>().Select(o => o[NAME])));
+        Assert.Equal("-B,10,9,9.5,A,B,a,ab,b", order(SCM.NONE));
+        Assert.Equal("-B,10,9,9.5,a,A,ab,b,B", order(SCM.IGNORE));
+        Assert.Equal("-B,10,9,9.5,A,a,ab,B,b", order(SCM.CAPITAL_FIRST));
+        Assert.Equal("-B,10,9,9.5,a,A,ab,b,B", order(SCM.CAPITAL_LAST));
+        Assert.Equal("10,9,9.5,a,A,ab,b,B,-B", order(SCM.IGNORE_CASE_ALNUM));
+        Assert.Equal("b,B,a,A,ab,-B,9.5,9,10", order(SCM.FORCE_INTEGER));
+        Assert.Equal("b,B,a,A,ab,-B,9,9.5,10", order(SCM.FORCE_DOUBLE));
+        ISBIndex desc = mine.create_index(NAME, SORT.DESC, true, SCM.IGNORE);
+        Assert.Equal("b,B,ab,a,A,9.5,9,10,-B", string.Join(",", desc.get_objects().Cast<AttrObject>().Select(o => o[NAME])));
+        Assert.Equal(0, desc.object_pos(((AttrObject)desc.get_objects(1)[0]).Id));
     }
 
     [Fact]
