@@ -178,7 +178,7 @@ namespace TELVAVEL.WMDL
 
         private void SetProperties()
         {
-            NMDB.AttrVector vec = mo[37307] as NMDB.AttrVector;
+            NMDB.AttrVector vec = (NMDB.AttrVector)mo[37307];
             if (vec != null && vec.size() > 0)
             {
                 props = new List<PropertyData>(vec.size());
@@ -305,7 +305,7 @@ namespace TELVAVEL.WMDL
             {
                 // No sort here: groups are cut where source changes, so each source must arrive as
                 // one adjacent run. Sources 1,1,2 give two groups; 1,2,1 makes Add throw.
-                NMDB.AttrVector vec = mo[8483] as NMDB.AttrVector; // acpcp / all_property
+                NMDB.AttrVector vec = (NMDB.AttrVector)mo[8483]; // acpcp / all_property
                 if (vec != null && vec.size() > 0)
                 {
                     allProps = new List<PropertyData>(vec.size());
