@@ -121,6 +121,25 @@ public class TELVAVELWMDLTests
     }
 
     [Fact]
+    public void ManagedObjectDataThroughBuffersHeldOpenReadsAnEditBack()
+    {
+        Data();
+        Server srv = Common.Connect();
+        SBSubtype sub = SBSubtype.connect(srv);
+        SBClass cls = SBClass.connect(srv);
+        SBClProperty cp = SBClProperty.connect(srv);
+        Assert.Equal("router-1", new ManagedObjectData(2001, sub, cls, cp).Name);
+        MOEditData mo = new MOEditData(2001, new User(5101));
+        PropertyData loc = mo.PropData.Find(p => p.ClassId == 2);
+        loc.Value = loc.RawValue = "edge-9";
+        mo.AddPropData2Change(new PropertyData { Id = 3001, ClassId = 1, Value = "edge-9", RawValue = "edge-9" });
+        mo.AddPropData2Change(loc);
+        mo.DBUpdate(true);
+        ManagedObjectData read = new ManagedObjectData(2001, sub, cls, cp);
+        Assert.Equal(new[] { "edge-9", "edge-9", "edge-9" }, new[] { read.Name, read.GetProperties(1)[0].Value, read.GetProperties(2)[0].Value });
+    }
+
+    [Fact]
     public void FactoriesAndLookupsReadTheServersObjects()
     {
         Data();
@@ -179,6 +198,12 @@ public class TELVAVELWMDLTests
         Assert.Equal(new[] { 3001, 3002, 0, 3003, 3004, 0 }, rel.ConvertAll(p => p.Id));
         Assert.Equal("FTX1234A0B", rel[3].Value);
         Assert.Empty(new ManagedObjectData(9999).RelevantProperties);
+        AttrObject bare = new AttrObject(SUBTYPE);
+        bare[16] = "bare";
+        bare[1569] = 0;
+        Server.connect(true).create(bare);
+        ManagedObjectData b = new ManagedObjectData((int)bare.Id);
+        Assert.Equal(new[] { "bare", "", "" }, new[] { b.Name, b.ClassName, b.Icon });
     }
 
     [Fact]

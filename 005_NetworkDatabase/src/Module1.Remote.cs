@@ -112,10 +112,19 @@ internal partial class Module1
             return gf.filter(v, true);
         }
 
+        /// <summary>The object with that id as the server's buffers hand it out, with its derived fields.</summary>
         AttrObject Fetch(int id)
         {
-            StoredObject s = Store.Get(id);
+            StoredObject s = Store.Get(id, true);
             return s == null ? null : ToAttr(s);
+        }
+
+        /// <summary>Hands on a change of o; a change of a property row is a change of its managed object too.</summary>
+        void Changed(ServerMethodes kind, AttrObject o)
+        {
+            Notify(kind, o);
+            StoredObject mo = Store.ManagedObjectOf(ToStored(o));
+            if (mo != null) Notify(ServerMethodes.NOTIFY_CHANGE, ToAttr(mo));
         }
 
         static NMException Unknown(int id)
@@ -132,7 +141,7 @@ internal partial class Module1
             try { id = Store.Create(ToStored(obj)); }
             catch (ArgumentException ex) { throw new NMException((int)Error.TYPEMISMATCH, ex.Message); }
             if ((scp & (int)SCP.NO_RETURN_UPDATE) == 0) obj[1] = id;
-            Notify(ServerMethodes.NOTIFY_ADD, Fetch(id));
+            Changed(ServerMethodes.NOTIFY_ADD, Fetch(id));
             return id;
         }
 
@@ -147,7 +156,7 @@ internal partial class Module1
             }
             try { Store.Set(ToStored(obj)); }
             catch (ArgumentException ex) { throw new NMException((int)Error.TYPEMISMATCH, ex.Message); }
-            Notify(ServerMethodes.NOTIFY_CHANGE, Fetch(id));
+            Changed(ServerMethodes.NOTIFY_CHANGE, Fetch(id));
         }
 
         internal void Del(AttrObject obj, int scp)
@@ -159,7 +168,7 @@ internal partial class Module1
                 if ((scp & (int)SCP.IGNORE_UNKNOWN_OBJECTS) == 0) throw Unknown(id);
                 return;
             }
-            Notify(ServerMethodes.NOTIFY_REMOVE, old);
+            Changed(ServerMethodes.NOTIFY_REMOVE, old);
         }
 
         /// <summary>
@@ -184,7 +193,7 @@ internal partial class Module1
                         foreach (KeyValuePair<int, object> p in op.Obj)
                             if (p.Key != 1) o[p.Key] = p.Value;
                         Set(o, false, op.Scp);
-                        r.push_back(Fetch(IdOf(o)));
+                        r.push_back(ToAttr(Store.Get(IdOf(o))));
                     }
                     break;
                 case ServerMethodes.DEL_OC:

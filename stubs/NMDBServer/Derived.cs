@@ -3,8 +3,8 @@
 //
 // A managed object (OT.SUBTYPE):
 //   SHORT_TITLE 37272        its name (16)
-//   TYPE_AS_STRING 36866     the name of its class (the OT.CLASS_SUBTYPE object its 1569 names)
-//   ICON 1538                when it has no icon of its own, the icon of its class
+//   TYPE_AS_STRING 36866     the name of its class (the OT.CLASS_SUBTYPE object its 1569 names), else ""
+//   ICON 1538                when it has no icon of its own, the icon of its class, else ""
 //   SUBTYPE_PROP 8483        its property rows (the OT.SUBTYPE_PROP objects whose 1569 is its id),
 //                            each source (1628) one run, in ascending order
 //   SUBTYPE_PROP_DEF 37307   those rows whose property class (261) its class has (an
@@ -15,6 +15,7 @@
 //   EFF_VALUE 37253          its value (1312) as text
 //   unit 1613                the unit of its property class for the class of its managed object: the
 //                            config's 1613, else the property class's, else 0
+// A change of a property row is a change of its managed object too (ManagedObjectOf).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -35,8 +36,8 @@ namespace NMDBServer
             {
                 object cls = Value(c, CLASS);
                 Copy(c, 37272, c, NAME);
-                Copy(c, 36866, Find(CLASS_SUBTYPE, cls), NAME);
-                if (!c.Props.ContainsKey(ICON)) Copy(c, ICON, Find(CLASS_SUBTYPE, cls), ICON);
+                c.Props[36866] = Value(Find(CLASS_SUBTYPE, cls), NAME) ?? "";
+                if (!c.Props.ContainsKey(ICON)) c.Props[ICON] = Value(Find(CLASS_SUBTYPE, cls), ICON) ?? "";
                 List<StoredObject> rows = _objects.Where(o => o.Type == SUBTYPE_PROP && Equals(Value(o, CLASS), c.Id))
                     .OrderBy(o => Value(o, SOURCE) as int? ?? 0).Select(o => Row(o.Clone(), cls)).ToList();
                 c.Props[8483] = rows;
@@ -45,6 +46,16 @@ namespace NMDBServer
             else if (c.Type == SUBTYPE_PROP)
                 Row(c, Value(Find(SUBTYPE, Value(c, CLASS)), CLASS));
             return c;
+        }
+
+        /// <summary>The managed object whose property row r is, with its derived fields; null when r is no row or its object is gone.</summary>
+        public StoredObject ManagedObjectOf(StoredObject r)
+        {
+            lock (_lock)
+            {
+                StoredObject mo = r.Type == SUBTYPE_PROP ? Find(SUBTYPE, Value(r, CLASS)) : null;
+                return mo == null ? null : Derived(mo.Clone());
+            }
         }
 
         StoredObject Row(StoredObject r, object moClass)

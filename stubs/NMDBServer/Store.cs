@@ -15,7 +15,9 @@
 //   Buffer(name)              copies of the stored objects of those types (file order), with the fields
 //                             the server derives (Derived.cs); unknown name: KeyNotFoundException.
 //   Objects(type)             copies of the stored objects of one type.
-//   Get(id)                   a copy of the object with that id, or null.
+//   Get(id[, derived])        a copy of the object with that id, or null; derived: with the fields the
+//                             server derives, as its buffers hand it out.
+//   ManagedObjectOf(row)      the managed object a property row belongs to, as its buffers hand it out.
 //   Create(obj)               stores a copy under the next free id (any id it carries, temporary or
 //                             negative, is ignored) and returns that id.
 //   Set(obj[, replaceAll])    changes the object with obj.Id: each given property replaces the stored
@@ -146,12 +148,13 @@ namespace NMDBServer
             lock (_lock) return _objects.Where(o => o.Type == type).Select(o => o.Clone()).ToList();
         }
 
-        public StoredObject Get(int id)
+        public StoredObject Get(int id, bool derived = false)
         {
             lock (_lock)
             {
                 StoredObject o;
-                return _byId.TryGetValue(id, out o) ? o.Clone() : null;
+                if (!_byId.TryGetValue(id, out o)) return null;
+                return derived ? Derived(o.Clone()) : o.Clone();
             }
         }
 
