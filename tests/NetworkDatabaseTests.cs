@@ -131,6 +131,11 @@ public class NetworkDatabaseTests
         SBDataView view = new SBDataViewT(SharedObjectBuffer.connect(Server.connect(true), DEF.SB_NODE));
         view.GetFilter.Top = 1;
         Assert.Equal(0, view.GetFilter.Top);
+        AttrCndFilter subCnd = new AttrCndFilter();
+        AttrGetFilter gf = new AttrGetFilter(5);
+        gf.set_subfilter(20, new AttrGetFilter(), subCnd);
+        subCnd[16].eq("in");
+        Assert.Equal("[5{1=2, 20=[5{1=10, 16='in'}, 5{1=11, 16='out'}]}]", gf.filter(Vec(Obj(2, 20, Vec(Obj(10, 16, "in"), Obj(11, 16, "out"))))).ToString());
     }
 
     [Fact]

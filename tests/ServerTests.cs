@@ -156,10 +156,11 @@ public class ServerTests
     class Listener : INotificationClient
     {
         public List<string> Heard = new List<string>();
+        public AttrObject Changed;
         public void notify(AttrVector vNew, AttrVector vChanged, AttrVector vRem)
         {
             foreach (AttrObject o in vNew) Heard.Add("new " + o[NAME]);
-            foreach (AttrObject o in vChanged) Heard.Add("changed " + o[DESCR]);
+            foreach (AttrObject o in vChanged) Heard.Add("changed " + (Changed = o)[DESCR]);
             foreach (AttrObject o in vRem) Heard.Add("removed " + o.Id);
         }
         public void error(NMException ex) { Heard.Add("error " + ex.Id); }
@@ -171,7 +172,7 @@ public class ServerTests
         Server srv = Connect(out _);
         Server other = Server.connect(true);
         Listener nc = new Listener();
-        srv.set_notificationclient(nc, new AttrGetFilter(NODE, NAME, DESCR), NameIs("router-1"), NIM.SYNC, 0, out int packages);
+        srv.set_notificationclient(nc, new AttrGetFilter(NODE, NAME, DESCR).join(1, 1536, new AttrGetFilter(8480, NAME), 99), NameIs("router-1"), NIM.SYNC, 0, out int packages);
         Assert.Equal(1, packages);
         Assert.Equal(new[] { "new router-1" }, nc.Heard);
 
@@ -183,6 +184,7 @@ public class ServerTests
         other.set(change);
         other.touch(NODE, DESCR, NameIs("router-1"));
         Assert.Equal(new[] { "new router-1", "changed edge", "changed edge" }, nc.Heard);
+        Assert.Equal("[8480{1=2001, 16='router-1'}, 8480{1=2002, 16='Gi0/1'}]", nc.Changed[99].ToString());
 
         srv.rem_notificationclient(nc);
         other.set(change);
@@ -214,11 +216,16 @@ public class ServerTests
         AttrCndFilter regex = new AttrCndFilter();
         regex[NAME].mtch("(");
         srv.set_notificationclient(bad, new AttrGetFilter(NODE), regex, NIM.NOINIT);
+        // A change held by a short delay is handed on once the delay has passed.
+        Listener soon = new Listener();
+        srv.set_notificationclient(soon, new AttrGetFilter(NODE), NIM.SYNC, 0, out packages, 500);
         node[1] = 1001;
         node[DESCR] = "seen";
         srv.set(node);
         Assert.Equal("error " + (int)Error.TYPEMISMATCH, bad.Heard[0]);
         Assert.Equal("changed seen", quiet.Heard[2]);
+        for (int i = 0; i < 250 && soon.Heard.Count < 3; i++) System.Threading.Thread.Sleep(20);
+        Assert.Equal("changed seen", soon.Heard[2]);
     }
 
     [Fact]
@@ -284,6 +291,8 @@ public class ServerTests
         Assert.Equal((int)Error.UNKNOWNOBJECT, Assert.Throws<NMException>(() => trans.commit()).Id);
         Assert.True(srv.get(NODE, NameIs("never")).empty());
         Assert.Equal(before, File.ReadAllText(path));
+        trans.commit();
+        Assert.True(srv.get(OT.CHANGE_HISTORY, new AttrCndFilter()[VELVENIA.PT.COMMENT].eq("bad")).empty());
     }
 
     [Fact]

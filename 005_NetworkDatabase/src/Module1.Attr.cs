@@ -99,9 +99,9 @@ internal unsafe partial class Module1
         {
             GetFilterData r = new GetFilterData { Type = g.Type, Top = g.Top, Props = new List<int>(g.Props) };
             r.SortList = new List<KeyValuePair<int, SORT>>(g.SortList);
-            r.Joins = new List<GetFilterData.JoinData>(g.Joins);
+            r.Joins = g.Joins.ConvertAll(j => new GetFilterData.JoinData { TargetProp = j.TargetProp, BindProp = j.BindProp, UnionProp = j.UnionProp, What = (NMDB.AttrGetFilter)j.What.Clone(), Cond = (NMDB.AttrCndFilter)j.Cond.Clone(), Flag = j.Flag });
             foreach (KeyValuePair<int, NMDB.AttrObject> kv in g.PropOptions) r.PropOptions[kv.Key] = (NMDB.AttrObject)kv.Value.Clone();
-            foreach (var kv in g.SubFilters) r.SubFilters.Add(kv.Key, kv.Value);
+            foreach (var kv in g.SubFilters) r.SubFilters.Add(kv.Key, new KeyValuePair<NMDB.AttrGetFilter, NMDB.AttrCndFilter>((NMDB.AttrGetFilter)kv.Value.Key.Clone(), (NMDB.AttrCndFilter)kv.Value.Value.Clone()));
             return r;
         }
         return s;

@@ -292,8 +292,8 @@ internal partial class Module1
         }
 
         /// <summary>
-        /// Hands a change to each notification client whose filter takes the object, projected by
-        /// its get filter.
+        /// Hands a change to each notification client whose filter takes the object, with its get
+        /// filter's joins, projected by its get filter.
         /// </summary>
         internal void Notify(ServerMethodes kind, AttrObject o)
         {
@@ -313,8 +313,9 @@ internal partial class Module1
                 catch (NMException ex) { c.Error(ex); continue; }
                 if (!hit) continue;
                 AttrVector v = new AttrVector();
-                v.push_back(c.Gf.filter(o, true));
-                c.Post(kind, v);
+                v.push_back(o.Clone());
+                ApplyJoins(c.Gf, v, Select);
+                c.Post(kind, c.Gf.filter(v, true));
             }
         }
     }
@@ -322,8 +323,8 @@ internal partial class Module1
     /// <summary>
     /// A notification client as the server holds it: the receiver (a GCHandle slot, see
     /// StoreNotificationHandle), its filter and the notifications not yet handed on. With a
-    /// min_notify_delay, notifications arriving sooner than that after the last hand-over wait for
-    /// the next one or for sync_notificationclient.
+    /// min_notify_delay, notifications arriving sooner than that after the last hand-over wait until
+    /// the delay has passed, or for sync_notificationclient.
     /// </summary>
     internal sealed unsafe class NcState
     {
@@ -333,6 +334,7 @@ internal partial class Module1
         internal AttrGetFilter Gf;
         internal AttrCndFilter Cnd;
         internal int Delay, Last, MaxPackage;
+        internal System.Threading.Timer Timer;
         internal readonly List<KeyValuePair<ServerMethodes, AttrVector>> Queue = new List<KeyValuePair<ServerMethodes, AttrVector>>();
 
         internal void Post(ServerMethodes kind, AttrVector v)
@@ -342,8 +344,16 @@ internal partial class Module1
             {
                 Queue.Add(new KeyValuePair<ServerMethodes, AttrVector>(kind, v));
                 now = Delay <= 0 || unchecked(Environment.TickCount - Last) >= Delay;
+                if (!now) (Timer ?? (Timer = new System.Threading.Timer(_ => Due()))).Change(Delay - unchecked(Environment.TickCount - Last), System.Threading.Timeout.Infinite);
             }
             if (now) HandleNotification((CINEMA.NotificationClient*)Slot);
+        }
+
+        /// <summary>The delay has passed: a client still set hands on what it holds.</summary>
+        void Due()
+        {
+            lock (Server.Clients)
+                if (Server.Clients.Contains(this) && Queue.Count > 0) HandleNotification((CINEMA.NotificationClient*)Slot);
         }
 
         internal void Error(NMException ex)
@@ -589,7 +599,7 @@ internal partial class Module1
     /// Runs the queued calls in order. A created object's temporary id (any id that is not an
     /// int, such as a Guid) is replaced by its new id wherever a later call's objects hold it. A
     /// set or delete of an id the server doesn't hold fails before anything runs. A traced
-    /// transaction then records the change (user, source, comment, time) as a CHANGE_HISTORY
+    /// transaction with calls records the change (user, source, comment, time) as a CHANGE_HISTORY
     /// object, whose id is the transaction's Id. The calls apply all or none: when one fails, the
     /// server is as before the commit and the call's NMException goes on.
     /// </summary>
@@ -622,7 +632,7 @@ internal partial class Module1
                         if (temp != null && !(temp is int)) ids[temp] = id;
                     }
             }
-            if (t.Traced)
+            if (t.Traced && ops.Length > 0)
             {
                 AttrObject trace = new AttrObject(OT.CHANGE_HISTORY);
                 trace[VELVENIA.PT.MODUSER] = t.User;

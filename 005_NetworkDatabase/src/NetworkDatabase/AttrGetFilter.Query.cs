@@ -98,20 +98,21 @@ namespace NMDB
 
         /// <summary>
         /// Objects chosen by what and cond whose bind_prop equals this object's target_prop go into
-        /// property union_prop of the object.
+        /// property union_prop of the object. The filter keeps copies of what and cond.
         /// </summary>
         public unsafe AttrGetFilter join(int target_prop, int bind_prop, AttrGetFilter what, int union_prop, AttrCndFilter cond, [MarshalAs(UnmanagedType.U1)] bool flag)
         {
-            Module1.Gf(_pGf).Joins.Add(new CINEMA.GetFilterData.JoinData { TargetProp = target_prop, BindProp = bind_prop, What = what, UnionProp = union_prop, Cond = cond, Flag = flag });
+            Module1.Gf(_pGf).Joins.Add(new CINEMA.GetFilterData.JoinData { TargetProp = target_prop, BindProp = bind_prop, What = (AttrGetFilter)what.Clone(), UnionProp = union_prop, Cond = (AttrCndFilter)cond.Clone(), Flag = flag });
             return this;
         }
 
         /// <summary>
-        /// The objects in the vector of property sub_pt are chosen by cnd and reduced by gf.
+        /// The objects in the vector of property sub_pt are chosen by cnd and reduced by gf; the
+        /// filter keeps copies of both.
         /// </summary>
         public unsafe void set_subfilter(int sub_pt, AttrGetFilter gf, AttrCndFilter cnd)
         {
-            Module1.Gf(_pGf).SubFilters[sub_pt] = new KeyValuePair<AttrGetFilter, AttrCndFilter>(gf, cnd);
+            Module1.Gf(_pGf).SubFilters[sub_pt] = new KeyValuePair<AttrGetFilter, AttrCndFilter>((AttrGetFilter)gf.Clone(), (AttrCndFilter)cnd.Clone());
         }
 
         public unsafe AttrVector filter(AttrVector src, [MarshalAs(UnmanagedType.U1)] bool keep_id)
