@@ -110,6 +110,7 @@ public class SharedBufferQueryTests
         Assert.Equal(new[] { 1103 }, Ids(nodes.getChildGroups(1101, new AttrCndFilter()[NAME].eq("server-1"))));
         Assert.Empty(nodes.getChildGroups(9999, new AttrCndFilter()));
         Assert.Equal(new[] { 1103 }, Ids(Open<SBPoll>(DEF.SB_POLL).getChildGroups(1101, new AttrCndFilter())));
+        Assert.Equal(new[] { 301, 302, 303 }, Ids(nodes.getClasses(new AttrCndFilter())));
     }
 
     /// <summary>Values of the view's rows after a click on the "Value" column header.</summary>
@@ -204,6 +205,15 @@ public class SharedBufferQueryTests
         Assert.Empty(nodes.getProtocolOrder(1003, 3));
         Assert.False(nodes.getAutodetect(1001, 0));
         Assert.Equal(0, nodes.getRemoveOption(1003, 3));
+        AttrObject eff = new AttrObject(25498), ping = new AttrObject(25499);
+        ping[1594] = 8557;
+        eff[1536] = 1002;
+        eff[8593] = 3;
+        eff[25479] = new AttrVector { ping };
+        eff[25482] = true;
+        eff[25485] = 4;
+        _srv.create(eff);
+        Assert.Equal(new object[] { 8557, true, 4 }, new object[] { ((AttrObject)nodes.getProtocolOrder(1002, 3)[0])[1594], nodes.getAutodetect(1002, 3), nodes.getRemoveOption(1002, 3) });
     }
 
     [Fact]
@@ -216,8 +226,17 @@ public class SharedBufferQueryTests
         Assert.Empty(nodes.getAllMoIds(OT.NODE, 9999));
         Assert.Equal(new[] { 1001 }, nodes.getBVNodeIds(OT.SUBTYPE, 2002).Cast<int>());
         Assert.Equal(new[] { 1003 }, nodes.getBVNodeIds(OT.NODE, 1003).Cast<int>());
+        foreach (int id in new[] { 1001, 1002 })
+        {
+            AttrObject node = new AttrObject(8192), element = new AttrObject();
+            element[NAME] = "slot-1";
+            node.Id = id;
+            node[1799] = new AttrVector { element };
+            _srv.set(node);
+        }
         AttrObject edit = nodes.getEditObject(new AttrVector { 1001, 1002, 9999 });
         Assert.Equal(new object[] { false, 1 }, new[] { edit.exists(NAME), edit[1628] });
+        Assert.Equal(new object[] { "slot-1" }, ((AttrVector)edit[1799]).Cast<AttrObject>().Select(e => e[NAME]));
         Assert.Null(nodes.getEditObject(new AttrVector { 9999 }));
     }
 

@@ -1,3 +1,4 @@
+extern alias NDB;
 using System;
 using System.Collections.Generic;
 using VELVENIA;
@@ -40,8 +41,15 @@ namespace NMDB
 		public override AttrVector getObjectsByProvisioningNode(int nProvisioningNode, AttrGetFilter gf) { return getObjectsByProvisioningNode(nProvisioningNode, gf, 0); }
 		public override AttrVector getObjectsByProvisioningNode(int nProvisioningNode, AttrGetFilter gf, int nSiteId) { return SEAPIQuery.Find(this, SEAPIQuery.Is(null, PT.PROVISIONING_NODE, nProvisioningNode), gf, nSiteId); }
 
-		// The classes, groups, networks and vendors of the nodes are the objects of those buffers.
-		public override AttrVector getClasses(AttrCndFilter cf) { return SEAPIQuery.Buffer(this, DEF.SB_CLASS).get_objects(cf); }
+		// The classes, groups, networks and vendors of the nodes are the objects of those buffers; the
+		// class buffer holds the class-property configs too, and the classes are its OT.CLASS objects.
+		public override AttrVector getClasses(AttrCndFilter cf)
+		{
+			AttrVector v = new AttrVector();
+			foreach (AttrObject o in SEAPIQuery.Buffer(this, DEF.SB_CLASS).get_objects(cf))
+				if (o.ObjectType == OT.CLASS) v.push_back(o);
+			return v;
+		}
 		public override AttrVector getGroups(AttrCndFilter cf) { return SEAPIQuery.Buffer(this, DEF.SB_GROUP).get_objects(cf); }
 		public override AttrVector getNetworks(AttrCndFilter cf) { return SEAPIQuery.Buffer(this, DEF.SB_NETWORK).get_objects(cf); }
 		public override AttrVector getVendors(AttrCndFilter cf) { return SEAPIQuery.Buffer(this, DEF.SB_VENDOR).get_objects(cf); }
@@ -62,7 +70,7 @@ namespace NMDB
 			foreach (AttrObject o in get_objects(vecEditId, (AttrGetFilter)null))
 				if (edit == null) edit = o;
 				else foreach (KeyValuePair<int, object> p in (AttrObject)edit.Clone())
-					if (!o.exists(p.Key) || !o[p.Key].Equals(p.Value)) edit.Remove(p.Key);
+					if (!o.exists(p.Key) || !NDB::Module1.ValuesEqual(o[p.Key], p.Value)) edit.Remove(p.Key);
 			return edit;
 		}
 
@@ -74,19 +82,19 @@ namespace NMDB
 		public override AttrObject getDefaultPoll(int nPollType) { return SEAPIQuery.Default(SEAPIQuery.Buffer(this, DEF.SB_POLL), SEAPIQuery.Is(null, PT.POLL_TYPE, nPollType)); }
 		public override AttrObject getDefaultThreshold(int nThresholdType) { return SEAPIQuery.Default(SEAPIQuery.Buffer(this, DEF.SB_THRESHOLD), SEAPIQuery.Is(null, PT.TYPE, nThresholdType)); }
 
-		public override AttrVector getProtocolOrder(int nIdNode, int nMOT) { return (AttrVector)setting(nIdNode, nMOT, PT.PROTOCOL_ORDER, PT.CUSTOM_PROTOCOL_ORDER, new AttrVector()); }
-		public override bool getAutodetect(int nIdNode, int nMOT) { return (bool)setting(nIdNode, nMOT, PT.AUTODETECT, PT.DEFAUTODETECT, false); }
-		public override int getRemoveOption(int nIdNode, int nMOT) { return (int)setting(nIdNode, nMOT, PT.REMOVEOPTION, PT.DEFREMOVEOPTION, 0); }
+		public override AttrVector getProtocolOrder(int nIdNode, int nMOT) { return (AttrVector)setting(nIdNode, nMOT, PT.EFF_PROTOCOL_ORDER, PT.PROTOCOL_ORDER, PT.CUSTOM_PROTOCOL_ORDER, new AttrVector()); }
+		public override bool getAutodetect(int nIdNode, int nMOT) { return (bool)setting(nIdNode, nMOT, PT.EFF_AUTODETECT, PT.AUTODETECT, PT.DEFAUTODETECT, false); }
+		public override int getRemoveOption(int nIdNode, int nMOT) { return (int)setting(nIdNode, nMOT, PT.EFF_REMOVEOPTION, PT.REMOVEOPTION, PT.DEFREMOVEOPTION, 0); }
 
 		/// <summary>
 		/// A protocol setting of the MOs of type nMOT on the node, from the server's OT.PROTOCOL_ORDER
-		/// object of that node (PT.NODE) and MO type (PT.MO_TYPE): its effective value is the
-		/// setting pt, else its default ptDef, else none.
+		/// object of that node (PT.NODE) and MO type (PT.MO_TYPE): its stored effective value ptEff,
+		/// else the setting pt, else its default ptDef, else none.
 		/// </summary>
-		object setting(int nIdNode, int nMOT, int pt, int ptDef, object none)
+		object setting(int nIdNode, int nMOT, int ptEff, int pt, int ptDef, object none)
 		{
 			AttrObject o = SEAPIQuery.First(GetServer().get(OT.PROTOCOL_ORDER, SEAPIQuery.Is(SEAPIQuery.Is(null, PT.NODE, nIdNode), PT.MO_TYPE, nMOT)));
-			return o == null ? none : o.exists(pt) ? o[pt] : o.exists(ptDef) ? o[ptDef] : none;
+			return o == null ? none : o.exists(ptEff) ? o[ptEff] : o.exists(pt) ? o[pt] : o.exists(ptDef) ? o[ptDef] : none;
 		}
 
 		public override AttrObject getInterface(int nIdNode, int nParamInterface) { return getInterface(nIdNode, nParamInterface, null); }
