@@ -226,10 +226,10 @@ public class SharedBufferQueryTests
         Assert.Empty(nodes.getAllMoIds(OT.NODE, 9999));
         Assert.Equal(new[] { 1001 }, nodes.getBVNodeIds(OT.SUBTYPE, 2002).Cast<int>());
         Assert.Equal(new[] { 1003 }, nodes.getBVNodeIds(OT.NODE, 1003).Cast<int>());
-        foreach (int id in new[] { 1001, 1002 })
+        foreach (int id in new[] { 1001, 1002, 1003 })
         {
             AttrObject node = new AttrObject(8192), element = new AttrObject();
-            element[NAME] = "slot-1";
+            element[NAME] = id == 1003 ? "slot-2" : "slot-1";
             node.Id = id;
             node[1799] = new AttrVector { element };
             _srv.set(node);
@@ -237,6 +237,7 @@ public class SharedBufferQueryTests
         AttrObject edit = nodes.getEditObject(new AttrVector { 1001, 1002, 9999 });
         Assert.Equal(new object[] { false, 1 }, new[] { edit.exists(NAME), edit[1628] });
         Assert.Equal(new object[] { "slot-1" }, ((AttrVector)edit[1799]).Cast<AttrObject>().Select(e => e[NAME]));
+        Assert.False(nodes.getEditObject(new AttrVector { 1001, 1003 }).exists(1799));
         Assert.Null(nodes.getEditObject(new AttrVector { 9999 }));
     }
 

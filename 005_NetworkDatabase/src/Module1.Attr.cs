@@ -269,7 +269,15 @@ internal unsafe partial class Module1
     internal static bool ValuesEqual(object a, object b)
     {
         if (a is NMDB.AttrObject oa && b is NMDB.AttrObject ob) return ObjectsEqual(Obj(oa.Attr), Obj(ob.Attr));
-        if (a is NMDB.AttrVector va && b is NMDB.AttrVector vb) return CompareVectors(Vec(va.Attr), Vec(vb.Attr)) == 0;
+        if (a is NMDB.AttrVector va && b is NMDB.AttrVector vb)
+        {
+            // Element by element: the order ranks objects by id alone, so it can't tell them apart.
+            List<object> x = Vec(va.Attr), y = Vec(vb.Attr);
+            if (x.Count != y.Count) return false;
+            for (int i = 0; i < x.Count; i++)
+                if (!ValuesEqual(x[i], y[i])) return false;
+            return true;
+        }
         if (a is byte[] xa && b is byte[] xb) return Convert.ToBase64String(xa) == Convert.ToBase64String(xb);
         return CompareValues(a, b, NativePredicate.PRED_TYPE.BEST_GUESS, SCM.NONE) == 0 && TypeRank(a) == TypeRank(b);
     }
