@@ -207,15 +207,17 @@ namespace NMRCBase
             long function_return_value = default;
             try
             {
-                SqlConnection conn = new SqlConnection(myConnectionString);
-                conn.Open();
-                SqlDataAdapter da = new SqlDataAdapter();
-                da.SelectCommand = new SqlCommand(queryString, conn);
-                ds = new DataSet();
-                da.Fill(ds);
-                conn.Close();
-                myObjLogFile.debugLog(queryString, 0L, LOG_CAT, "Database.execute.DataSet", 0L);
-                function_return_value = 0L;
+                using (SqlConnection conn = new SqlConnection(myConnectionString))
+                {
+                    conn.Open();
+                    SqlDataAdapter da = new SqlDataAdapter();
+                    da.SelectCommand = new SqlCommand(queryString, conn);
+                    ds = new DataSet();
+                    da.Fill(ds);
+                    conn.Close();
+                    myObjLogFile.debugLog(queryString, 0L, LOG_CAT, "Database.execute.DataSet", 0L);
+                    function_return_value = 0L;
+                }
             }
             catch (Exception ex)
             {
@@ -233,17 +235,19 @@ namespace NMRCBase
             long function_return_value = default;
             try
             {
-                SqlConnection conn = new SqlConnection(myConnectionString);
-                SqlCommand command = new SqlCommand(queryString);
-                command.Connection = conn;
-                conn.Open();
-                // The timeout is in seconds and applies only here. The other methods use the
-                // SqlCommand default.
-                command.CommandTimeout = (int)myCommandTimeout;
-                command.ExecuteNonQuery();
-                command.Connection.Close();
-                myObjLogFile.debugLog(queryString, 0L, LOG_CAT, "Database.execute", 0L);
-                function_return_value = 0L;
+                using (SqlConnection conn = new SqlConnection(myConnectionString))
+                {
+                    SqlCommand command = new SqlCommand(queryString);
+                    command.Connection = conn;
+                    conn.Open();
+                    // The timeout is in seconds and applies only here. The other methods use the
+                    // SqlCommand default.
+                    command.CommandTimeout = (int)myCommandTimeout;
+                    command.ExecuteNonQuery();
+                    command.Connection.Close();
+                    myObjLogFile.debugLog(queryString, 0L, LOG_CAT, "Database.execute", 0L);
+                    function_return_value = 0L;
+                }
             }
             catch (Exception ex)
             {
@@ -297,6 +301,10 @@ namespace NMRCBase
                 function_return_value = 0L;
                 ProjectData.ClearProjectError();
             }
+            finally
+            {
+                conn.Close();
+            }
 
             return function_return_value;
         }
@@ -312,7 +320,7 @@ namespace NMRCBase
                 conn.Open();
                 // The reader is returned open on its connection, and the caller must close it. The
                 // return values are 0 when rows exist, -2 when there are none, and -1 on error.
-                dataReader = command.ExecuteReader();
+                dataReader = command.ExecuteReader(CommandBehavior.CloseConnection);
                 myObjLogFile.debugLog(queryString, 0L, LOG_CAT, "Database.execute", 0L);
                 if (dataReader.HasRows)
                 {
@@ -329,6 +337,7 @@ namespace NMRCBase
                 Exception e = ex;
                 myObjLogFile.errorLog(e.ToString(), LOG_CAT, "Execute with DataReader", 0L);
                 function_return_value = -1L;
+                conn.Close();
                 ProjectData.ClearProjectError();
             }
 
