@@ -60,7 +60,7 @@ namespace NMRCBase
                 + "AND ErmText.keyname='" + safeKey + "' ";
 
             //default texts of the report
-            defaultQuery = "SELECT ISNULL(EN_CST, EN) AS EN, ISNULL(ISNULL(ISNULL(DE_CST, DE), EN_CST), EN) AS DE, ISNULL(ISNULL(ISNULL(EN_CST, EN), IT_CST), IT) AS IT, ISNULL(ISNULL(ISNULL(EN_CST, EN), ES_CST), ES) AS ES "
+            defaultQuery = "SELECT ISNULL(EN_CST, EN) AS EN, ISNULL(ISNULL(ISNULL(DE_CST, DE), EN_CST), EN) AS DE, ISNULL(ISNULL(ISNULL(IT_CST, IT), EN_CST), EN) AS IT, ISNULL(ISNULL(ISNULL(ES_CST, ES), EN_CST), EN) AS ES "
                 + "FROM ErmDefaulttext, ErmReportDefaulttext, ErmReportrun, ErmReport "
                 + "WHERE ErmDefaulttext.textuuid=ErmReportDefaulttext.textuuid "
                 + "AND ErmReport.reportuuid=ErmReportDefaulttext.reportuuid "
