@@ -649,7 +649,7 @@ namespace NMDB
 			public const int SAPINSTANCE = 10432;
 			public const int SAPCLIENT = 10433;
 			public const int DBREQUESTTIME = 10434;
-			public const int CPUTIME = 166851;
+			public const int CPUTIME = 10435;
 			public const int DIALOGSTEPS = 10436;
 			public const int LOCALIZEDTITLEREF = 10437;
 			public const int COSTRATIO = 10438;
