@@ -106,12 +106,19 @@ internal sealed partial class Module1
             }
         }
 
-        // Comes last because the day carry can turn month 12 into 13, e.g. 31 Dec + 1 day becomes
+        // Comes after the day carry because the day carry can turn month 12 into 13, e.g. 31 Dec + 1 day becomes
         // 1 Jan of the next year.
         if (nM > 12)
         {
             nM = nM - 12;
             nY = nY + 1;
+        }
+
+        // A month or year step can land past the end of a shorter month, e.g. 31 Jan + 1 month.
+        int nDIMNew = DaysInMonth(nY, nM);
+        if (nD > nDIMNew)
+        {
+            nD = nDIMNew;
         }
     }
 }
