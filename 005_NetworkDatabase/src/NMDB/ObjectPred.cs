@@ -199,7 +199,7 @@ namespace NMDB
         [return: MarshalAs (UnmanagedType.U1)]
         public unsafe bool is_touching(AttrObject obj) {
             // A null object is passed to native code as a null pointer rather than dereferenced.
-            return Module1.is_touching((NativePredicate*)_pred, obj.op_Equality (null) ? null : obj.Attr);
+            return Module1.is_touching((NativePredicate*)_pred, (object)obj == null || obj.op_Equality (null) ? null : obj.Attr);
 			
         }
         /// <summary>
