@@ -52,9 +52,10 @@ namespace NMDB
         {
             get
             {
-                // Throws if property 17 is missing or null, as it can be after the id-only or
-                // parameterless constructors.
-                return _obj[17].ToString();
+                // A missing property 17, as after the id-only or parameterless constructors, reads
+                // as an empty text; a null one gives the base message.
+                object text = _obj[17];
+                return text != null ? text.ToString() : base.Message;
             }
         }
 
