@@ -209,20 +209,28 @@ namespace NMDB {
 		public virtual void AddTransform(TransformHandler value, object user_data){
 			if (_mTrans == null)
 				_mTrans = new Dictionary<int, TransformData>();
-			// Transforms are keyed by the delegate's hash code. Adding an equal delegate again
+			// Transforms are keyed by the delegate's hash code, or the next free key when another
+			// handler already holds it. Adding an equal delegate again
 			// replaces its entry and user data instead of running it twice.
-			int key = value.GetHashCode();
+			int key = trans_key(value);
 			_mTrans[key] = new TransformData(value, user_data);
+		}
+		private int trans_key(TransformHandler value) {
+			foreach (KeyValuePair<int, TransformData> kv in _mTrans)
+				if (kv.Value.Handler.Equals(value)) return kv.Key;
+			int key = value.GetHashCode();
+			while (_mTrans.ContainsKey(key)) ++key;
+			return key;
 		}
 		public void AddTransform(TransformHandler value) {
 			AddTransform(value,null);
 		}
 		/// <summary>
-		/// Removal also goes by hash code, so any registered handler with the same hash is removed.
+		/// Removal finds the handler's key as AddTransform does, so only an equal handler is removed.
 		/// </summary>
 		public virtual void RemTransform(TransformHandler value){
 			if (_mTrans == null) return;
-			_mTrans.Remove(value.GetHashCode());
+			_mTrans.Remove(trans_key(value));
 		}
 		/// <summary>
 		/// Handlers change the object in place and run in dictionary order, so no transform should
