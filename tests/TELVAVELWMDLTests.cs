@@ -188,7 +188,7 @@ public class TELVAVELWMDLTests
     {
         Data();
         ManagedObjectData mo = new ManagedObjectData(2001);
-        Assert.Equal(new object[] { "router-1", 201, "Device" }, new object[] { mo.Name, mo.ClassId, mo.ClassName });
+        Assert.Equal(new object[] { "router-1", 201, "Device", 1001 }, new object[] { mo.Name, mo.ClassId, mo.ClassName, mo.NodeId });
         Assert.Equal("Rack 1", mo.GetProperties(2)[0].Value);
         Assert.Equal(new[] { 3001, 3003, 3004 }, mo.GetProperties(Common.Source.Auto).ConvertAll(p => p.Id));
         Assert.Equal(new[] { 3002 }, mo.GetProperties(Common.Source.Manual).ConvertAll(p => p.Id));

@@ -164,6 +164,7 @@ namespace TELVAVEL.WMDL
                 classId = (int)mo[1569];
                 className = (string)mo[36866];
                 icon = (string)mo[1538];
+                if (mo.exists(1536)) nodeId = (int)mo[1536];
                 SetProperties();
             }
             else
