@@ -8,7 +8,7 @@ using NMDB;
 using Xunit;
 
 /// <summary>
-/// DisplaySB's jobs, driven through FormMain's own handlers as a user's clicks reach them
+/// What DisplaySB does, driven through FormMain's own handlers as a user's clicks reach them
 /// (the window runs under Xvfb).
 /// </summary>
 [Collection("NMDB_DATA")]

@@ -27,7 +27,7 @@ public class NetworkDatabaseTests
         return v;
     }
 
-    // Job 1: objects
+    // Objects
     [Fact]
     public void ObjectHoldsValuesByPropertyIdInOrder()
     {
@@ -58,7 +58,7 @@ public class NetworkDatabaseTests
         Assert.Equal(new[] { 7, 5301, 5001 }, new[] { u.Id, u.Groupref, u.Userref });
     }
 
-    // Job 2: vectors, sorted insert and erase
+    // Vectors, sorted insert and erase
     [Fact]
     public void SortedInsertFindAndErase()
     {
@@ -100,7 +100,7 @@ public class NetworkDatabaseTests
         Assert.Equal(true, ((AttrObject)v[0])[18]);
     }
 
-    // Job 3: queries
+    // Queries
     [Fact]
     public void GetFilterProjectsSortsAndCuts()
     {
@@ -162,7 +162,7 @@ public class NetworkDatabaseTests
         Assert.True(new AttrCndFilter().test_object(o));
     }
 
-    // Job 4: ordering
+    // Ordering
     [Fact]
     public void ObjectPredOrdersStringsAsIntegers()
     {
@@ -175,7 +175,7 @@ public class NetworkDatabaseTests
         Assert.Equal("[3, 1, 2]", v.create_prop_vector(1).ToString());
     }
 
-    // Job 5: text and XML
+    // Text and XML
     [Fact]
     public void XmlOfNestedObjectsAndVectors()
     {
@@ -201,7 +201,7 @@ public class NetworkDatabaseTests
         Assert.Equal(typeof(long), back[1].GetType());
     }
 
-    // Job 6: errors and helpers
+    // Errors and helpers
     [Fact]
     public void ErrorsAndHelpers()
     {

@@ -145,7 +145,7 @@ public class SharedBufferTests
         Assert.Null(row[65539]);
     }
 
-    // The rules under the jobs
+    // The rules underneath
 
     [Fact]
     public void IndexOrdersUnderEachScmMode()
