@@ -300,9 +300,8 @@ namespace TELVAVEL.WMDL
                         Insert(vct, srv, true);
                 }
                 // insert mos of several classes
-                foreach (MOEditData moEditData_Ins in this.moData2Insert)
+                foreach (MOEditData med in this.moData2Insert)
                 {
-                    MOEditData med = moEditData_Ins;
                     med.Transaction = trans;
                     if (this.trace)
                         med.DBInsert(false, transId);
@@ -313,16 +312,14 @@ namespace TELVAVEL.WMDL
                     }
                 }
                 // change modified properties
-                foreach (MOEditData moEditData_Chg in this.moData2Change)
+                foreach (MOEditData med in this.moData2Change)
                 {
-                    MOEditData med = moEditData_Chg;
                     med.Transaction = trans;
                     med.DBUpdate(false);
                 }
                 // delete props if any
-                foreach (MOEditData moEditData_Del in this.moData2Change)
+                foreach (MOEditData med in this.moData2Change)
                 {
-                    MOEditData med = moEditData_Del;
                     med.Transaction = trans;
                     med.DBDelete(false);
                 }

@@ -71,10 +71,9 @@ namespace TELVAVEL.WMDL.SB
                 // filled in iteration order.
                 foreach (AttrObject a in ths)
                 {
-                    SbAddress sbaddress1 = new SbAddress();
                     // ConvertObject is called on a fresh instance per record so that no two array
                     // slots share one object.
-                    sbaddress[k++] = (SbAddress)sbaddress1.ConvertObject(a);
+                    sbaddress[k++] = (SbAddress)new SbAddress().ConvertObject(a);
                 }
             }
             catch (Exception e)

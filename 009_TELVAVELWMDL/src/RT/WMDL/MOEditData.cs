@@ -162,7 +162,6 @@ namespace TELVAVEL.WMDL
         public void DBInsert(bool commit, Guid nodeGuid)
         {
 
-            List<PropertyData> propData2Insert = this.propData2Insert;
             // An empty insert list does nothing: no connection or transaction is opened.
             if (propData2Insert.Count > 0)
             {
@@ -262,7 +261,6 @@ namespace TELVAVEL.WMDL
 
         public void DBUpdate(bool commit)
         {
-            List<PropertyData> propData2Change = this.propData2Change;
             if (propData2Change.Count > 0)
             {
                 // Opens its own connection instead of the cached srv.
@@ -330,7 +328,6 @@ namespace TELVAVEL.WMDL
 
         public void DBDelete(bool commit)
         {
-            List<PropertyData> propData2Delete = this.propData2Delete;
             if (propData2Delete.Count > 0)
             {
                 if (trans == null)
