@@ -76,7 +76,7 @@ namespace TELVAVEL.WMDL.ERM
 		/// <returns></returns>
 		public override int GetId() {return _id;}
 
-		public override int GetNMDBObjectType() {return (int)_objectType;}
+		public override int GetNMDBObjectType() {return _objectType;}
 
 		/// <summary>
 		/// Store object identifier.
