@@ -349,7 +349,7 @@ namespace TELVAVEL.WMDL
             seqMOClasses = ServerMethods.GetMOsFromXMLSequence(true /* ref only*/);
             // if missing, get from database construction
             if (seqMOClasses.Count == 0)
-                seqMOClasses = Common.GetMOTypes(15); // ref only 
+                seqMOClasses = Common.GetMOTypes((int)NMDB.SEQUENCE.EXTENDED_INVENTORY_DATA); // ref only 
             // init database edit data
             if (nodeData != null)
             {

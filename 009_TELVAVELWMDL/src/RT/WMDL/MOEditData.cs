@@ -375,7 +375,7 @@ namespace TELVAVEL.WMDL
             // property data.
             List<IdNameItem> seqPropClasses = ServerMethods.GetPropertiesFromXMLSequence(moClass, true);
             if (seqPropClasses.Count == 0)
-                seqPropClasses = Common.GetManagedObjectPropertyData(moClass, 15);
+                seqPropClasses = Common.GetManagedObjectPropertyData(moClass, (int)NMDB.SEQUENCE.EXTENDED_INVENTORY_DATA);
             return seqPropClasses;
         }
 

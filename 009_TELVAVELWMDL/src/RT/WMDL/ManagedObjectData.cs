@@ -239,7 +239,7 @@ namespace TELVAVEL.WMDL
                 {
                     seqPropClasses = ServerMethods.GetPropertiesFromXMLSequence(classId, false);
                     if (seqPropClasses.Count == 0)
-                        seqPropClasses = Common.GetManagedObjectPropertyData(classId, 15, sbClass, sbClProperty);
+                        seqPropClasses = Common.GetManagedObjectPropertyData(classId, (int)NMDB.SEQUENCE.EXTENDED_INVENTORY_DATA, sbClass, sbClProperty);
                 }
                 Dictionary<int, NMDB.AttrVector> mappedProps;
                 // mappedProps gets one entry per sequence class, so the per-class lookup below
