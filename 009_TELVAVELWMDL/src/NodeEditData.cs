@@ -171,7 +171,7 @@ namespace TELVAVEL.WMDL
                 NMDB.Server srv = Common.Connect();
                 // Created for both paths, but only committed when tracing; without tracing each
                 // write goes straight to srv.
-                NMDB.DBTraceMod trans = new NMDB.DBTraceMod(srv, user.Userdataref, 2, traceComment);
+                NMDB.DBTraceMod trans = new NMDB.DBTraceMod(srv, user.Userdataref, (int)Common.Source.Manual, traceComment);
                 Guid transId = Guid.Empty; // the temporary transaction id of the inserted object
                 // creation on server has to be atomic to get back the new object's id (for us and the group!)
                 
@@ -265,7 +265,7 @@ namespace TELVAVEL.WMDL
             {
                 string traceComment = "Node update: " + this.Name;
                 NMDB.Server srv = Common.Connect();
-                NMDB.DBTraceMod trans = new NMDB.DBTraceMod(srv, user.Userdataref, 2, traceComment);
+                NMDB.DBTraceMod trans = new NMDB.DBTraceMod(srv, user.Userdataref, (int)Common.Source.Manual, traceComment);
                 Guid transId = Guid.Empty; // the temporary transaction id of the inserted object
                 
                 DateTime timestamp = DateTime.Now;
