@@ -29,13 +29,13 @@ namespace TELVAVEL.WMDL.ERM
 		{
 			NMDB.AttrObject obj = new NMDB.AttrObject();
 			// This type code must stay equal to _objectType, which GetNMDBObjectType returns.
-			obj.ObjectType = 9478;
+			obj.ObjectType = NMDB.OT.ERMGROUPUSER;
 			// These attribute keys must match the ones read back in SetNMDBObject.
 			obj[1] = this._id;
 			
-			obj[9482] = this._groupref;
+			obj[NMDB.ERM.PT.GROUPREF] = this._groupref;
 			
-			obj[9484] = this._userref;
+			obj[NMDB.ERM.PT.USERREF] = this._userref;
 			
 			return obj;
 		}
@@ -46,9 +46,9 @@ namespace TELVAVEL.WMDL.ERM
 			// other value must be a boxed int or the cast throws.
 			if(obj[1] != DBNull.Value) this._id = (int) obj[1];
 
-			if(obj[9482] != DBNull.Value) this._groupref = (int) obj[9482];
+			if(obj[NMDB.ERM.PT.GROUPREF] != DBNull.Value) this._groupref = (int) obj[NMDB.ERM.PT.GROUPREF];
 
-			if(obj[9484] != DBNull.Value) this._userref = (int) obj[9484];
+			if(obj[NMDB.ERM.PT.USERREF] != DBNull.Value) this._userref = (int) obj[NMDB.ERM.PT.USERREF];
 			
 		}
 
@@ -74,7 +74,7 @@ namespace TELVAVEL.WMDL.ERM
 
 		#region Properties
 
-		protected int _objectType = 9478;
+		protected int _objectType = NMDB.OT.ERMGROUPUSER;
 
 		protected int _id = 0;
 

@@ -30,7 +30,7 @@ namespace TELVAVEL.WMDL.ERM
 		}
 
 
-		protected int _objectType = 9856;
+		protected int _objectType = NMDB.OT.ERMRESPONSIBLE;
 		protected int _id = 0;
 		protected string _name = "";
 		protected string _description = "";
@@ -47,9 +47,9 @@ namespace TELVAVEL.WMDL.ERM
 		public override NMDB.AttrObject GetNMDBObject()
 		{
 			NMDB.AttrObject result = new NMDB.AttrObject();
-			// This literal does not follow _objectType, so it stays 9856 even if that field is
-			// reassigned.
-			result.ObjectType = 9856;
+			// This constant does not follow _objectType, so it stays NMDB.OT.ERMRESPONSIBLE even if
+			// that field is reassigned.
+			result.ObjectType = NMDB.OT.ERMRESPONSIBLE;
 
 			// Attribute indices 1, 16 and 17 must match those read in SetNMDBObject.
 			result[1] = _id;
