@@ -63,13 +63,13 @@ namespace TELVAVEL.WMDL.SB
             {
                 // Index 0 is passed through unchanged to SOF; the array below is sized from the
                 // returned count, so an empty vector yields an empty array.
-                AttrVector ths = SOF.get_objects(0);
-                sbaddress = new SbAddress[ths.Count];
+                AttrVector objects = SOF.get_objects(0);
+                sbaddress = new SbAddress[objects.Count];
                 int k = 0;
 
                 // The counter k stays in step with the vector, so every slot from 0 to Count-1 is
                 // filled in iteration order.
-                foreach (AttrObject a in ths)
+                foreach (AttrObject a in objects)
                 {
                     // ConvertObject is called on a fresh instance per record so that no two array
                     // slots share one object.

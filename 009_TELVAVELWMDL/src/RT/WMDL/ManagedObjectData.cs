@@ -259,7 +259,7 @@ namespace TELVAVEL.WMDL
                     int key;
                     object value;
                     object tester;
-                    int rs;
+                    int field;
                     foreach (IdNameItem item in seqPropClasses)
                     {
                         pClass = item.id;
@@ -277,12 +277,12 @@ namespace TELVAVEL.WMDL
                             // value becomes "", a missing unit 0.
                             if (tester == null)
                                 break;
-                            rs = (int)prop[1312];
-                            if (rs == 1 && value == null)
+                            field = (int)prop[1312];
+                            if (field == 1 && value == null)
                                 break;
                             // prop[1312] tells which field this synthetic attribute stands for, as
                             // set in CreateDynamicPropSB.
-                            switch (rs)
+                            switch (field)
                             {
                                 case 1: rProp.Id = (int)value; break;
                                 case 37253: if (value == null) value = ""; rProp.Value = (string)value; break;
