@@ -35,13 +35,13 @@ namespace NMDBServer
             if (c.Type == SUBTYPE)
             {
                 object cls = Value(c, CLASS);
-                Copy(c, 37272, c, NAME);
-                c.Props[36866] = Value(Find(CLASS_SUBTYPE, cls), NAME) ?? "";
+                Copy(c, VELVENIA.PT.SHORT_TITLE, c, NAME);
+                c.Props[VELVENIA.PT.TYPE_AS_STRING] = Value(Find(CLASS_SUBTYPE, cls), NAME) ?? "";
                 if (!c.Props.ContainsKey(ICON)) c.Props[ICON] = Value(Find(CLASS_SUBTYPE, cls), ICON) ?? "";
                 List<StoredObject> rows = _objects.Where(o => o.Type == SUBTYPE_PROP && Equals(Value(o, CLASS), c.Id))
                     .OrderBy(o => Value(o, SOURCE) as int? ?? 0).Select(o => Row(o.Clone(), cls)).ToList();
-                c.Props[8483] = rows;
-                c.Props[37307] = rows.Where(r => Config(cls, Value(r, PROPERTY)) != null).OrderBy(r => Value(r, 37222) as string, StringComparer.Ordinal).ToList();
+                c.Props[VELVENIA.PT.SUBTYPE_PROP] = rows;
+                c.Props[VELVENIA.PT.SUBTYPE_PROP_DEF] = rows.Where(r => Config(cls, Value(r, PROPERTY)) != null).OrderBy(r => Value(r, VELVENIA.PT.PROPERTY_AS_STRING) as string, StringComparer.Ordinal).ToList();
             }
             else if (c.Type == SUBTYPE_PROP)
                 Row(c, Value(Find(SUBTYPE, Value(c, CLASS)), CLASS));
@@ -61,8 +61,8 @@ namespace NMDBServer
         StoredObject Row(StoredObject r, object moClass)
         {
             StoredObject pc = Find(CLASS_PROPERTY, Value(r, PROPERTY));
-            Copy(r, 37222, pc, NAME);
-            if (r.Props.ContainsKey(VALUE)) r.Props[37253] = Convert.ToString(r.Props[VALUE], CultureInfo.InvariantCulture);
+            Copy(r, VELVENIA.PT.PROPERTY_AS_STRING, pc, NAME);
+            if (r.Props.ContainsKey(VALUE)) r.Props[VELVENIA.PT.EFF_VALUE] = Convert.ToString(r.Props[VALUE], CultureInfo.InvariantCulture);
             r.Props[UNIT] = Value(Config(moClass, Value(r, PROPERTY)), UNIT) ?? Value(pc, UNIT) ?? 0;
             return r;
         }

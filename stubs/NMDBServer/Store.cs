@@ -102,7 +102,7 @@ namespace NMDBServer
             XElement root = XDocument.Load(path, LoadOptions.PreserveWhitespace).Root;
             if (root == null || root.Name != "nmdb")
                 throw new InvalidDataException(path + " is not an NMDB data file (root element <nmdb> expected).");
-            Version = (int?)root.Attribute("version") ?? 620;
+            Version = (int?)root.Attribute("version") ?? NMDB.DEF.CINEMA_SERVER_INTERFACE_VER;
             foreach (XElement b in root.Elements("buffer"))
                 _buffers.Add(new KeyValuePair<string, int[]>((string)b.Attribute("name"),
                     ((string)b.Attribute("type") ?? "").Split((char[])null, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToArray()));
