@@ -80,9 +80,9 @@ internal partial class Module1
 		die(b);
 		if ((d & 1u) != 0u)
 		{
-			delete((void*)b);
+			delete(b);
 		}
-		return (void*)b;
+		return b;
 	}
 
 	/// <summary>
@@ -94,9 +94,9 @@ internal partial class Module1
 		dsz(b);
 		if ((d & 1u) != 0u)
 		{
-			delete((void*)b);
+			delete(b);
 		}
-		return (void*)b;
+		return b;
 	}
 
 	internal static unsafe std._Nonscalar_ptr_iterator_tag NonscalarTagAttributeAp(CINEMA.Attribute_ap** b, CINEMA.Attribute_ap** d)
@@ -771,9 +771,9 @@ internal partial class Module1
 		ejn((std.NativeBuffer*)b);
 		if ((d & 1u) != 0u)
 		{
-			delete((void*)b);
+			delete(b);
 		}
-		return (void*)b;
+		return b;
 	}
 
 	internal static unsafe void DestroyObjectPred(CINEMA.ObjectPred* b)
@@ -891,7 +891,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe GcHandleSlot* InitComparerHandle(GcHandleSlot* b, IComparer t)
 	{
-		IntPtr d = (IntPtr)GCHandle.Alloc((object)t);
+		IntPtr d = (IntPtr)GCHandle.Alloc(t);
 		*(long*)b = d.ToInt64();
 		return b;
 	}
@@ -958,7 +958,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void DeleteIntBlock(std.KeyTraits* b, int* _Ptr, ulong __unnamed001)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal static unsafe std.qp* PassThroughQp(std.qp* b, std.QueueTraits* _Al)
@@ -978,7 +978,7 @@ internal partial class Module1
 
 	internal static unsafe void DeleteQqNode(std.qq* b, std.qi._Node* _Ptr, ulong __unnamed001)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal static unsafe void EmptyQqNode(std.qq* b, std.qi._Node* _Ptr)
@@ -1280,7 +1280,7 @@ internal partial class Module1
 
 	internal static unsafe void DeleteGmBlock(std.MapTraits* b, std.NativeBlockA* _Ptr, ulong __unnamed001)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal static unsafe void DeleteNmapx(void* p)

@@ -345,7 +345,7 @@ internal unsafe partial class Module1
         if (value != 0U)
         {
             IntPtr intPtr = (IntPtr)(long)value;
-            return (ValueType)System.Runtime.InteropServices.GCHandle.FromIntPtr(intPtr);
+            return System.Runtime.InteropServices.GCHandle.FromIntPtr(intPtr);
         }
 
         return null;

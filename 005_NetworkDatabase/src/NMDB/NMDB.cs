@@ -133,7 +133,7 @@ namespace NMDB
 
     public int copy(AttrGetFilter gfSrc, AttrObject oDst)
     {
-      return copy(gfSrc, oDst, new AttrCndFilter(), false, new AttrObject(), new AttrObject(), (AttrVector)null, (AttrVector)null, (SCP)0);
+      return copy(gfSrc, oDst, new AttrCndFilter(), false, new AttrObject(), new AttrObject(), null, null, (SCP)0);
     }
 
     public int copy(int otSrc, AttrObject oDst, AttrCndFilter cnd)
@@ -143,49 +143,49 @@ namespace NMDB
 
     public int copy(AttrGetFilter gfSrc, AttrObject oDst, AttrCndFilter cnd)
     {
-      return copy(gfSrc, oDst, cnd, false, new AttrObject(), new AttrObject(), (AttrVector)null, (AttrVector)null, (SCP)0);
+      return copy(gfSrc, oDst, cnd, false, new AttrObject(), new AttrObject(), null, null, (SCP)0);
     }
 
     public int copy(int otSrc, AttrObject oDst, AttrCndFilter cnd, [MarshalAs(UnmanagedType.U1)] bool remove_copied)
     {
       // An int source type becomes a get filter with an empty value array, the same form used by
       // get, touch and the other int-typed overloads.
-      return copy(new AttrGetFilter(otSrc, new ValueType[0]), oDst, cnd, remove_copied, new AttrObject(), new AttrObject(), (AttrVector)null, (AttrVector)null, (SCP)0);
+      return copy(new AttrGetFilter(otSrc, new ValueType[0]), oDst, cnd, remove_copied, new AttrObject(), new AttrObject(), null, null, (SCP)0);
     }
 
     public int copy(AttrGetFilter gfSrc, AttrObject oDst, AttrCndFilter cnd, [MarshalAs(UnmanagedType.U1)] bool remove_copied)
     {
-      return copy(gfSrc, oDst, cnd, remove_copied, new AttrObject(), new AttrObject(), (AttrVector)null, (AttrVector)null, (SCP)0);
+      return copy(gfSrc, oDst, cnd, remove_copied, new AttrObject(), new AttrObject(), null, null, (SCP)0);
     }
 
     public int copy(int otSrc, AttrObject oDst, AttrCndFilter cnd, [MarshalAs(UnmanagedType.U1)] bool remove_copied, AttrObject oPrototype)
     {
-      return copy(new AttrGetFilter(otSrc, new ValueType[0]), oDst, cnd, remove_copied, oPrototype, new AttrObject(), (AttrVector)null, (AttrVector)null, (SCP)0);
+      return copy(new AttrGetFilter(otSrc, new ValueType[0]), oDst, cnd, remove_copied, oPrototype, new AttrObject(), null, null, (SCP)0);
     }
 
     public int copy(AttrGetFilter gfSrc, AttrObject oDst, AttrCndFilter cnd, [MarshalAs(UnmanagedType.U1)] bool remove_copied, AttrObject oPrototype)
     {
-      return copy(gfSrc, oDst, cnd, remove_copied, oPrototype, new AttrObject(), (AttrVector)null, (AttrVector)null, (SCP)0);
+      return copy(gfSrc, oDst, cnd, remove_copied, oPrototype, new AttrObject(), null, null, (SCP)0);
     }
 
     public int copy(int otSrc, AttrObject oDst, AttrCndFilter cnd, [MarshalAs(UnmanagedType.U1)] bool remove_copied, AttrObject oPrototype, AttrObject exec_param)
     {
-      return copy(new AttrGetFilter(otSrc, new ValueType[0]), oDst, cnd, remove_copied, oPrototype, exec_param, (AttrVector)null, (AttrVector)null, (SCP)0);
+      return copy(new AttrGetFilter(otSrc, new ValueType[0]), oDst, cnd, remove_copied, oPrototype, exec_param, null, null, (SCP)0);
     }
 
     public int copy(AttrGetFilter gfSrc, AttrObject oDst, AttrCndFilter cnd, [MarshalAs(UnmanagedType.U1)] bool remove_copied, AttrObject oPrototype, AttrObject exec_param)
     {
-      return copy(gfSrc, oDst, cnd, remove_copied, oPrototype, exec_param, (AttrVector)null, (AttrVector)null, (SCP)0);
+      return copy(gfSrc, oDst, cnd, remove_copied, oPrototype, exec_param, null, null, (SCP)0);
     }
 
     public int copy(int otSrc, AttrObject oDst, AttrCndFilter cnd, [MarshalAs(UnmanagedType.U1)] bool remove_copied, AttrObject oPrototype, AttrObject exec_param, AttrVector pSrcIdVect)
     {
-      return copy(new AttrGetFilter(otSrc, new ValueType[0]), oDst, cnd, remove_copied, oPrototype, exec_param, pSrcIdVect, (AttrVector)null, (SCP)0);
+      return copy(new AttrGetFilter(otSrc, new ValueType[0]), oDst, cnd, remove_copied, oPrototype, exec_param, pSrcIdVect, null, (SCP)0);
     }
 
     public int copy(AttrGetFilter gfSrc, AttrObject oDst, AttrCndFilter cnd, [MarshalAs(UnmanagedType.U1)] bool remove_copied, AttrObject oPrototype, AttrObject exec_param, AttrVector pSrcIdVect)
     {
-      return copy(gfSrc, oDst, cnd, remove_copied, oPrototype, exec_param, pSrcIdVect, (AttrVector)null, (SCP)0);
+      return copy(gfSrc, oDst, cnd, remove_copied, oPrototype, exec_param, pSrcIdVect, null, (SCP)0);
     }
 
     public int copy(int otSrc, AttrObject oDst, AttrCndFilter cnd, [MarshalAs(UnmanagedType.U1)] bool remove_copied, AttrObject oPrototype, AttrObject exec_param, AttrVector pSrcIdVect, AttrVector pDstIdVect)
@@ -398,7 +398,7 @@ namespace NMDB
     public void Dispose()
     {
       Dispose(true);
-      GC.SuppressFinalize((object)this);
+      GC.SuppressFinalize(this);
     }
   }
   public abstract partial class ObjectHelper : IDisposable
@@ -442,7 +442,7 @@ namespace NMDB
     public void Dispose()
     {
       Dispose(true);
-      System.GC.SuppressFinalize((object)this);
+      System.GC.SuppressFinalize(this);
     }
   }
   public partial class WPSystem : IDisposable
@@ -470,7 +470,7 @@ namespace NMDB
     public void Dispose()
     {
       Dispose(true);
-      GC.SuppressFinalize((object)this);
+      GC.SuppressFinalize(this);
     }
   }
   public partial class DBTransaction : IDisposable
@@ -516,7 +516,7 @@ namespace NMDB
         // exl receives the pointer before delete frees it; keep this order, because the pointer is
         // invalid once delete has run.
         global::Module1.exl(tDBTransaction);
-        global::Module1.delete((void*)tDBTransaction);
+        global::Module1.delete(tDBTransaction);
       }
       _p = (CINEMA.DBTransaction*)(void*)IntPtr.Zero;
     }
@@ -684,7 +684,7 @@ namespace NMDB
         if (tDBTransaction != (CINEMA.DBTransaction*)(void*)IntPtr.Zero)
         {
           global::Module1.exl(tDBTransaction);
-          global::Module1.delete((void*)tDBTransaction);
+          global::Module1.delete(tDBTransaction);
         }
         _p = (CINEMA.DBTransaction*)(void*)IntPtr.Zero;
       }
@@ -702,7 +702,7 @@ namespace NMDB
     public void Dispose()
     {
       Dispose(true);
-      GC.SuppressFinalize((object)this);
+      GC.SuppressFinalize(this);
     }
   }
 }

@@ -27,7 +27,7 @@ namespace NMDB
                 // Runs the native destructor first; delete then releases the memory, and this
                 // order must hold.
                 Module1.destruct((NativeBuffer*)pred);
-                Module1.delete((void*)pred);
+                Module1.delete(pred);
             }
         }
         private unsafe void FinalizePred()
@@ -36,7 +36,7 @@ namespace NMDB
             _pred = null;
             if (pred != null) {
                 Module1.destruct((NativeBuffer*)pred);
-                Module1.delete((void*)pred);
+                Module1.delete(pred);
             }
         }
 
@@ -199,7 +199,7 @@ namespace NMDB
         [return: MarshalAs (UnmanagedType.U1)]
         public unsafe bool is_touching(AttrObject obj) {
             // A null object is passed to native code as a null pointer rather than dereferenced.
-            return Module1.is_touching((NativePredicate*)_pred, (object)obj == null || obj.op_Equality (null) ? null : obj.Attr);
+            return Module1.is_touching((NativePredicate*)_pred, obj == null || obj.op_Equality (null) ? null : obj.Attr);
 			
         }
         /// <summary>
