@@ -52,14 +52,14 @@ namespace NMDB
     /// </summary>
     public AttrVector set(AttrObject obj, AttrCndFilter cond)
     {
-      return set(obj, cond, (SCP)0);
+      return set(obj, cond, SCP.NONE);
     }
 
     public abstract AttrVector set(AttrObject obj, AttrCndFilter cond, SCP server_call_property);
 
     public void set(AttrVector list)
     {
-      set(list, false, (SCP)0);
+      set(list, false, SCP.NONE);
     }
 
     /// <summary>
@@ -68,7 +68,7 @@ namespace NMDB
     /// </summary>
     public void set(AttrVector list, [MarshalAs(UnmanagedType.U1)] bool create_if_not_exists)
     {
-      set(list, create_if_not_exists, (SCP)0);
+      set(list, create_if_not_exists, SCP.NONE);
     }
 
     public abstract void set(AttrVector list, [MarshalAs(UnmanagedType.U1)]
@@ -76,47 +76,47 @@ namespace NMDB
 
     public void set(AttrObject obj)
     {
-      set(obj, false, (SCP)0);
+      set(obj, false, SCP.NONE);
     }
 
     public void set(AttrObject obj, [MarshalAs(UnmanagedType.U1)] bool create_if_not_exists)
     {
-      set(obj, create_if_not_exists, (SCP)0);
+      set(obj, create_if_not_exists, SCP.NONE);
     }
 
     public abstract void set(AttrObject obj, [MarshalAs(UnmanagedType.U1)] bool create_if_not_exists, SCP server_call_property);
 
     public AttrVector del(int ot, AttrCndFilter cond)
     {
-      return del(ot, cond, (SCP)0);
+      return del(ot, cond, SCP.NONE);
     }
 
     public abstract AttrVector del(int ot, AttrCndFilter cond, SCP server_call_property);
 
     public void del(AttrVector list)
     {
-      del(list, (SCP)0);
+      del(list, SCP.NONE);
     }
 
     public abstract void del(AttrVector list, SCP server_call_property);
 
     public void del(AttrObject obj)
     {
-      del(obj, (SCP)0);
+      del(obj, SCP.NONE);
     }
 
     public abstract void del(AttrObject obj, SCP server_call_property);
 
     public void create(AttrVector list)
     {
-      create(list, (SCP)0);
+      create(list, SCP.NONE);
     }
 
     public abstract void create(AttrVector list, SCP server_call_property);
 
     public void create(AttrObject obj)
     {
-      create(obj, (SCP)0);
+      create(obj, SCP.NONE);
     }
 
     public abstract void create(AttrObject obj, SCP server_call_property);
@@ -133,7 +133,7 @@ namespace NMDB
 
     public int copy(AttrGetFilter gfSrc, AttrObject oDst)
     {
-      return copy(gfSrc, oDst, new AttrCndFilter(), false, new AttrObject(), new AttrObject(), null, null, (SCP)0);
+      return copy(gfSrc, oDst, new AttrCndFilter(), false, new AttrObject(), new AttrObject(), null, null, SCP.NONE);
     }
 
     public int copy(int otSrc, AttrObject oDst, AttrCndFilter cnd)
@@ -143,59 +143,59 @@ namespace NMDB
 
     public int copy(AttrGetFilter gfSrc, AttrObject oDst, AttrCndFilter cnd)
     {
-      return copy(gfSrc, oDst, cnd, false, new AttrObject(), new AttrObject(), null, null, (SCP)0);
+      return copy(gfSrc, oDst, cnd, false, new AttrObject(), new AttrObject(), null, null, SCP.NONE);
     }
 
     public int copy(int otSrc, AttrObject oDst, AttrCndFilter cnd, [MarshalAs(UnmanagedType.U1)] bool remove_copied)
     {
       // An int source type becomes a get filter with an empty value array, the same form used by
       // get, touch and the other int-typed overloads.
-      return copy(new AttrGetFilter(otSrc, new ValueType[0]), oDst, cnd, remove_copied, new AttrObject(), new AttrObject(), null, null, (SCP)0);
+      return copy(new AttrGetFilter(otSrc, new ValueType[0]), oDst, cnd, remove_copied, new AttrObject(), new AttrObject(), null, null, SCP.NONE);
     }
 
     public int copy(AttrGetFilter gfSrc, AttrObject oDst, AttrCndFilter cnd, [MarshalAs(UnmanagedType.U1)] bool remove_copied)
     {
-      return copy(gfSrc, oDst, cnd, remove_copied, new AttrObject(), new AttrObject(), null, null, (SCP)0);
+      return copy(gfSrc, oDst, cnd, remove_copied, new AttrObject(), new AttrObject(), null, null, SCP.NONE);
     }
 
     public int copy(int otSrc, AttrObject oDst, AttrCndFilter cnd, [MarshalAs(UnmanagedType.U1)] bool remove_copied, AttrObject oPrototype)
     {
-      return copy(new AttrGetFilter(otSrc, new ValueType[0]), oDst, cnd, remove_copied, oPrototype, new AttrObject(), null, null, (SCP)0);
+      return copy(new AttrGetFilter(otSrc, new ValueType[0]), oDst, cnd, remove_copied, oPrototype, new AttrObject(), null, null, SCP.NONE);
     }
 
     public int copy(AttrGetFilter gfSrc, AttrObject oDst, AttrCndFilter cnd, [MarshalAs(UnmanagedType.U1)] bool remove_copied, AttrObject oPrototype)
     {
-      return copy(gfSrc, oDst, cnd, remove_copied, oPrototype, new AttrObject(), null, null, (SCP)0);
+      return copy(gfSrc, oDst, cnd, remove_copied, oPrototype, new AttrObject(), null, null, SCP.NONE);
     }
 
     public int copy(int otSrc, AttrObject oDst, AttrCndFilter cnd, [MarshalAs(UnmanagedType.U1)] bool remove_copied, AttrObject oPrototype, AttrObject exec_param)
     {
-      return copy(new AttrGetFilter(otSrc, new ValueType[0]), oDst, cnd, remove_copied, oPrototype, exec_param, null, null, (SCP)0);
+      return copy(new AttrGetFilter(otSrc, new ValueType[0]), oDst, cnd, remove_copied, oPrototype, exec_param, null, null, SCP.NONE);
     }
 
     public int copy(AttrGetFilter gfSrc, AttrObject oDst, AttrCndFilter cnd, [MarshalAs(UnmanagedType.U1)] bool remove_copied, AttrObject oPrototype, AttrObject exec_param)
     {
-      return copy(gfSrc, oDst, cnd, remove_copied, oPrototype, exec_param, null, null, (SCP)0);
+      return copy(gfSrc, oDst, cnd, remove_copied, oPrototype, exec_param, null, null, SCP.NONE);
     }
 
     public int copy(int otSrc, AttrObject oDst, AttrCndFilter cnd, [MarshalAs(UnmanagedType.U1)] bool remove_copied, AttrObject oPrototype, AttrObject exec_param, AttrVector pSrcIdVect)
     {
-      return copy(new AttrGetFilter(otSrc, new ValueType[0]), oDst, cnd, remove_copied, oPrototype, exec_param, pSrcIdVect, null, (SCP)0);
+      return copy(new AttrGetFilter(otSrc, new ValueType[0]), oDst, cnd, remove_copied, oPrototype, exec_param, pSrcIdVect, null, SCP.NONE);
     }
 
     public int copy(AttrGetFilter gfSrc, AttrObject oDst, AttrCndFilter cnd, [MarshalAs(UnmanagedType.U1)] bool remove_copied, AttrObject oPrototype, AttrObject exec_param, AttrVector pSrcIdVect)
     {
-      return copy(gfSrc, oDst, cnd, remove_copied, oPrototype, exec_param, pSrcIdVect, null, (SCP)0);
+      return copy(gfSrc, oDst, cnd, remove_copied, oPrototype, exec_param, pSrcIdVect, null, SCP.NONE);
     }
 
     public int copy(int otSrc, AttrObject oDst, AttrCndFilter cnd, [MarshalAs(UnmanagedType.U1)] bool remove_copied, AttrObject oPrototype, AttrObject exec_param, AttrVector pSrcIdVect, AttrVector pDstIdVect)
     {
-      return copy(new AttrGetFilter(otSrc, new ValueType[0]), oDst, cnd, remove_copied, oPrototype, exec_param, pSrcIdVect, pDstIdVect, (SCP)0);
+      return copy(new AttrGetFilter(otSrc, new ValueType[0]), oDst, cnd, remove_copied, oPrototype, exec_param, pSrcIdVect, pDstIdVect, SCP.NONE);
     }
 
     public int copy(AttrGetFilter gfSrc, AttrObject oDst, AttrCndFilter cnd, [MarshalAs(UnmanagedType.U1)] bool remove_copied, AttrObject oPrototype, AttrObject exec_param, AttrVector pSrcIdVect, AttrVector pDstIdVect)
     {
-      return copy(gfSrc, oDst, cnd, remove_copied, oPrototype, exec_param, pSrcIdVect, pDstIdVect, (SCP)0);
+      return copy(gfSrc, oDst, cnd, remove_copied, oPrototype, exec_param, pSrcIdVect, pDstIdVect, SCP.NONE);
     }
 
     public int copy(int otSrc, AttrObject oDst, AttrCndFilter cnd, [MarshalAs(UnmanagedType.U1)] bool remove_copied, AttrObject oPrototype, AttrObject exec_param, AttrVector pSrcIdVect, AttrVector pDstIdVect, SCP server_call_property)
@@ -211,22 +211,22 @@ namespace NMDB
     /// </summary>
     public void exec(int ot, AttrObject param)
     {
-      exec(ot, param, new AttrVector(), new AttrGetFilter(), new AttrCndFilter(), (SCP)0);
+      exec(ot, param, new AttrVector(), new AttrGetFilter(), new AttrCndFilter(), SCP.NONE);
     }
 
     public void exec(int ot, AttrObject param, AttrVector vData)
     {
-      exec(ot, param, vData, new AttrGetFilter(), new AttrCndFilter(), (SCP)0);
+      exec(ot, param, vData, new AttrGetFilter(), new AttrCndFilter(), SCP.NONE);
     }
 
     public void exec(int ot, AttrObject param, AttrVector vData, AttrGetFilter gfSrc)
     {
-      exec(ot, param, vData, gfSrc, new AttrCndFilter(), (SCP)0);
+      exec(ot, param, vData, gfSrc, new AttrCndFilter(), SCP.NONE);
     }
 
     public void exec(int ot, AttrObject param, AttrVector vData, AttrGetFilter gfSrc, AttrCndFilter cnd)
     {
-      exec(ot, param, vData, gfSrc, cnd, (SCP)0);
+      exec(ot, param, vData, gfSrc, cnd, SCP.NONE);
     }
 
     public abstract void exec(int ot, AttrObject param, AttrVector vData, AttrGetFilter gfSrc, AttrCndFilter cnd, SCP server_call_property);
@@ -240,7 +240,7 @@ namespace NMDB
       object pNew;
       object pChanged;
       object pRem;
-      sync(vObjects, gf, new AttrCndFilter(), (SOSP)3, out pNew, out pChanged, out pRem, (SCP)0);
+      sync(vObjects, gf, new AttrCndFilter(), (SOSP)3, out pNew, out pChanged, out pRem, SCP.NONE);
     }
 
     public void sync(AttrVector vObjects, AttrGetFilter gf, AttrCndFilter cnd)
@@ -248,7 +248,7 @@ namespace NMDB
       object pNew;
       object pChanged;
       object pRem;
-      sync(vObjects, gf, cnd, (SOSP)3, out pNew, out pChanged, out pRem, (SCP)0);
+      sync(vObjects, gf, cnd, (SOSP)3, out pNew, out pChanged, out pRem, SCP.NONE);
     }
 
     public void sync(AttrVector vObjects, AttrGetFilter gf, AttrCndFilter cnd, SOSP sync_prop)
@@ -256,25 +256,25 @@ namespace NMDB
       object pNew;
       object pChanged;
       object pRem;
-      sync(vObjects, gf, cnd, sync_prop, out pNew, out pChanged, out pRem, (SCP)0);
+      sync(vObjects, gf, cnd, sync_prop, out pNew, out pChanged, out pRem, SCP.NONE);
     }
 
     public void sync(AttrVector vObjects, AttrGetFilter gf, AttrCndFilter cnd, SOSP sync_prop, out object pNew)
     {
       object pChanged;
       object pRem;
-      sync(vObjects, gf, cnd, sync_prop, out pNew, out pChanged, out pRem, (SCP)0);
+      sync(vObjects, gf, cnd, sync_prop, out pNew, out pChanged, out pRem, SCP.NONE);
     }
 
     public void sync(AttrVector vObjects, AttrGetFilter gf, AttrCndFilter cnd, SOSP sync_prop, out object pNew, out object pChanged)
     {
       object pRem;
-      sync(vObjects, gf, cnd, sync_prop, out pNew, out pChanged, out pRem, (SCP)0);
+      sync(vObjects, gf, cnd, sync_prop, out pNew, out pChanged, out pRem, SCP.NONE);
     }
 
     public void sync(AttrVector vObjects, AttrGetFilter gf, AttrCndFilter cnd, SOSP sync_prop, out object pNew, out object pChanged, out object pRem)
     {
-      sync(vObjects, gf, cnd, sync_prop, out pNew, out pChanged, out pRem, (SCP)0);
+      sync(vObjects, gf, cnd, sync_prop, out pNew, out pChanged, out pRem, SCP.NONE);
     }
 
     public abstract void sync(AttrVector vObjects, AttrGetFilter gf, AttrCndFilter cnd, SOSP sync_prop, out object pNew, out object pChanged, out object pRem, SCP server_call_property);
@@ -318,13 +318,13 @@ namespace NMDB
     public void set_notificationclient(INotificationClient nc, AttrGetFilter gf)
     {
       int init_packages;
-      set_notificationclient(nc, gf, new AttrCndFilter(), (NIM)0, 0, out init_packages, 0, new AttrGetFilter());
+      set_notificationclient(nc, gf, new AttrCndFilter(), NIM.ASYNC, 0, out init_packages, 0, new AttrGetFilter());
     }
 
     public void set_notificationclient(INotificationClient nc, AttrGetFilter gf, AttrCndFilter cond)
     {
       int init_packages;
-      set_notificationclient(nc, gf, cond, (NIM)0, 0, out init_packages, 0, new AttrGetFilter());
+      set_notificationclient(nc, gf, cond, NIM.ASYNC, 0, out init_packages, 0, new AttrGetFilter());
     }
 
     public void set_notificationclient(INotificationClient nc, AttrGetFilter gf, NIM notify_init_mode)
@@ -409,17 +409,17 @@ namespace NMDB
     /// </summary>
     public static AttrObject create_dynobject_prop(int pt, AT at, string name, int len, string descr, object defval)
     {
-      return create_dynobject_prop(pt, at, name, len, descr, defval, (SORT)0);
+      return create_dynobject_prop(pt, at, name, len, descr, defval, SORT.NONE);
     }
 
     public static AttrObject create_dynobject_prop(int pt, AT at, string name, int len, string descr, [MarshalAs(UnmanagedType.U1)] bool autoinc, [MarshalAs(UnmanagedType.U1)] bool unique)
     {
-      return create_dynobject_prop(pt, at, name, len, descr, autoinc, unique, (SORT)0);
+      return create_dynobject_prop(pt, at, name, len, descr, autoinc, unique, SORT.NONE);
     }
 
     public static AttrObject create_dynobject_prop(int pt, AT at, string name, int len, string descr)
     {
-      return create_dynobject_prop(pt, at, name, len, descr, false, false, (SORT)0);
+      return create_dynobject_prop(pt, at, name, len, descr, false, false, SORT.NONE);
     }
 
     /// <summary>
@@ -428,7 +428,7 @@ namespace NMDB
     public static AttrObject create_dynobject_prop(int pt, AT at, string name)
     {
       string descr = "";
-      return create_dynobject_prop(pt, at, name, 0, descr, false, false, (SORT)0);
+      return create_dynobject_prop(pt, at, name, 0, descr, false, false, SORT.NONE);
     }
 
     public ObjectHelper()
@@ -527,7 +527,7 @@ namespace NMDB
     /// </summary>
     public unsafe AttrVector set(AttrObject obj, AttrCndFilter cond)
     {
-      return new AttrVector(global::Module1.fik(_p, obj.Attr, cond.Attr, 0));
+      return new AttrVector(global::Module1.fik(_p, obj.Attr, cond.Attr, (int)SCP.NONE));
     }
 
     public unsafe AttrVector set(AttrObject obj, AttrCndFilter cond, SCP server_call_property)
@@ -537,12 +537,12 @@ namespace NMDB
 
     public unsafe void set(AttrVector list)
     {
-      global::Module1.fik(_p, list.Attr, false, 0);
+      global::Module1.fik(_p, list.Attr, false, (int)SCP.NONE);
     }
 
     public unsafe void set(AttrVector list, [MarshalAs(UnmanagedType.U1)] bool create_if_not_exists)
     {
-      global::Module1.fik(_p, list.Attr, create_if_not_exists, 0);
+      global::Module1.fik(_p, list.Attr, create_if_not_exists, (int)SCP.NONE);
     }
 
     public unsafe void set(AttrVector list, [MarshalAs(UnmanagedType.U1)] bool create_if_not_exists, SCP server_call_property)
@@ -552,12 +552,12 @@ namespace NMDB
 
     public unsafe void set(AttrObject obj)
     {
-      global::Module1.fik(_p, obj.Attr, false, 0);
+      global::Module1.fik(_p, obj.Attr, false, (int)SCP.NONE);
     }
 
     public unsafe void set(AttrObject obj, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool create_if_not_exists)
     {
-      global::Module1.fik(_p, obj.Attr, create_if_not_exists, 0);
+      global::Module1.fik(_p, obj.Attr, create_if_not_exists, (int)SCP.NONE);
     }
 
     public unsafe void set(AttrObject obj, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool create_if_not_exists, SCP server_call_property)
@@ -567,7 +567,7 @@ namespace NMDB
 
     public unsafe AttrVector del(int ot, AttrCndFilter cond)
     {
-      return new AttrVector(global::Module1.fil(_p, ot, cond.Attr, 0));
+      return new AttrVector(global::Module1.fil(_p, ot, cond.Attr, (int)SCP.NONE));
     }
 
     public unsafe AttrVector del(int ot, AttrCndFilter cond, SCP server_call_property)
@@ -577,7 +577,7 @@ namespace NMDB
 
     public unsafe void del(AttrVector list)
     {
-      global::Module1.fil(_p, list.Attr, 0);
+      global::Module1.fil(_p, list.Attr, (int)SCP.NONE);
     }
 
     public unsafe void del(AttrVector list, SCP server_call_property)
@@ -587,7 +587,7 @@ namespace NMDB
 
     public unsafe void del(AttrObject obj)
     {
-      global::Module1.fil(_p, obj.Attr, 0);
+      global::Module1.fil(_p, obj.Attr, (int)SCP.NONE);
     }
 
     public unsafe void del(AttrObject obj, SCP server_call_property)
@@ -597,7 +597,7 @@ namespace NMDB
 
     public unsafe void create(AttrVector list)
     {
-      global::Module1.fim(_p, list.Attr, 0);
+      global::Module1.fim(_p, list.Attr, (int)SCP.NONE);
     }
 
     public unsafe void create(AttrVector list, SCP server_call_property)
@@ -607,7 +607,7 @@ namespace NMDB
 
     public unsafe void create(AttrObject obj)
     {
-      global::Module1.fim(_p, obj.Attr, 0);
+      global::Module1.fim(_p, obj.Attr, (int)SCP.NONE);
     }
 
     public unsafe void create(AttrObject obj, SCP server_call_property)
@@ -624,25 +624,25 @@ namespace NMDB
       AttrVector attrVector = new AttrVector();
       AttrGetFilter attrGetFilter = new AttrGetFilter();
       AttrCndFilter attrCndFilter = new AttrCndFilter();
-      global::Module1.fin(_p, ot, param.Attr, attrVector.Attr, attrGetFilter.Attr, attrCndFilter.Attr, 0);
+      global::Module1.fin(_p, ot, param.Attr, attrVector.Attr, attrGetFilter.Attr, attrCndFilter.Attr, (int)SCP.NONE);
     }
 
     public unsafe void exec(int ot, AttrObject param, AttrVector vData)
     {
       AttrGetFilter attrGetFilter = new AttrGetFilter();
       AttrCndFilter attrCndFilter = new AttrCndFilter();
-      global::Module1.fin(_p, ot, param.Attr, vData.Attr, attrGetFilter.Attr, attrCndFilter.Attr, 0);
+      global::Module1.fin(_p, ot, param.Attr, vData.Attr, attrGetFilter.Attr, attrCndFilter.Attr, (int)SCP.NONE);
     }
 
     public unsafe void exec(int ot, AttrObject param, AttrVector vData, AttrGetFilter gfSrc)
     {
       AttrCndFilter attrCndFilter = new AttrCndFilter();
-      global::Module1.fin(_p, ot, param.Attr, vData.Attr, gfSrc.Attr, attrCndFilter.Attr, 0);
+      global::Module1.fin(_p, ot, param.Attr, vData.Attr, gfSrc.Attr, attrCndFilter.Attr, (int)SCP.NONE);
     }
 
     public unsafe void exec(int ot, AttrObject param, AttrVector vData, AttrGetFilter gfSrc, AttrCndFilter cnd)
     {
-      global::Module1.fin(_p, ot, param.Attr, vData.Attr, gfSrc.Attr, cnd.Attr, 0);
+      global::Module1.fin(_p, ot, param.Attr, vData.Attr, gfSrc.Attr, cnd.Attr, (int)SCP.NONE);
     }
 
     public unsafe void exec(int ot, AttrObject param, AttrVector vData, AttrGetFilter gfSrc, AttrCndFilter cnd, SCP server_call_property)
@@ -656,7 +656,7 @@ namespace NMDB
     /// </summary>
     public virtual void commit()
     {
-      commit((SCP)4);
+      commit(SCP.NO_RETURN_UPDATE);
     }
 
     /// <summary>
