@@ -51,7 +51,7 @@ internal partial class Module1
     internal static unsafe int KeepAliveCookie(void* cookie)
     {
         // The cookie is never read, and the result is always 0.
-        GC.KeepAlive((object)int.MaxValue);
+        GC.KeepAlive(int.MaxValue);
         return 0;
     }
 
@@ -228,7 +228,7 @@ internal partial class Module1
     {
         // The slot starts as a handle to null and owns that handle. Release it with FreeHandleSlot
         // exactly once.
-        IntPtr handle = (IntPtr)GCHandle.Alloc((object)null);
+        IntPtr handle = (IntPtr)GCHandle.Alloc(null);
         *(long*)self = (long)handle;
         return self;
     }
@@ -243,7 +243,7 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static unsafe FHandleSlot* AllocFHandle(FHandleSlot* self)
     {
-        IntPtr handle = (IntPtr)GCHandle.Alloc((object)null);
+        IntPtr handle = (IntPtr)GCHandle.Alloc(null);
         *(long*)self = (long)handle;
         return self;
     }
@@ -314,7 +314,7 @@ internal partial class Module1
         {
             IntPtr pointer = new IntPtr(handleValue);
             // This returns the boxed GCHandle itself, not the object it points to.
-            return (ValueType)GCHandle.FromIntPtr(pointer);
+            return GCHandle.FromIntPtr(pointer);
         }
         return null;
     }
@@ -506,9 +506,9 @@ internal partial class Module1
         gbb(self);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        return (void*)self;
+        return self;
     }
 
     internal static unsafe Tools.AttributeHolder* InitAttributeHolder(Tools.AttributeHolder* self)
@@ -702,7 +702,7 @@ internal partial class Module1
         // A null pointer is skipped. The count is not used.
         if (pointer != null)
         {
-            nmapx_delete((void*)pointer);
+            nmapx_delete(pointer);
         }
     }
 
@@ -785,7 +785,7 @@ internal partial class Module1
 
     internal static unsafe void DeallocateGxNodes(NativeInterop.gz* self, NativeInterop.gx._Node* _Ptr, ulong count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static unsafe void DeallocateGxNode(NativeInterop.gz* self, NativeInterop.gx._Node* _Ptr)
@@ -842,7 +842,7 @@ internal partial class Module1
     {
         if (pointer != null)
         {
-            nmapx_delete((void*)pointer);
+            nmapx_delete(pointer);
         }
     }
 
@@ -869,7 +869,7 @@ internal partial class Module1
     {
         if (pointer != null)
         {
-            nmapx_delete((void*)pointer);
+            nmapx_delete(pointer);
         }
     }
 
@@ -923,7 +923,7 @@ internal partial class Module1
     {
         if (pointer != null)
         {
-            nmapx_delete((void*)pointer);
+            nmapx_delete(pointer);
         }
     }
 
@@ -940,7 +940,7 @@ internal partial class Module1
     {
         if (pointer != null)
         {
-            nmapx_delete((void*)pointer);
+            nmapx_delete(pointer);
         }
     }
 
@@ -962,7 +962,7 @@ internal partial class Module1
     {
         if (pointer != null)
         {
-            nmapx_delete((void*)pointer);
+            nmapx_delete(pointer);
         }
     }
 
@@ -997,7 +997,7 @@ internal partial class Module1
     {
         if (pointer != null)
         {
-            nmapx_delete((void*)pointer);
+            nmapx_delete(pointer);
         }
     }
 
@@ -1019,7 +1019,7 @@ internal partial class Module1
     {
         if (pointer != null)
         {
-            nmapx_delete((void*)pointer);
+            nmapx_delete(pointer);
         }
     }
 
@@ -1266,9 +1266,9 @@ internal partial class Module1
         gdh(self);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        return (void*)self;
+        return self;
     }
 
     internal static unsafe void* DeallocateGaNode(NativeInterop.ga._Node* self, uint flags)
@@ -1277,9 +1277,9 @@ internal partial class Module1
         gon(self);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        return (void*)self;
+        return self;
     }
 
     internal static unsafe NativeInterop._Nonscalar_ptr_iterator_tag MakeNonscalarTag(CINEMA.Attribute_ap** first, CINEMA.Attribute_ap** second)

@@ -67,7 +67,7 @@ namespace NMDB
 		public override AttrObject getEditObject(AttrVector vecEditId)
 		{
 			AttrObject edit = null;
-			foreach (AttrObject o in get_objects(vecEditId, (AttrGetFilter)null))
+			foreach (AttrObject o in get_objects(vecEditId, null))
 				if (edit == null) edit = o;
 				else foreach (KeyValuePair<int, object> p in (AttrObject)edit.Clone())
 					if (!o.exists(p.Key) || !NDB::Module1.ValuesEqual(o[p.Key], p.Value)) edit.Remove(p.Key);

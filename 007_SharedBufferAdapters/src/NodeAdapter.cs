@@ -60,25 +60,25 @@ namespace NMDB {
 		{
 			// A zero count with both filters null is passed on as-is. The full overload decides
 			// what 0 means. The other zero-count overloads differ only in which filter is set.
-			return get_objects ( ( Int32 ) 0 , null , null );
+			return get_objects ( 0 , null , null );
 		}
 
 		/// <merfrom cref="SBNode.get_objects(AttrCndFilter)"/>
 		public override AttrVector get_objects ( AttrCndFilter cnd )
 		{
-			return get_objects ( ( Int32 ) 0 , null , cnd );
+			return get_objects ( 0 , null , cnd );
 		}
 
 		/// <merfrom cref="SBNode.get_objects(AttrGetFilter)"/>
 		public override AttrVector get_objects ( AttrGetFilter gf )
 		{
-			return get_objects ( ( Int32 ) 0 , gf , null );
+			return get_objects ( 0 , gf , null );
 		}
 
 		/// <merfrom cref="SBNode.get_objects(AttrGetFilter,AttrCndFilter)"/>
 		public override AttrVector get_objects ( AttrGetFilter gf , AttrCndFilter cnd )
 		{
-			return get_objects ( ( Int32 ) 0 , gf , cnd );
+			return get_objects ( 0 , gf , cnd );
 		}
 
 		/// <merfrom cref="SBNode.get_objects(Int32)"/>

@@ -122,7 +122,7 @@ namespace NMDB {
 			// exception there is swallowed and the general path below handles the record instead.
 			if (vData.size() == 1)
 				try {
-					int prev = index.object_pos((object)vData[0]);
+					int prev = index.object_pos(vData[0]);
 					try{	Monitor.Enter(_mBuff);
 						_size += vData.size();
 						if (_mIdPos.Count == 0) return;
@@ -320,7 +320,7 @@ namespace NMDB {
 			index = sbBase.create_index(_sort_list);
 			// This registers the view for property notifications from the new index, so record
 			// additions reach notify_add.
-			index.add_nc(this, SBNMode.PROP, new AttrGetFilter(0, new ValueType[2] { (ValueType)(int)1, (ValueType)(int)AT.INT64 }));
+			index.add_nc(this, SBNMode.PROP, new AttrGetFilter(0, new ValueType[2] { 1, (int)AT.INT64 }));
 			// Count and both caches are rebuilt together. Cached positions from the old index
 			// would point at the wrong records under the new order.
 			_size = index.Count;

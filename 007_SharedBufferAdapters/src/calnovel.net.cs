@@ -145,7 +145,7 @@ internal partial class Module1
 		}
 		else
 		{
-			result = (CINEMA.AttrObject*)src.Attr;
+			result = src.Attr;
 		}
 		return result;
 	}
@@ -160,7 +160,7 @@ internal partial class Module1
 		}
 		else
 		{
-			result = (CINEMA.AttrVector*)src.Attr;
+			result = src.Attr;
 		}
 		return result;
 	}
@@ -175,7 +175,7 @@ internal partial class Module1
 		}
 		else
 		{
-			result = (CINEMA.AttrGetFilter*)src.Attr;
+			result = src.Attr;
 		}
 		return result;
 	}
@@ -190,7 +190,7 @@ internal partial class Module1
 		}
 		else
 		{
-			result = (CINEMA.AttrCndFilter*)src.Attr;
+			result = src.Attr;
 		}
 		return result;
 	}

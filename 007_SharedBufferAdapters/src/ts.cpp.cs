@@ -549,7 +549,7 @@ namespace NMDB
 		{ 
 			try
 			{
-			  return object_pos((object)((AttrObject)value).Id);
+			  return object_pos(((AttrObject)value).Id);
 			}
 			catch (System.InvalidCastException)
 			{
@@ -921,7 +921,7 @@ namespace NMDB
 		{ 
 			try
 			{
-			  return object_pos((object)((AttrObject)value).Id);
+			  return object_pos(((AttrObject)value).Id);
 			}
 			catch (System.InvalidCastException)
 			{
