@@ -252,12 +252,12 @@ namespace NMDB {
 		public void AddProp(int pt, string name, TransformPropHandler tp, int sortingProp) {
 			TransProp trp = new TransProp(tp);
 			AddTransform(trp.Do, pt);
-			AddProp(pt,name,sortingProp,0);
+			AddProp(pt,name,sortingProp,SCM.NONE);
 		}
 		public void AddProp(int pt, string name, TransformPropHandler tp) {
 			TransProp trp = new TransProp(tp);
 			AddTransform(trp.Do, pt);
-			AddProp(pt,name,pt,0);
+			AddProp(pt,name,pt,SCM.NONE);
 		}
 		public void AddProp(int pt, string name, String pre, String post, int sortingProp, SCM sort_mode) {
 			TransPrePostString tpps = (new TransPrePostString(pre,post));
@@ -267,12 +267,12 @@ namespace NMDB {
 		public void AddProp(int pt, string name, String pre, String post, int sortingProp){
 			TransPrePostString tpps = (new TransPrePostString(pre,post));
 			AddTransform(tpps.Do,pt);
-			AddProp(pt,name,sortingProp,0);
+			AddProp(pt,name,sortingProp,SCM.NONE);
 		}
 		public void AddProp(int pt, string name, String pre, String post){
 			TransPrePostString tpps = (new TransPrePostString(pre,post));
 			AddTransform(tpps.Do, pt);
-			AddProp(pt,name,pt,0);
+			AddProp(pt,name,pt,SCM.NONE);
 		}
 		/// <summary>
 		/// A name registered again points to the new column. The old column keeps its Prop entry.
@@ -284,8 +284,8 @@ namespace NMDB {
 			var gf = GetFilter2[pt];
 			gf = GetFilter2[sortingProp];
 		}
-		public void AddProp(int pt, string name, int sortingProp) { AddProp(pt, name, sortingProp, 0); }
-		public void AddProp(int pt, string name) { AddProp(pt, name, pt, 0); }
+		public void AddProp(int pt, string name, int sortingProp) { AddProp(pt, name, sortingProp, SCM.NONE); }
+		public void AddProp(int pt, string name) { AddProp(pt, name, pt, SCM.NONE); }
 		public class SortPart{
 				public int Pt;
 				public ListSortDirection Dir;
@@ -295,7 +295,7 @@ namespace NMDB {
 		//-- local helpers
 		//-------------------------------
 		protected void Initialize() {
-			_scmDefault = 0;
+			_scmDefault = SCM.NONE;
 			_mProp = new Dictionary<int, Prop>();
 			_mName = new Dictionary<string, int>();
 			sharedFilter = SharedBuffer;
