@@ -16,8 +16,7 @@ internal partial class Module1
 	internal static unsafe void ReleaseBstrHandle(_bstr_t* b)
 	{
 		ulong h = (ulong)(*(long*)b);
-		bool flag = h != 0uL;
-		if (flag)
+		if (h != 0uL)
 		{
 			gpu(h);
 			*(long*)b = 0L;
@@ -30,8 +29,7 @@ internal partial class Module1
 	internal static unsafe void ReleaseBstrHandleCopy(_bstr_t* b)
 	{
 		ulong h = (ulong)(*(long*)b);
-		bool flag = h != 0uL;
-		if (flag)
+		if (h != 0uL)
 		{
 			gpu(h);
 			*(long*)b = 0L;
@@ -59,8 +57,7 @@ internal partial class Module1
 	{
 		VariantInit((tagVARIANT*)b);
 		int h = VariantCopy((tagVARIANT*)b, (tagVARIANT*)varSrc);
-		bool flag = h < 0;
-		if (flag)
+		if (h < 0)
 		{
 			_com_issue_error(h);
 		}
@@ -86,8 +83,7 @@ internal partial class Module1
 	internal static int FindLowerBoundIndex(IList<int> list, int first, int last, int id)
 	{
 		int num = last - first;
-		bool flag = num > 0;
-		if (flag)
+		if (num > 0)
 		{
 			do
 			{
@@ -95,8 +91,7 @@ internal partial class Module1
 				// last, which could overflow for large indices.
 				int num2 = num >> 1;
 				int index = unchecked(num2 + first);
-				bool flag2 = list[index] < id;
-				if (flag2)
+				if (list[index] < id)
 				{
 					// The probe and everything before it are below id, so the search continues
 					// just past it. num drops by num2 + 1 to match.
@@ -137,9 +132,8 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe CINEMA.AttrObject* GetAttrObjectOrDefault(SharedBufferAdapters.AttrObject src, CINEMA.AttrObject* tmp)
 	{
-		bool flag = src == null;
 		CINEMA.AttrObject* result;
-		if (flag)
+		if (src == null)
 		{
 			result = tmp;
 		}
@@ -152,9 +146,8 @@ internal partial class Module1
 
 	internal static unsafe CINEMA.AttrVector* GetAttrVectorOrDefault(SharedBufferAdapters.AttrVector src, CINEMA.AttrVector* tmp)
 	{
-		bool flag = src == null;
 		CINEMA.AttrVector* result;
-		if (flag)
+		if (src == null)
 		{
 			result = tmp;
 		}
@@ -167,9 +160,8 @@ internal partial class Module1
 
 	internal static unsafe CINEMA.AttrGetFilter* GetAttrGetFilterOrDefault(SharedBufferAdapters.AttrGetFilter src, CINEMA.AttrGetFilter* tmp)
 	{
-		bool flag = src == null;
 		CINEMA.AttrGetFilter* result;
-		if (flag)
+		if (src == null)
 		{
 			result = tmp;
 		}
@@ -182,9 +174,8 @@ internal partial class Module1
 
 	internal static unsafe CINEMA.AttrCndFilter* GetAttrCndFilterOrDefault(SharedBufferAdapters.AttrCndFilter src, CINEMA.AttrCndFilter* tmp)
 	{
-		bool flag = src == null;
 		CINEMA.AttrCndFilter* result;
-		if (flag)
+		if (src == null)
 		{
 			result = tmp;
 		}
@@ -230,8 +221,7 @@ internal partial class Module1
 	internal static unsafe void FreeNotifyHandle(py* b)
 	{
 		IntPtr intPtr = (IntPtr)(*(long*)b);
-		bool flag = intPtr.ToInt64() != 0L;
-		if (flag)
+		if (intPtr.ToInt64() != 0L)
 		{
 			GCHandle gcHandle = (GCHandle)intPtr;
 			gcHandle.Free();
@@ -245,9 +235,8 @@ internal partial class Module1
 	internal static unsafe SharedBufferAdapters.ISBNotify GetNotifyFromHandle(py* b)
 	{
 		IntPtr intPtr = (IntPtr)(*(long*)b);
-		bool flag = intPtr.ToInt64() == 0L;
 		SharedBufferAdapters.ISBNotify result;
-		if (flag)
+		if (intPtr.ToInt64() == 0L)
 		{
 			result = null;
 		}
@@ -273,8 +262,7 @@ internal partial class Module1
 	internal static unsafe void FreeAppDomainHandle(pz* b)
 	{
 		IntPtr intPtr = (IntPtr)(*(long*)b);
-		bool flag = intPtr.ToInt64() != 0L;
-		if (flag)
+		if (intPtr.ToInt64() != 0L)
 		{
 			GCHandle gcHandle = (GCHandle)intPtr;
 			gcHandle.Free();
@@ -285,9 +273,8 @@ internal partial class Module1
 	internal static unsafe AppDomain GetAppDomainFromHandle(pz* b)
 	{
 		IntPtr intPtr = (IntPtr)(*(long*)b);
-		bool flag = intPtr.ToInt64() == 0L;
 		AppDomain result;
-		if (flag)
+		if (intPtr.ToInt64() == 0L)
 		{
 			result = null;
 		}
@@ -319,9 +306,8 @@ internal partial class Module1
 	internal static unsafe GCHandleHolder* CopyDelegateHandle(GCHandleHolder* b, GCHandleHolder* r)
 	{
 		IntPtr intPtr = (IntPtr)(*(long*)r);
-		bool flag = intPtr.ToInt64() == 0L;
 		IntPtr value;
-		if (flag)
+		if (intPtr.ToInt64() == 0L)
 		{
 			value = IntPtr.Zero;
 		}
@@ -338,8 +324,7 @@ internal partial class Module1
 	internal static unsafe void FreeDelegateHandle(GCHandleHolder* b)
 	{
 		IntPtr intPtr = (IntPtr)(*(long*)b);
-		bool flag = intPtr.ToInt64() != 0L;
-		if (flag)
+		if (intPtr.ToInt64() != 0L)
 		{
 			GCHandle gcHandle = (GCHandle)intPtr;
 			gcHandle.Free();
@@ -353,9 +338,8 @@ internal partial class Module1
 	internal static unsafe CrossAppDomainDelegate GetDelegateFromHandle(GCHandleHolder* b)
 	{
 		IntPtr intPtr = (IntPtr)(*(long*)b);
-		bool flag = intPtr.ToInt64() == 0L;
 		CrossAppDomainDelegate result;
-		if (flag)
+		if (intPtr.ToInt64() == 0L)
 		{
 			result = null;
 		}
@@ -381,8 +365,7 @@ internal partial class Module1
 	internal static unsafe void FreeObjectHandle(qa* b)
 	{
 		IntPtr intPtr = (IntPtr)(*(long*)b);
-		bool flag = intPtr.ToInt64() != 0L;
-		if (flag)
+		if (intPtr.ToInt64() != 0L)
 		{
 			GCHandle gcHandle = (GCHandle)intPtr;
 			gcHandle.Free();
@@ -393,9 +376,8 @@ internal partial class Module1
 	internal static unsafe object GetObjectFromHandle(qa* b)
 	{
 		IntPtr intPtr = (IntPtr)(*(long*)b);
-		bool flag = intPtr.ToInt64() == 0L;
 		object result;
-		if (flag)
+		if (intPtr.ToInt64() == 0L)
 		{
 			result = null;
 		}
@@ -421,8 +403,7 @@ internal partial class Module1
 	internal static unsafe void FreeComAppDomainHandle(qb* b)
 	{
 		IntPtr intPtr = (IntPtr)(*(long*)b);
-		bool flag = intPtr.ToInt64() != 0L;
-		if (flag)
+		if (intPtr.ToInt64() != 0L)
 		{
 			GCHandle gcHandle = (GCHandle)intPtr;
 			gcHandle.Free();
@@ -433,9 +414,8 @@ internal partial class Module1
 	internal static unsafe _AppDomain GetComAppDomainFromHandle(qb* b)
 	{
 		IntPtr intPtr = (IntPtr)(*(long*)b);
-		bool flag = intPtr.ToInt64() == 0L;
 		_AppDomain result;
-		if (flag)
+		if (intPtr.ToInt64() == 0L)
 		{
 			result = null;
 		}
@@ -455,8 +435,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteTools_pl(Tools.ParentBufferHandle* b, uint h)
 	{
 		grp(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -472,8 +451,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsPm(Tools.PageMarker* b, uint h)
 	{
 		grr(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -483,8 +461,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsPn(Tools.NativeSharedBuffer* b, uint h)
 	{
 		grt(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -570,8 +547,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void CopyGaNodePointer(NativeInterop.iu* b, NativeInterop.ga._Node** _Ptr, NativeInterop.ga._Node** _Val)
 	{
-		bool flag = _Ptr != null;
-		if (flag)
+		if (_Ptr != null)
 		{
 			*(long*)_Ptr = *(long*)_Val;
 		}
@@ -584,8 +560,7 @@ internal partial class Module1
 
 	internal static unsafe void CopyGxNodePointer(NativeInterop.iy* b, NativeInterop.gx._Node** _Ptr, NativeInterop.gx._Node** _Val)
 	{
-		bool flag = _Ptr != null;
-		if (flag)
+		if (_Ptr != null)
 		{
 			*(long*)_Ptr = *(long*)_Val;
 		}
@@ -659,8 +634,7 @@ internal partial class Module1
 
 	internal static unsafe void CopyFzNodePointer(NativeInterop.ir* b, NativeInterop.fz._Node** _Ptr, NativeInterop.fz._Node** _Val)
 	{
-		bool flag = _Ptr != null;
-		if (flag)
+		if (_Ptr != null)
 		{
 			*(long*)_Ptr = *(long*)_Val;
 		}
@@ -673,8 +647,7 @@ internal partial class Module1
 
 	internal static unsafe void CopyGcNodePointer(NativeInterop.jc* b, NativeInterop.gc._Node** _Ptr, NativeInterop.gc._Node** _Val)
 	{
-		bool flag = _Ptr != null;
-		if (flag)
+		if (_Ptr != null)
 		{
 			*(long*)_Ptr = *(long*)_Val;
 		}
@@ -687,8 +660,7 @@ internal partial class Module1
 
 	internal static unsafe void CopyGdNodePointer(NativeInterop.je* b, NativeInterop.gd._Node** _Ptr, NativeInterop.gd._Node** _Val)
 	{
-		bool flag = _Ptr != null;
-		if (flag)
+		if (_Ptr != null)
 		{
 			*(long*)_Ptr = *(long*)_Val;
 		}
@@ -745,8 +717,7 @@ internal partial class Module1
 
 	internal static unsafe void CopyGaNode(NativeInterop.ga._Node** _Ptr, NativeInterop.ga._Node** _Val)
 	{
-		bool flag = _Ptr != null;
-		if (flag)
+		if (_Ptr != null)
 		{
 			*(long*)_Ptr = *(long*)_Val;
 		}
@@ -759,8 +730,7 @@ internal partial class Module1
 
 	internal static unsafe void CopyGxNode(NativeInterop.gx._Node** _Ptr, NativeInterop.gx._Node** _Val)
 	{
-		bool flag = _Ptr != null;
-		if (flag)
+		if (_Ptr != null)
 		{
 			*(long*)_Ptr = *(long*)_Val;
 		}
@@ -798,8 +768,7 @@ internal partial class Module1
 
 	internal static unsafe void CopyFzNode(NativeInterop.fz._Node** _Ptr, NativeInterop.fz._Node** _Val)
 	{
-		bool flag = _Ptr != null;
-		if (flag)
+		if (_Ptr != null)
 		{
 			*(long*)_Ptr = *(long*)_Val;
 		}
@@ -812,8 +781,7 @@ internal partial class Module1
 
 	internal static unsafe void CopyGcNode(NativeInterop.gc._Node** _Ptr, NativeInterop.gc._Node** _Val)
 	{
-		bool flag = _Ptr != null;
-		if (flag)
+		if (_Ptr != null)
 		{
 			*(long*)_Ptr = *(long*)_Val;
 		}
@@ -826,8 +794,7 @@ internal partial class Module1
 
 	internal static unsafe void CopyGdNode(NativeInterop.gd._Node** _Ptr, NativeInterop.gd._Node** _Val)
 	{
-		bool flag = _Ptr != null;
-		if (flag)
+		if (_Ptr != null)
 		{
 			*(long*)_Ptr = *(long*)_Val;
 		}
@@ -911,8 +878,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteBo(NativeInterop.bo* b, uint h)
 	{
 		img(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -931,8 +897,7 @@ internal partial class Module1
 		bool flag = false;
 		try
 		{
-			bool flag2 = _Ptr == null;
-			if (flag2)
+			if (_Ptr == null)
 			{
 				flag = true;
 			}
@@ -944,8 +909,7 @@ internal partial class Module1
 		}
 		finally
 		{
-			bool flag3 = !flag;
-			if (flag3)
+			if (!flag)
 			{
 				delete(ptr, ptr2);
 			}
@@ -962,8 +926,7 @@ internal partial class Module1
 		bool flag = false;
 		try
 		{
-			bool flag2 = _Ptr == null;
-			if (flag2)
+			if (_Ptr == null)
 			{
 				flag = true;
 			}
@@ -975,8 +938,7 @@ internal partial class Module1
 		}
 		finally
 		{
-			bool flag3 = !flag;
-			if (flag3)
+			if (!flag)
 			{
 				delete(ptr, ptr2);
 			}
@@ -986,8 +948,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsQz(Tools.QuickZone* b, uint h)
 	{
 		gyq(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -997,8 +958,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsRa(Tools.NativeSharedBufferIndex* b, uint h)
 	{
 		gys(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1013,8 +973,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsSa(Tools.NativeSharedObjectBuffer* b, uint h)
 	{
 		gzn(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1024,8 +983,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsSc(Tools.NativeSharedObjectIndex* b, uint h)
 	{
 		gzp(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1035,8 +993,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsSd(Tools.SharedBufferNative* b, uint h)
 	{
 		gzr(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1046,8 +1003,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsSe(Tools.SharedBufferIndexNative* b, uint h)
 	{
 		gzt(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1098,8 +1054,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsXs(Tools.ExtentSpan* b, uint h)
 	{
 		hfn(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1109,8 +1064,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsXt(Tools.ExtentTag* b, uint h)
 	{
 		hfp(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1120,8 +1074,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsXu(Tools.ExtentUnit* b, uint h)
 	{
 		hfr(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1131,8 +1084,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsXv(Tools.ExtentView* b, uint h)
 	{
 		hft(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1142,8 +1094,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsXw(Tools.ExtentWindow* b, uint h)
 	{
 		hfv(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1153,8 +1104,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsXx(Tools.ExtentX* b, uint h)
 	{
 		hfx(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1164,8 +1114,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsXy(Tools.ExtentYield* b, uint h)
 	{
 		hfz(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1175,8 +1124,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsXz(Tools.ExtentZone* b, uint h)
 	{
 		hgb(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1186,8 +1134,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsYa(Tools.YieldAnchor* b, uint h)
 	{
 		hgd(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1197,8 +1144,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsYb(Tools.YieldBlock* b, uint h)
 	{
 		hgf(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1208,8 +1154,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsYc(Tools.YieldCount* b, uint h)
 	{
 		hgh(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1219,8 +1164,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsYd(Tools.YieldDelta* b, uint h)
 	{
 		hgj(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1230,8 +1174,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsYe(Tools.YieldEntry* b, uint h)
 	{
 		hgl(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1241,8 +1184,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsYf(Tools.YieldFrame* b, uint h)
 	{
 		hgn(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1252,8 +1194,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsYg(Tools.YieldGauge* b, uint h)
 	{
 		hgp(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1263,8 +1204,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsYh(Tools.YieldHandle* b, uint h)
 	{
 		hgr(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1274,8 +1214,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsYi(Tools.YieldIndex* b, uint h)
 	{
 		hgt(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1285,8 +1224,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsYj(Tools.YieldJournal* b, uint h)
 	{
 		hgv(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1296,8 +1234,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsYk(Tools.YieldKey* b, uint h)
 	{
 		hgx(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1307,8 +1244,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAau(Tools.LicenseBuffer* b, uint h)
 	{
 		hls(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1318,8 +1254,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAav(Tools.BlockVessel* b, uint h)
 	{
 		hlu(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1329,8 +1264,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAaw(Tools.BlockWindow* b, uint h)
 	{
 		hlw(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1340,8 +1274,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAax(Tools.BlockAxis* b, uint h)
 	{
 		hly(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1351,8 +1284,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAay(Tools.BlockTag* b, uint h)
 	{
 		hma(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1362,8 +1294,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAaz(Tools.BlockZone* b, uint h)
 	{
 		hmc(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1373,8 +1304,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAba(Tools.BlockAlias* b, uint h)
 	{
 		hme(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1384,8 +1314,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAbb(Tools.BlockBucket* b, uint h)
 	{
 		hmg(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1395,8 +1324,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAbc(Tools.BlockCursor* b, uint h)
 	{
 		hmi(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1406,8 +1334,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAbd(Tools.BlockDescriptor* b, uint h)
 	{
 		hmk(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1417,8 +1344,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAbe(Tools.NativeUserDataBuffer* b, uint h)
 	{
 		hmm(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1428,8 +1354,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAbf(Tools.BlockFrame* b, uint h)
 	{
 		hmo(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1439,8 +1364,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAbg(Tools.NativeUserBuffer* b, uint h)
 	{
 		hmq(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1450,8 +1374,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAcn(Tools.CursorNode* b, uint h)
 	{
 		hpw(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1461,8 +1384,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAco(Tools.CursorCell* b, uint h)
 	{
 		hpy(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1472,8 +1394,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAcp(Tools.CursorPoint* b, uint h)
 	{
 		hqa(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1483,8 +1404,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAcq(Tools.CursorBuffer* b, uint h)
 	{
 		hqc(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1494,8 +1414,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAdj(Tools.SmartphoneBufferHandle* b, uint h)
 	{
 		hrc(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1505,8 +1424,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAdk(Tools.FilterBufferHandle* b, uint h)
 	{
 		hre(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1516,8 +1434,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAdl(Tools.CursorLink* b, uint h)
 	{
 		hrg(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1527,8 +1444,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAem(Tools.UuidBufferHandle* b, uint h)
 	{
 		hsa(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1538,8 +1454,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAen(Tools.DateBufferHandle* b, uint h)
 	{
 		hsc(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1549,8 +1464,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAeo(Tools.BoolBufferHandle* b, uint h)
 	{
 		hse(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1560,8 +1474,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAep(Tools.NativeDblBuffer* b, uint h)
 	{
 		hsg(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1571,8 +1484,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAeq(Tools.NativeBinBuffer* b, uint h)
 	{
 		hsi(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1582,8 +1494,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAer(Tools.NativeStrBuffer* b, uint h)
 	{
 		hsk(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1593,8 +1504,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAes(Tools.NativeIntBuffer* b, uint h)
 	{
 		hsm(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1604,8 +1514,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAet(Tools.NativeGroupBuffer* b, uint h)
 	{
 		hso(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1615,8 +1524,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAfp(Tools.NativeMapBuffer* b, uint h)
 	{
 		hum(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1626,8 +1534,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAfq(Tools.NativeHierarchyBuffer* b, uint h)
 	{
 		huo(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1637,8 +1544,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAfr(Tools.NativeImageBuffer* b, uint h)
 	{
 		huq(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1657,9 +1563,8 @@ internal partial class Module1
 	internal static unsafe SharedBufferAdapters.AttrVector ToManagedVector(Tools.dq* val)
 	{
 		ulong num = (ulong)(*(long*)val);
-		bool flag = num == 0uL;
 		SharedBufferAdapters.AttrVector result;
-		if (flag)
+		if (num == 0uL)
 		{
 			result = null;
 		}
@@ -1684,8 +1589,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAjj(Tools.NativeMopBuffer* b, uint h)
 	{
 		hvn(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1695,8 +1599,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAjk(Tools.GroupAddressState* b, uint h)
 	{
 		hvp(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
@@ -1706,8 +1609,7 @@ internal partial class Module1
 	internal static unsafe void* DeleteToolsAjl(Tools.StateHistoryState* b, uint h)
 	{
 		hvr(b);
-		bool flag = (h & 1u) > 0u;
-		if (flag)
+		if ((h & 1u) > 0u)
 		{
 			delete(b);
 		}
