@@ -29,8 +29,7 @@ internal partial class Module1
       std.NativeBlockA** last
      )
     {
-        std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
-        return tag;
+        return new std._Nonscalar_ptr_iterator_tag();
     }
 
     internal static unsafe void FreeArray(
@@ -344,8 +343,7 @@ internal partial class Module1
       DBTransaction.SAttrPtr** last
      )
     {
-        std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
-        return tag;
+        return new std._Nonscalar_ptr_iterator_tag();
     }
 
     internal static unsafe void DestroyAttrPointerAt(

@@ -427,8 +427,7 @@ namespace NMDB
     /// </summary>
     public static AttrObject create_dynobject_prop(int pt, AT at, string name)
     {
-      string descr = "";
-      return create_dynobject_prop(pt, at, name, 0, descr, false, false, SORT.NONE);
+      return create_dynobject_prop(pt, at, name, 0, "", false, false, SORT.NONE);
     }
 
     public ObjectHelper()
