@@ -468,49 +468,49 @@ internal partial class Module1
     }
 
     // set, del, create and exec: the same natives serve a server (ServerRemote*) and a transaction
-    // (DBTransaction*, the fik, fil, fim and fin calls of NMDB.DBTransaction).
+    // (DBTransaction*, the CallSet, CallDel, CallCreate and CallExec calls of NMDB.DBTransaction).
 
-    internal static unsafe CINEMA.AttrVector* fik(void* p, CINEMA.AttrObject* obj, CINEMA.AttrCndFilter* cond, int scp)
+    internal static unsafe CINEMA.AttrVector* CallSet(void* p, CINEMA.AttrObject* obj, CINEMA.AttrCndFilter* cond, int scp)
     {
         return VecPtr(Call(p, new TxOp { Kind = ServerMethodes.SET_OC, Obj = WObj(obj), Cnd = WCnd(cond), Scp = scp }));
     }
 
-    internal static unsafe void fik(void* p, CINEMA.AttrVector* list, bool create_if_not_exists, int scp)
+    internal static unsafe void CallSet(void* p, CINEMA.AttrVector* list, bool create_if_not_exists, int scp)
     {
         Call(p, new TxOp { Kind = ServerMethodes.SET_LC, List = WVec(list), Flag = create_if_not_exists, Scp = scp });
     }
 
-    internal static unsafe void fik(void* p, CINEMA.AttrObject* obj, bool create_if_not_exists, int scp)
+    internal static unsafe void CallSet(void* p, CINEMA.AttrObject* obj, bool create_if_not_exists, int scp)
     {
         Call(p, new TxOp { Kind = ServerMethodes.SET_O, Obj = WObj(obj), Flag = create_if_not_exists, Scp = scp });
     }
 
-    internal static unsafe CINEMA.AttrVector* fil(void* p, int ot, CINEMA.AttrCndFilter* cond, int scp)
+    internal static unsafe CINEMA.AttrVector* CallDel(void* p, int ot, CINEMA.AttrCndFilter* cond, int scp)
     {
         return VecPtr(Call(p, new TxOp { Kind = ServerMethodes.DEL_OC, Ot = ot, Cnd = WCnd(cond), Scp = scp }));
     }
 
-    internal static unsafe void fil(void* p, CINEMA.AttrVector* list, int scp)
+    internal static unsafe void CallDel(void* p, CINEMA.AttrVector* list, int scp)
     {
         Call(p, new TxOp { Kind = ServerMethodes.DEL_L, List = WVec(list), Scp = scp });
     }
 
-    internal static unsafe void fil(void* p, CINEMA.AttrObject* obj, int scp)
+    internal static unsafe void CallDel(void* p, CINEMA.AttrObject* obj, int scp)
     {
         Call(p, new TxOp { Kind = ServerMethodes.DEL_O, Obj = WObj(obj), Scp = scp });
     }
 
-    internal static unsafe void fim(void* p, CINEMA.AttrVector* list, int scp)
+    internal static unsafe void CallCreate(void* p, CINEMA.AttrVector* list, int scp)
     {
         Call(p, new TxOp { Kind = ServerMethodes.CREATE_L, List = WVec(list), Scp = scp });
     }
 
-    internal static unsafe void fim(void* p, CINEMA.AttrObject* obj, int scp)
+    internal static unsafe void CallCreate(void* p, CINEMA.AttrObject* obj, int scp)
     {
         Call(p, new TxOp { Kind = ServerMethodes.CREATE_O, Obj = WObj(obj), Scp = scp });
     }
 
-    internal static unsafe void fin(void* p, int ot, CINEMA.AttrObject* param, CINEMA.AttrVector* vData, CINEMA.AttrGetFilter* gfSrc, CINEMA.AttrCndFilter* cnd, int scp)
+    internal static unsafe void CallExec(void* p, int ot, CINEMA.AttrObject* param, CINEMA.AttrVector* vData, CINEMA.AttrGetFilter* gfSrc, CINEMA.AttrCndFilter* cnd, int scp)
     {
         Call(p, new TxOp { Kind = ServerMethodes.EXEC, Ot = ot, Obj = WObj(param), List = WVec(vData), Gf = WGf(gfSrc), Cnd = WCnd(cnd), Scp = scp });
     }

@@ -526,92 +526,92 @@ namespace NMDB
     /// </summary>
     public unsafe AttrVector set(AttrObject obj, AttrCndFilter cond)
     {
-      return new AttrVector(global::Module1.fik(_p, obj.Attr, cond.Attr, (int)SCP.NONE));
+      return new AttrVector(global::Module1.CallSet(_p, obj.Attr, cond.Attr, (int)SCP.NONE));
     }
 
     public unsafe AttrVector set(AttrObject obj, AttrCndFilter cond, SCP server_call_property)
     {
-      return new AttrVector(global::Module1.fik(_p, obj.Attr, cond.Attr, (int)server_call_property));
+      return new AttrVector(global::Module1.CallSet(_p, obj.Attr, cond.Attr, (int)server_call_property));
     }
 
     public unsafe void set(AttrVector list)
     {
-      global::Module1.fik(_p, list.Attr, false, (int)SCP.NONE);
+      global::Module1.CallSet(_p, list.Attr, false, (int)SCP.NONE);
     }
 
     public unsafe void set(AttrVector list, [MarshalAs(UnmanagedType.U1)] bool create_if_not_exists)
     {
-      global::Module1.fik(_p, list.Attr, create_if_not_exists, (int)SCP.NONE);
+      global::Module1.CallSet(_p, list.Attr, create_if_not_exists, (int)SCP.NONE);
     }
 
     public unsafe void set(AttrVector list, [MarshalAs(UnmanagedType.U1)] bool create_if_not_exists, SCP server_call_property)
     {
-      global::Module1.fik(_p, list.Attr, create_if_not_exists, (int)server_call_property);
+      global::Module1.CallSet(_p, list.Attr, create_if_not_exists, (int)server_call_property);
     }
 
     public unsafe void set(AttrObject obj)
     {
-      global::Module1.fik(_p, obj.Attr, false, (int)SCP.NONE);
+      global::Module1.CallSet(_p, obj.Attr, false, (int)SCP.NONE);
     }
 
     public unsafe void set(AttrObject obj, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool create_if_not_exists)
     {
-      global::Module1.fik(_p, obj.Attr, create_if_not_exists, (int)SCP.NONE);
+      global::Module1.CallSet(_p, obj.Attr, create_if_not_exists, (int)SCP.NONE);
     }
 
     public unsafe void set(AttrObject obj, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool create_if_not_exists, SCP server_call_property)
     {
-      global::Module1.fik(_p, obj.Attr, create_if_not_exists, (int)server_call_property);
+      global::Module1.CallSet(_p, obj.Attr, create_if_not_exists, (int)server_call_property);
     }
 
     public unsafe AttrVector del(int ot, AttrCndFilter cond)
     {
-      return new AttrVector(global::Module1.fil(_p, ot, cond.Attr, (int)SCP.NONE));
+      return new AttrVector(global::Module1.CallDel(_p, ot, cond.Attr, (int)SCP.NONE));
     }
 
     public unsafe AttrVector del(int ot, AttrCndFilter cond, SCP server_call_property)
     {
-      return new AttrVector(global::Module1.fil(_p, ot, cond.Attr, (int)server_call_property));
+      return new AttrVector(global::Module1.CallDel(_p, ot, cond.Attr, (int)server_call_property));
     }
 
     public unsafe void del(AttrVector list)
     {
-      global::Module1.fil(_p, list.Attr, (int)SCP.NONE);
+      global::Module1.CallDel(_p, list.Attr, (int)SCP.NONE);
     }
 
     public unsafe void del(AttrVector list, SCP server_call_property)
     {
-      global::Module1.fil(_p, list.Attr, (int)server_call_property);
+      global::Module1.CallDel(_p, list.Attr, (int)server_call_property);
     }
 
     public unsafe void del(AttrObject obj)
     {
-      global::Module1.fil(_p, obj.Attr, (int)SCP.NONE);
+      global::Module1.CallDel(_p, obj.Attr, (int)SCP.NONE);
     }
 
     public unsafe void del(AttrObject obj, SCP server_call_property)
     {
-      global::Module1.fil(_p, obj.Attr, (int)server_call_property);
+      global::Module1.CallDel(_p, obj.Attr, (int)server_call_property);
     }
 
     public unsafe void create(AttrVector list)
     {
-      global::Module1.fim(_p, list.Attr, (int)SCP.NONE);
+      global::Module1.CallCreate(_p, list.Attr, (int)SCP.NONE);
     }
 
     public unsafe void create(AttrVector list, SCP server_call_property)
     {
-      global::Module1.fim(_p, list.Attr, (int)server_call_property);
+      global::Module1.CallCreate(_p, list.Attr, (int)server_call_property);
     }
 
     public unsafe void create(AttrObject obj)
     {
-      global::Module1.fim(_p, obj.Attr, (int)SCP.NONE);
+      global::Module1.CallCreate(_p, obj.Attr, (int)SCP.NONE);
     }
 
     public unsafe void create(AttrObject obj, SCP server_call_property)
     {
-      global::Module1.fim(_p, obj.Attr, (int)server_call_property);
+      global::Module1.CallCreate(_p, obj.Attr, (int)server_call_property);
     }
 
     /// <summary>
@@ -623,30 +623,30 @@ namespace NMDB
       AttrVector attrVector = new AttrVector();
       AttrGetFilter attrGetFilter = new AttrGetFilter();
       AttrCndFilter attrCndFilter = new AttrCndFilter();
-      global::Module1.fin(_p, ot, param.Attr, attrVector.Attr, attrGetFilter.Attr, attrCndFilter.Attr, (int)SCP.NONE);
+      global::Module1.CallExec(_p, ot, param.Attr, attrVector.Attr, attrGetFilter.Attr, attrCndFilter.Attr, (int)SCP.NONE);
     }
 
     public unsafe void exec(int ot, AttrObject param, AttrVector vData)
     {
       AttrGetFilter attrGetFilter = new AttrGetFilter();
       AttrCndFilter attrCndFilter = new AttrCndFilter();
-      global::Module1.fin(_p, ot, param.Attr, vData.Attr, attrGetFilter.Attr, attrCndFilter.Attr, (int)SCP.NONE);
+      global::Module1.CallExec(_p, ot, param.Attr, vData.Attr, attrGetFilter.Attr, attrCndFilter.Attr, (int)SCP.NONE);
     }
 
     public unsafe void exec(int ot, AttrObject param, AttrVector vData, AttrGetFilter gfSrc)
     {
       AttrCndFilter attrCndFilter = new AttrCndFilter();
-      global::Module1.fin(_p, ot, param.Attr, vData.Attr, gfSrc.Attr, attrCndFilter.Attr, (int)SCP.NONE);
+      global::Module1.CallExec(_p, ot, param.Attr, vData.Attr, gfSrc.Attr, attrCndFilter.Attr, (int)SCP.NONE);
     }
 
     public unsafe void exec(int ot, AttrObject param, AttrVector vData, AttrGetFilter gfSrc, AttrCndFilter cnd)
     {
-      global::Module1.fin(_p, ot, param.Attr, vData.Attr, gfSrc.Attr, cnd.Attr, (int)SCP.NONE);
+      global::Module1.CallExec(_p, ot, param.Attr, vData.Attr, gfSrc.Attr, cnd.Attr, (int)SCP.NONE);
     }
 
     public unsafe void exec(int ot, AttrObject param, AttrVector vData, AttrGetFilter gfSrc, AttrCndFilter cnd, SCP server_call_property)
     {
-      global::Module1.fin(_p, ot, param.Attr, vData.Attr, gfSrc.Attr, cnd.Attr, (int)server_call_property);
+      global::Module1.CallExec(_p, ot, param.Attr, vData.Attr, gfSrc.Attr, cnd.Attr, (int)server_call_property);
     }
 
     /// <summary>

@@ -42,42 +42,42 @@ namespace NMDB
 
         public override unsafe AttrVector set(AttrObject obj, AttrCndFilter cond, SCP server_call_property)
         {
-            return (AttrVector)Module1.Adopt(Module1.fik(NativePtr, obj.Attr, cond.Attr, (int)server_call_property));
+            return (AttrVector)Module1.Adopt(Module1.CallSet(NativePtr, obj.Attr, cond.Attr, (int)server_call_property));
         }
 
         public override unsafe void set(AttrVector list, bool create_if_not_exists, SCP server_call_property)
         {
-            Module1.fik(NativePtr, list.Attr, create_if_not_exists, (int)server_call_property);
+            Module1.CallSet(NativePtr, list.Attr, create_if_not_exists, (int)server_call_property);
         }
 
         public override unsafe void set(AttrObject obj, bool create_if_not_exists, SCP server_call_property)
         {
-            Module1.fik(NativePtr, obj.Attr, create_if_not_exists, (int)server_call_property);
+            Module1.CallSet(NativePtr, obj.Attr, create_if_not_exists, (int)server_call_property);
         }
 
         public override unsafe AttrVector del(int ot, AttrCndFilter cond, SCP server_call_property)
         {
-            return (AttrVector)Module1.Adopt(Module1.fil(NativePtr, ot, cond.Attr, (int)server_call_property));
+            return (AttrVector)Module1.Adopt(Module1.CallDel(NativePtr, ot, cond.Attr, (int)server_call_property));
         }
 
         public override unsafe void del(AttrVector list, SCP server_call_property)
         {
-            Module1.fil(NativePtr, list.Attr, (int)server_call_property);
+            Module1.CallDel(NativePtr, list.Attr, (int)server_call_property);
         }
 
         public override unsafe void del(AttrObject obj, SCP server_call_property)
         {
-            Module1.fil(NativePtr, obj.Attr, (int)server_call_property);
+            Module1.CallDel(NativePtr, obj.Attr, (int)server_call_property);
         }
 
         public override unsafe void create(AttrVector list, SCP server_call_property)
         {
-            Module1.fim(NativePtr, list.Attr, (int)server_call_property);
+            Module1.CallCreate(NativePtr, list.Attr, (int)server_call_property);
         }
 
         public override unsafe void create(AttrObject obj, SCP server_call_property)
         {
-            Module1.fim(NativePtr, obj.Attr, (int)server_call_property);
+            Module1.CallCreate(NativePtr, obj.Attr, (int)server_call_property);
         }
 
         public override unsafe int copy(AttrGetFilter gfSrc, AttrObject oDst, AttrCndFilter cnd, bool remove_copied, AttrObject oPrototype, AttrObject exec_param, AttrVector pSrcIdVect, AttrVector pDstIdVect, SCP server_call_property)
@@ -88,7 +88,7 @@ namespace NMDB
 
         public override unsafe void exec(int ot, AttrObject param, AttrVector vData, AttrGetFilter gfSrc, AttrCndFilter cnd, SCP server_call_property)
         {
-            Module1.fin(NativePtr, ot, param.Attr, vData.Attr, gfSrc.Attr, cnd.Attr, (int)server_call_property);
+            Module1.CallExec(NativePtr, ot, param.Attr, vData.Attr, gfSrc.Attr, cnd.Attr, (int)server_call_property);
         }
 
         /// <summary>
