@@ -297,7 +297,7 @@ internal partial class Module1
       uint flags
      )
     {
-        exl(transaction);
+        ReleaseTransaction(transaction);
         if ((flags & 1) != 0)
         {
             delete(transaction);

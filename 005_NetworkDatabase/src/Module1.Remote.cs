@@ -594,12 +594,12 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool fio(CINEMA.DBTransaction* p)
+    internal static unsafe bool IsCommited(CINEMA.DBTransaction* p)
     {
         return ((TxState)Target(p)).Commited;
     }
 
-    internal static unsafe void exl(CINEMA.DBTransaction* p)
+    internal static unsafe void ReleaseTransaction(CINEMA.DBTransaction* p)
     {
         GcHandleSlot.Release((GcHandleSlot*)p);
     }

@@ -512,9 +512,9 @@ namespace NMDB
       CINEMA.DBTransaction* tDBTransaction = _p;
       if (tDBTransaction != (CINEMA.DBTransaction*)(void*)IntPtr.Zero)
       {
-        // exl receives the pointer before delete frees it; keep this order, because the pointer is
+        // ReleaseTransaction receives the pointer before delete frees it; keep this order, because the pointer is
         // invalid once delete has run.
-        global::Module1.exl(tDBTransaction);
+        global::Module1.ReleaseTransaction(tDBTransaction);
         global::Module1.delete(tDBTransaction);
       }
       _p = (CINEMA.DBTransaction*)(void*)IntPtr.Zero;
@@ -667,13 +667,13 @@ namespace NMDB
       [return: MarshalAs(UnmanagedType.U1)]
       get
       {
-        return global::Module1.fio(_p);
+        return global::Module1.IsCommited(_p);
       }
     }
 
     /// <summary>
     /// The disposing branch repeats ReleaseNative's steps inline. Both paths keep the same order
-    /// (exl, then delete, then null), so a change to one must be copied to the other.
+    /// (ReleaseTransaction, then delete, then null), so a change to one must be copied to the other.
     /// </summary>
     protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool b)
     {
@@ -682,7 +682,7 @@ namespace NMDB
         CINEMA.DBTransaction* tDBTransaction = _p;
         if (tDBTransaction != (CINEMA.DBTransaction*)(void*)IntPtr.Zero)
         {
-          global::Module1.exl(tDBTransaction);
+          global::Module1.ReleaseTransaction(tDBTransaction);
           global::Module1.delete(tDBTransaction);
         }
         _p = (CINEMA.DBTransaction*)(void*)IntPtr.Zero;
