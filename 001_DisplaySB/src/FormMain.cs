@@ -111,8 +111,8 @@ namespace DisplaySB
             // The source key is set only when a source is given; otherwise the descriptor has no
             // such entry.
             if (source != null)
-                obj[1628] = source;
-            obj[261] = prop;
+                obj[VELVENIA.PT.SOURCE] = source;
+            obj[VELVENIA.PT.PROPERTY] = prop;
             obj[1312] = pt;
             vecDyn.push_back(obj);
         }
@@ -123,17 +123,17 @@ namespace DisplaySB
         private SharedBuffer GetDynMOProps()
         {
             NMDB.SBSubtype subtype = NMDB.SBSubtype.connect(_srv);
-            AttrVector availProps = subtype.getAvailSequencePropId(23);
+            AttrVector availProps = subtype.getAvailSequencePropId((int)SEQUENCE.USUAL_INVENTORY_DATA);
             // Column numbers start above 65536 because of the pre-increment: three available ids
             // get columns 65537, 65538 and 65539.
-            int cnt = 65536;
+            int cnt = VELVENIA.PT.DYNAMIC;
             AttrVector vecDyn = new AttrVector();
             foreach (int id in availProps)
             {
-                AddDynamicMOProp(ref vecDyn, ++cnt, null, id, 1312);
+                AddDynamicMOProp(ref vecDyn, ++cnt, null, id, VELVENIA.PT.VALUE);
             }
             AttrObject filt = new AttrObject();
-            filt[65536] = vecDyn;
+            filt[VELVENIA.PT.DYNAMIC] = vecDyn;
             AttrCndFilter cndFilt = new AttrCndFilter();
             return ((SharedObjectBuffer)subtype).create_ObjectFilter(cndFilt, filt);
         }
