@@ -135,7 +135,7 @@ namespace DisplaySB
             AttrObject filt = new AttrObject();
             filt[VELVENIA.PT.DYNAMIC] = vecDyn;
             AttrCndFilter cndFilt = new AttrCndFilter();
-            return ((SharedObjectBuffer)subtype).create_ObjectFilter(cndFilt, filt);
+            return subtype.create_ObjectFilter(cndFilt, filt);
         }
 
         /// <summary>
