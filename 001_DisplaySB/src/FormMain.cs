@@ -515,9 +515,9 @@ namespace DisplaySB
 
             StepValueCallback svc = this.StepValue;
             int ticks = Environment.TickCount;
-            int ticks2 = ticks;
+            int lastPrintTicks = ticks;
             int cnt = 0;
-            int ticks3;
+            int nowTicks;
             foreach (Object o in sb)
             {
                 if (_load_thread_stop)
@@ -528,12 +528,12 @@ namespace DisplaySB
                 {
                     // progressbar and sanity queue lock
                     this.Invoke(svc, new object[] { cnt });
-                    ticks3 = Environment.TickCount;
-                    if (ticks3 - ticks2 >= 10000)
+                    nowTicks = Environment.TickCount;
+                    if (nowTicks - lastPrintTicks >= 10000)
                     {
                         print("Load Through duration for ", cnt, " objects: ",
-                            ticks3 - ticks);
-                        ticks2 = ticks3;
+                            nowTicks - ticks);
+                        lastPrintTicks = nowTicks;
                     }
                 }
             }
