@@ -540,7 +540,7 @@ namespace DisplaySB
             if (!_load_thread_stop)
                 this.Invoke(svc, new object[] { (cnt - 1) });
             print("Load Through duration for ", cnt, " objects: ", Environment.TickCount - ticks);
-            this.Invoke(new LTStartCallback(this.LTStop));
+            this.Invoke(new LTStopCallback(this.LTStop));
         }
 
         public static void DoLoadThroughView(Object data)
