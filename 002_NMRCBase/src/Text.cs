@@ -132,9 +132,7 @@ namespace NMRCBase
                 NMDBSrv server = new NMDBSrv(nmdbsrvname);
                 //erm/reportrun
                 GetFilter getFilter = new GetFilter();
-                // 9489 is the same value as O_ERMREPORTRUN. The literal and the constant must stay
-                // equal.
-                getFilter.ObjectType = 9489;
+                getFilter.ObjectType = O_ERMREPORTRUN;
 
                 CndFilter getCndFilter = new CndFilter();
                 ((dynamic)getCndFilter[P_ID]).eq(reportRunRef);
@@ -182,7 +180,7 @@ namespace NMRCBase
                 NMDBSrv server = new NMDBSrv(nmdbsrvname);
                 //erm/reportrun
                 GetFilter getFilter = new GetFilter();
-                getFilter.ObjectType = 9489;
+                getFilter.ObjectType = O_ERMREPORTRUN;
 
                 CndFilter getCndFilter = new CndFilter();
                 ((dynamic)getCndFilter[P_ID]).eq(reportrunref);
@@ -238,7 +236,7 @@ namespace NMRCBase
                 NMDBSrv server = new NMDBSrv("");
                 //erm/reportrun
                 GetFilter getFilter = new GetFilter();
-                getFilter.ObjectType = 9489;
+                getFilter.ObjectType = O_ERMREPORTRUN;
 
                 CndFilter getCndFilter = new CndFilter();
                 ((dynamic)getCndFilter[P_ID]).eq(reportRunRef);
@@ -327,9 +325,9 @@ namespace NMRCBase
             {
                 GetFilter getFilter = new GetFilter();
                 NMDBSrv server = new NMDBSrv("");
-                // 9490 is O_ERMREPORTRUNPAR, the report run parameters. The run is filtered
-                // through ERM_P_REPORT, and the parameter through P_NAME "contractref".
-                getFilter.ObjectType = 9490;
+                // O_ERMREPORTRUNPAR is the report run parameters. The run is filtered through
+                // ERM_P_REPORT, and the parameter through P_NAME "contractref".
+                getFilter.ObjectType = O_ERMREPORTRUNPAR;
 
                 CndFilter getCndFilter = new CndFilter();
                 ((dynamic)getCndFilter[ERM_P_REPORT]).eq(reportrunref);
@@ -341,7 +339,7 @@ namespace NMRCBase
                 {
 
                     getFilter = new GetFilter();
-                    getFilter.ObjectType = 9838;
+                    getFilter.ObjectType = O_SLACONTRACT;
 
                     getCndFilter = new CndFilter();
                     ((dynamic)getCndFilter[P_ID]).eq(Conversions.ToInteger(((dynamic)getResult[0])[P_VALUE]));
@@ -376,7 +374,7 @@ namespace NMRCBase
             {
                 GetFilter getFilter = new GetFilter();
                 NMDBSrv server = new NMDBSrv("");
-                getFilter.ObjectType = 9490;
+                getFilter.ObjectType = O_ERMREPORTRUNPAR;
 
                 CndFilter getCndFilter = new CndFilter();
                 ((dynamic)getCndFilter[ERM_P_REPORT]).eq(checked((int)lReportrunref));
@@ -428,7 +426,7 @@ namespace NMRCBase
 
                 getFilter = new GetFilter();
                 server = new NMDBSrv(nmdbsrvname);
-                getFilter.ObjectType = 9490;
+                getFilter.ObjectType = O_ERMREPORTRUNPAR;
 
                 getCndFilter = new CndFilter();
                 ((dynamic)getCndFilter[ERM_P_REPORT]).eq(reportrunref);
@@ -445,9 +443,9 @@ namespace NMRCBase
                     objResult = "";
                 }
 
-                // The same GetFilter is reused and only its object type changes to 9688, which
-                // equals O_ERMREPORTTEXT.
-                getFilter.ObjectType = 9688;
+                // The same GetFilter is reused and only its object type changes, to
+                // O_ERMREPORTTEXT.
+                getFilter.ObjectType = O_ERMREPORTTEXT;
 
                 getCndFilter1 = new CndFilter();
                 ((dynamic)getCndFilter1[ERM_P_REPORTLAYOUTPROFILEREF]).eq(checked((int)lngIdReportrun));
