@@ -772,40 +772,40 @@ namespace NMRCBase
 		void write(string logText, long logType = 0L, long logLevel = 0L, string logCat = "", string logFileFunctionName = "", long logRow = 0L)
 		{
 			string logFunction = "";
-			string logFunctionName;
-			string logLine;
-			string logFileTyp = "";
-			logFunctionName = "";
-			logLine = "";
+			string logCategoryTag;
+			string logFunctionTag;
+			string logRowTag = "";
+			logCategoryTag = "";
+			logFunctionTag = "";
 			// Line layout: [time][TYPE][CATEGORY][function][row] text. Empty parts are left out.
 			string logDateTime = "[" + System.DateTime.Now.ToString() + "]";
 			if (logRow != 0L)
 			{
-				logFileTyp = "[" + Conversions.ToString(logRow) + "]";
+				logRowTag = "[" + Conversions.ToString(logRow) + "]";
 			}
 			if (Operators.CompareString(logFileFunctionName, "", false) != 0)
 			{
-				logLine = "[" + logFileFunctionName + "]";
+				logFunctionTag = "[" + logFileFunctionName + "]";
 			}
 			if (Operators.CompareString(logCat, "", false) != 0)
 			{
-				logFunctionName = "[" + Strings.UCase(logCat) + "]";
+				logCategoryTag = "[" + Strings.UCase(logCat) + "]";
 			}
 			switch (logType)
 			{
 				case 1L:
 				{
-					stream(logDateTime + "[ERROR  ]" + logFunctionName + logLine + logFileTyp + logText);
+					stream(logDateTime + "[ERROR  ]" + logCategoryTag + logFunctionTag + logRowTag + logText);
 					break;
 				}
 				case 2L:
 				{
-					stream(logDateTime + "[WARNING]" + logFunctionName + logLine + logFileTyp + logText);
+					stream(logDateTime + "[WARNING]" + logCategoryTag + logFunctionTag + logRowTag + logText);
 					break;
 				}
 				case 3L:
 				{
-					stream(logDateTime + "[INFO   ]" + logFunctionName + logLine + logFileTyp + logText);
+					stream(logDateTime + "[INFO   ]" + logCategoryTag + logFunctionTag + logRowTag + logText);
 					break;
 				}
 				default:
@@ -816,7 +816,7 @@ namespace NMRCBase
 					// list, because InStr with an empty search string returns its start position.
 					if (myDebug && logLevel >= myLogLevel && Operators.CompareString(myLogCategory, "", false) == 0 | Strings.InStr(Strings.UCase(myLogCategory), "ALL", CompareMethod.Binary) > 0 | Strings.InStr(Strings.UCase(myLogCategory), Strings.UCase(logCat), CompareMethod.Binary) > 0)
 					{
-						stream(logDateTime + "[DEBUG  ]" + logFunctionName + logLine + logFileTyp + logText);
+						stream(logDateTime + "[DEBUG  ]" + logCategoryTag + logFunctionTag + logRowTag + logText);
 					}
 					break;
 				}
