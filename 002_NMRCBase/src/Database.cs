@@ -69,8 +69,7 @@ namespace NMRCBase
 
         public object open()
         {
-            object function_return_value = default;
-            return function_return_value;
+            return null;
         }
 
         public Database()
@@ -166,8 +165,7 @@ namespace NMRCBase
 
             // Reached only when the string has no "SSPI" and is 5 characters or shorter, which
             // returns false.
-            bool function_return_value = default;
-            return function_return_value;
+            return false;
         }
 
         public object initAM()
@@ -180,8 +178,7 @@ namespace NMRCBase
             myIntegratedSecurity = false;
             // The deciphered password is placed in the connection string as plain text.
             myConnectionString = "Persist Security Info=False;User ID=" + myUser + ";PASSWORD=" + myPassword + ";Initial Catalog=" + myName + ";Data Source=" + myHost;
-            object function_return_value = default;
-            return function_return_value;
+            return null;
         }
 
         public object initSC()
@@ -193,8 +190,7 @@ namespace NMRCBase
             myUser = Setting.load("DB_HD_USER", 0L, "");
             myIntegratedSecurity = false;
             myConnectionString = "Persist Security Info=False;User ID=" + myUser + ";PASSWORD=" + myPassword + ";Initial Catalog=" + myName + ";Data Source=" + myHost;
-            object function_return_value = default;
-            return function_return_value;
+            return null;
         }
 
         /// <summary>
@@ -222,8 +218,7 @@ namespace NMRCBase
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception e = ex;
-                myObjLogFile.errorLog(e.ToString() + ":SQL-Query:" + queryString, LOG_CAT, "execute", 0L);
+                myObjLogFile.errorLog(ex.ToString() + ":SQL-Query:" + queryString, LOG_CAT, "execute", 0L);
                 function_return_value = -1L;
                 ProjectData.ClearProjectError();
             }
@@ -296,8 +291,7 @@ namespace NMRCBase
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception e = ex;
-                myObjLogFile.errorLog(e.ToString(), LOG_CAT, "ExecuteScalar", 0L);
+                myObjLogFile.errorLog(ex.ToString(), LOG_CAT, "ExecuteScalar", 0L);
                 function_return_value = 0L;
                 ProjectData.ClearProjectError();
             }
@@ -334,8 +328,7 @@ namespace NMRCBase
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception e = ex;
-                myObjLogFile.errorLog(e.ToString(), LOG_CAT, "Execute with DataReader", 0L);
+                myObjLogFile.errorLog(ex.ToString(), LOG_CAT, "Execute with DataReader", 0L);
                 function_return_value = -1L;
                 conn.Close();
                 ProjectData.ClearProjectError();
@@ -429,17 +422,15 @@ namespace NMRCBase
         public bool exists(string strSQL)
         {
             DataSet ds = new DataSet();
-            string queryString = strSQL;
 
             // Returns true only when the query succeeds and its first table has at least one row.
             // Any failure gives false.
-            if (execute(queryString, ref ds, "") == 0L && ds.Tables[0].Rows.Count > 0)
+            if (execute(strSQL, ref ds, "") == 0L && ds.Tables[0].Rows.Count > 0)
             {
                 return true;
             }
 
-            bool function_return_value = default;
-            return function_return_value;
+            return false;
         }
 
         public string serialize(DataSet ds, string columnname, string separator = ",")
@@ -449,7 +440,6 @@ namespace NMRCBase
             string returnString = default;
             DataRow dr;
 
-            Exception e;
             try
             {
                 // With no rows, returnString is never assigned and null is returned. A missing
@@ -477,7 +467,6 @@ namespace NMRCBase
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                e = ex;
                 function_return_value = "";
                 ProjectData.ClearProjectError();
             }
@@ -486,8 +475,7 @@ namespace NMRCBase
 
         public static Guid newGUID()
         {
-            Guid newGUID = System.Guid.NewGuid();
-            return newGUID;
+            return System.Guid.NewGuid();
         }
 
         public static string MDACVersion()
