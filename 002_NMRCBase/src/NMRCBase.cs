@@ -524,16 +524,13 @@ namespace NMRCBase
 		public static string encrypt(object strIn)
 		{
 			string encrypt = null;
-			object objE = null;
-			objE = new TGENSCRIPTLib.EncryptClass();
+			object objE = new TGENSCRIPTLib.EncryptClass();
 			strIn = Conversions.ToString(strIn);
 			if (Strings.Len(RuntimeHelpers.GetObjectValue(strIn)) > 0)
 			{
-				object LateBinding_obj = objE;
 				object[] callArgs = { RuntimeHelpers.GetObjectValue(strIn) };
-				object[] LateBinding_args = callArgs;
 				bool[] LateBinding_flag = { true };
-				object LateBinding_PT = NewLateBinding.LateGet(LateBinding_obj, null, "encrypt", LateBinding_args, null, null, LateBinding_flag);
+				object LateBinding_PT = NewLateBinding.LateGet(objE, null, "encrypt", callArgs, null, null, LateBinding_flag);
 				if (LateBinding_flag[0])
 				{
 					strIn = RuntimeHelpers.GetObjectValue(callArgs[0]);
@@ -771,7 +768,6 @@ namespace NMRCBase
 		}
 		void write(string logText, long logType = 0L, long logLevel = 0L, string logCat = "", string logFileFunctionName = "", long logRow = 0L)
 		{
-			string logFunction = "";
 			string logCategoryTag;
 			string logFunctionTag;
 			string logRowTag = "";
@@ -856,13 +852,12 @@ namespace NMRCBase
 		{
 			if (FileSystem.FileLen(myLogFilename) > myMaxLogSize)
 			{
-				string str1 = myLogFilename;
 				string str2 = "";
 				// The name is cut at the first "." in the full path and gets "_" plus
 				// yyyyMMddHHmmss, e.g. C:\NMRCBase.log becomes C:\NMRCBase_ followed by that stamp
 				// and ".bak".
 				str2 = Strings.Left(myLogFilename, checked(Strings.InStr(myLogFilename, ".", CompareMethod.Binary) - 1)) + "_" + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Year(System.DateTime.Now)), 4L) + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Month(System.DateTime.Now)), 2L) + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Day(System.DateTime.Now)), 2L) + "" + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Hour(System.DateTime.Now)), 2L) + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Minute(System.DateTime.Now)), 2L) + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Second(System.DateTime.Now)), 2L) + ".bak";
-				System.IO.File.Copy(str1, str2);
+				System.IO.File.Copy(myLogFilename, str2);
 				System.IO.File.Delete(myLogFilename);
 			}
 		}
