@@ -144,8 +144,7 @@ namespace NMRCBase
                     // The start value is converted with Conversions.ToDate and formatted with
                     // format 0, the general date format, so the output follows the current
                     // culture. A null or non-date value throws and the method returns "Error".
-                    string result = Conversions.ToString(DateAndTime.formatDateTime(Conversions.ToDate(((dynamic)getResult[0])[P_START]), 0));
-                    functionReturnValue = result;
+                    functionReturnValue = Conversions.ToString(DateAndTime.formatDateTime(Conversions.ToDate(((dynamic)getResult[0])[P_START]), 0));
                 }
                 else
                 {
@@ -189,8 +188,7 @@ namespace NMRCBase
 
                 if ((Conversions.ToInteger(getResult.size()) > 0))
                 {
-                    string result = Conversions.ToString(DateAndTime.formatDateTime(Conversions.ToDate(((dynamic)getResult[0])[P_END]), 0));
-                    functionReturnValue = result;
+                    functionReturnValue = Conversions.ToString(DateAndTime.formatDateTime(Conversions.ToDate(((dynamic)getResult[0])[P_END]), 0));
                 }
                 else
                 {
@@ -245,8 +243,7 @@ namespace NMRCBase
 
                 if ((Conversions.ToInteger(getResult.size()) > 0))
                 {
-                    string result = Conversions.ToString(DateAndTime.formatDateTime(Conversions.ToDate(((dynamic)getResult[0])[P_CREATED]), 0));
-                    functionReturnValue = result;
+                    functionReturnValue = Conversions.ToString(DateAndTime.formatDateTime(Conversions.ToDate(((dynamic)getResult[0])[P_CREATED]), 0));
                 }
                 else
                 {
@@ -348,8 +345,7 @@ namespace NMRCBase
 
                     // If the contract lookup returns an empty vector, getResult[0] throws and the
                     // catch returns "". A missing parameter returns "Error" instead.
-                    string result = Conversions.ToString(((dynamic)getResult[0])[P_NAME]);
-                    functionReturnValue = result;
+                    functionReturnValue = Conversions.ToString(((dynamic)getResult[0])[P_NAME]);
                 }
                 else
                 {
@@ -384,8 +380,7 @@ namespace NMRCBase
 
                 if ((Conversions.ToInteger(getResult.size()) > 0))
                 {
-                    string result = Conversions.ToString(((dynamic)getResult[0])[P_VALUE]);
-                    functionReturnValue = result;
+                    functionReturnValue = Conversions.ToString(((dynamic)getResult[0])[P_VALUE]);
                 }
                 else
                 {
