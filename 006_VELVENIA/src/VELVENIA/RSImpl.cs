@@ -13,7 +13,7 @@ namespace VELVENIA {
       _p = CINEMA.RelationServer.create(pSrv);
     }
 
-    private unsafe void crj()
+    private unsafe void releaseNative()
     {
       CINEMA.RelationServer.release(_p);
       _p = null;

@@ -53,7 +53,7 @@ namespace VELVENIA {
   
     private void Destruct()
     {
-      crj();
+      releaseNative();
     }
 
     /// <summary>
