@@ -6,17 +6,17 @@ unsafe struct NativeHandle {
 long __Instance;
 
 public static void CopyHandle(NativeHandle* target, NativeHandle* source) {
-		IntPtr __CIp = new IntPtr(source->__Instance);
-		GCHandle p = GCHandle.FromIntPtr(__CIp);
+		IntPtr sourceIp = new IntPtr(source->__Instance);
+		GCHandle p = GCHandle.FromIntPtr(sourceIp);
 		// Allocates a new GCHandle to the same object, so source and target each need their own
 		// FreeHandle call.
-		IntPtr __Ip = GCHandle.ToIntPtr(GCHandle.Alloc(p.Target));
-		target->__Instance = __Ip.ToInt64();
+		IntPtr copyIp = GCHandle.ToIntPtr(GCHandle.Alloc(p.Target));
+		target->__Instance = copyIp.ToInt64();
 	}
 
 public static void FreeHandle(NativeHandle* target) {
-		IntPtr __CI2p = new IntPtr(target->__Instance);
-		GCHandle p = GCHandle.FromIntPtr(__CI2p);
+		IntPtr targetIp = new IntPtr(target->__Instance);
+		GCHandle p = GCHandle.FromIntPtr(targetIp);
 		p.Free();
 		target->__Instance = 0;
 	}
