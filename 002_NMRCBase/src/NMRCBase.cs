@@ -852,12 +852,12 @@ namespace NMRCBase
 		{
 			if (FileSystem.FileLen(myLogFilename) > myMaxLogSize)
 			{
-				string str2 = "";
+				string backupFilename = "";
 				// The name is cut at the first "." in the full path and gets "_" plus
 				// yyyyMMddHHmmss, e.g. C:\NMRCBase.log becomes C:\NMRCBase_ followed by that stamp
 				// and ".bak".
-				str2 = Strings.Left(myLogFilename, checked(Strings.InStr(myLogFilename, ".", CompareMethod.Binary) - 1)) + "_" + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Year(System.DateTime.Now)), 4L) + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Month(System.DateTime.Now)), 2L) + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Day(System.DateTime.Now)), 2L) + "" + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Hour(System.DateTime.Now)), 2L) + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Minute(System.DateTime.Now)), 2L) + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Second(System.DateTime.Now)), 2L) + ".bak";
-				System.IO.File.Copy(myLogFilename, str2);
+				backupFilename = Strings.Left(myLogFilename, checked(Strings.InStr(myLogFilename, ".", CompareMethod.Binary) - 1)) + "_" + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Year(System.DateTime.Now)), 4L) + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Month(System.DateTime.Now)), 2L) + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Day(System.DateTime.Now)), 2L) + "" + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Hour(System.DateTime.Now)), 2L) + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Minute(System.DateTime.Now)), 2L) + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Second(System.DateTime.Now)), 2L) + ".bak";
+				System.IO.File.Copy(myLogFilename, backupFilename);
 				System.IO.File.Delete(myLogFilename);
 			}
 		}

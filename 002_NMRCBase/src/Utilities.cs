@@ -26,11 +26,11 @@ namespace NMRCBase
                 return 0;
             }
 
-            long intDecimal;
+            long factor;
             // Negative decimal places use a factor of 1, which gives whole-number truncation.
             if (ldecimalPlaces < 0)
             {
-                intDecimal = 1;
+                factor = 1;
             }
             else
             {
@@ -40,12 +40,12 @@ namespace NMRCBase
                 {
                     ldecimalPlaces = 10;
                 }
-                intDecimal = checked((long)Math.Round(Math.Pow(10, ldecimalPlaces)));
+                factor = checked((long)Math.Round(Math.Pow(10, ldecimalPlaces)));
             }
 
             // The long division truncates toward zero before scaling back. For example, 2/3 with 2
             // places is 200/3 = 66, then 66/100 = 0.66, not 0.67.
-            double result = (double)(checked(lNumerator * intDecimal) / lDenominator) / (double)intDecimal;
+            double result = (double)(checked(lNumerator * factor) / lDenominator) / (double)factor;
             return result;
         }
 
