@@ -524,16 +524,13 @@ namespace NMRCBase
 		public static string encrypt(object strIn)
 		{
 			string encrypt = null;
-			object objE = null;
-			objE = new TGENSCRIPTLib.EncryptClass();
+			object objE = new TGENSCRIPTLib.EncryptClass();
 			strIn = Conversions.ToString(strIn);
 			if (Strings.Len(RuntimeHelpers.GetObjectValue(strIn)) > 0)
 			{
-				object LateBinding_obj = objE;
 				object[] callArgs = { RuntimeHelpers.GetObjectValue(strIn) };
-				object[] LateBinding_args = callArgs;
 				bool[] LateBinding_flag = { true };
-				object LateBinding_PT = NewLateBinding.LateGet(LateBinding_obj, null, "encrypt", LateBinding_args, null, null, LateBinding_flag);
+				object LateBinding_PT = NewLateBinding.LateGet(objE, null, "encrypt", callArgs, null, null, LateBinding_flag);
 				if (LateBinding_flag[0])
 				{
 					strIn = RuntimeHelpers.GetObjectValue(callArgs[0]);
@@ -771,41 +768,40 @@ namespace NMRCBase
 		}
 		void write(string logText, long logType = 0L, long logLevel = 0L, string logCat = "", string logFileFunctionName = "", long logRow = 0L)
 		{
-			string logFunction = "";
-			string logFunctionName;
-			string logLine;
-			string logFileTyp = "";
-			logFunctionName = "";
-			logLine = "";
+			string logCategoryTag;
+			string logFunctionTag;
+			string logRowTag = "";
+			logCategoryTag = "";
+			logFunctionTag = "";
 			// Line layout: [time][TYPE][CATEGORY][function][row] text. Empty parts are left out.
 			string logDateTime = "[" + System.DateTime.Now.ToString() + "]";
 			if (logRow != 0L)
 			{
-				logFileTyp = "[" + Conversions.ToString(logRow) + "]";
+				logRowTag = "[" + Conversions.ToString(logRow) + "]";
 			}
 			if (Operators.CompareString(logFileFunctionName, "", false) != 0)
 			{
-				logLine = "[" + logFileFunctionName + "]";
+				logFunctionTag = "[" + logFileFunctionName + "]";
 			}
 			if (Operators.CompareString(logCat, "", false) != 0)
 			{
-				logFunctionName = "[" + Strings.UCase(logCat) + "]";
+				logCategoryTag = "[" + Strings.UCase(logCat) + "]";
 			}
 			switch (logType)
 			{
 				case 1L:
 				{
-					stream(logDateTime + "[ERROR  ]" + logFunctionName + logLine + logFileTyp + logText);
+					stream(logDateTime + "[ERROR  ]" + logCategoryTag + logFunctionTag + logRowTag + logText);
 					break;
 				}
 				case 2L:
 				{
-					stream(logDateTime + "[WARNING]" + logFunctionName + logLine + logFileTyp + logText);
+					stream(logDateTime + "[WARNING]" + logCategoryTag + logFunctionTag + logRowTag + logText);
 					break;
 				}
 				case 3L:
 				{
-					stream(logDateTime + "[INFO   ]" + logFunctionName + logLine + logFileTyp + logText);
+					stream(logDateTime + "[INFO   ]" + logCategoryTag + logFunctionTag + logRowTag + logText);
 					break;
 				}
 				default:
@@ -816,7 +812,7 @@ namespace NMRCBase
 					// list, because InStr with an empty search string returns its start position.
 					if (myDebug && logLevel >= myLogLevel && Operators.CompareString(myLogCategory, "", false) == 0 | Strings.InStr(Strings.UCase(myLogCategory), "ALL", CompareMethod.Binary) > 0 | Strings.InStr(Strings.UCase(myLogCategory), Strings.UCase(logCat), CompareMethod.Binary) > 0)
 					{
-						stream(logDateTime + "[DEBUG  ]" + logFunctionName + logLine + logFileTyp + logText);
+						stream(logDateTime + "[DEBUG  ]" + logCategoryTag + logFunctionTag + logRowTag + logText);
 					}
 					break;
 				}
@@ -856,13 +852,12 @@ namespace NMRCBase
 		{
 			if (FileSystem.FileLen(myLogFilename) > myMaxLogSize)
 			{
-				string str1 = myLogFilename;
-				string str2 = "";
+				string backupFilename = "";
 				// The name is cut at the first "." in the full path and gets "_" plus
 				// yyyyMMddHHmmss, e.g. C:\NMRCBase.log becomes C:\NMRCBase_ followed by that stamp
 				// and ".bak".
-				str2 = Strings.Left(myLogFilename, checked(Strings.InStr(myLogFilename, ".", CompareMethod.Binary) - 1)) + "_" + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Year(System.DateTime.Now)), 4L) + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Month(System.DateTime.Now)), 2L) + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Day(System.DateTime.Now)), 2L) + "" + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Hour(System.DateTime.Now)), 2L) + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Minute(System.DateTime.Now)), 2L) + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Second(System.DateTime.Now)), 2L) + ".bak";
-				System.IO.File.Copy(str1, str2);
+				backupFilename = Strings.Left(myLogFilename, checked(Strings.InStr(myLogFilename, ".", CompareMethod.Binary) - 1)) + "_" + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Year(System.DateTime.Now)), 4L) + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Month(System.DateTime.Now)), 2L) + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Day(System.DateTime.Now)), 2L) + "" + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Hour(System.DateTime.Now)), 2L) + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Minute(System.DateTime.Now)), 2L) + DateAndTime.leadingZero(Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Second(System.DateTime.Now)), 2L) + ".bak";
+				System.IO.File.Copy(myLogFilename, backupFilename);
 				System.IO.File.Delete(myLogFilename);
 			}
 		}

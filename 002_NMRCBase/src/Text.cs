@@ -132,9 +132,7 @@ namespace NMRCBase
                 NMDBSrv server = new NMDBSrv(nmdbsrvname);
                 //erm/reportrun
                 GetFilter getFilter = new GetFilter();
-                // 9489 is the same value as O_ERMREPORTRUN. The literal and the constant must stay
-                // equal.
-                getFilter.ObjectType = 9489;
+                getFilter.ObjectType = O_ERMREPORTRUN;
 
                 CndFilter getCndFilter = new CndFilter();
                 ((dynamic)getCndFilter[P_ID]).eq(reportRunRef);
@@ -146,8 +144,7 @@ namespace NMRCBase
                     // The start value is converted with Conversions.ToDate and formatted with
                     // format 0, the general date format, so the output follows the current
                     // culture. A null or non-date value throws and the method returns "Error".
-                    string result = Conversions.ToString(DateAndTime.formatDateTime(Conversions.ToDate(((dynamic)getResult[0])[P_START]), 0));
-                    functionReturnValue = result;
+                    functionReturnValue = Conversions.ToString(DateAndTime.formatDateTime(Conversions.ToDate(((dynamic)getResult[0])[P_START]), 0));
                 }
                 else
                 {
@@ -182,7 +179,7 @@ namespace NMRCBase
                 NMDBSrv server = new NMDBSrv(nmdbsrvname);
                 //erm/reportrun
                 GetFilter getFilter = new GetFilter();
-                getFilter.ObjectType = 9489;
+                getFilter.ObjectType = O_ERMREPORTRUN;
 
                 CndFilter getCndFilter = new CndFilter();
                 ((dynamic)getCndFilter[P_ID]).eq(reportrunref);
@@ -191,8 +188,7 @@ namespace NMRCBase
 
                 if ((Conversions.ToInteger(getResult.size()) > 0))
                 {
-                    string result = Conversions.ToString(DateAndTime.formatDateTime(Conversions.ToDate(((dynamic)getResult[0])[P_END]), 0));
-                    functionReturnValue = result;
+                    functionReturnValue = Conversions.ToString(DateAndTime.formatDateTime(Conversions.ToDate(((dynamic)getResult[0])[P_END]), 0));
                 }
                 else
                 {
@@ -238,7 +234,7 @@ namespace NMRCBase
                 NMDBSrv server = new NMDBSrv("");
                 //erm/reportrun
                 GetFilter getFilter = new GetFilter();
-                getFilter.ObjectType = 9489;
+                getFilter.ObjectType = O_ERMREPORTRUN;
 
                 CndFilter getCndFilter = new CndFilter();
                 ((dynamic)getCndFilter[P_ID]).eq(reportRunRef);
@@ -247,8 +243,7 @@ namespace NMRCBase
 
                 if ((Conversions.ToInteger(getResult.size()) > 0))
                 {
-                    string result = Conversions.ToString(DateAndTime.formatDateTime(Conversions.ToDate(((dynamic)getResult[0])[P_CREATED]), 0));
-                    functionReturnValue = result;
+                    functionReturnValue = Conversions.ToString(DateAndTime.formatDateTime(Conversions.ToDate(((dynamic)getResult[0])[P_CREATED]), 0));
                 }
                 else
                 {
@@ -327,9 +322,9 @@ namespace NMRCBase
             {
                 GetFilter getFilter = new GetFilter();
                 NMDBSrv server = new NMDBSrv("");
-                // 9490 is O_ERMREPORTRUNPAR, the report run parameters. The run is filtered
-                // through ERM_P_REPORT, and the parameter through P_NAME "contractref".
-                getFilter.ObjectType = 9490;
+                // O_ERMREPORTRUNPAR is the report run parameters. The run is filtered through
+                // ERM_P_REPORT, and the parameter through P_NAME "contractref".
+                getFilter.ObjectType = O_ERMREPORTRUNPAR;
 
                 CndFilter getCndFilter = new CndFilter();
                 ((dynamic)getCndFilter[ERM_P_REPORT]).eq(reportrunref);
@@ -341,7 +336,7 @@ namespace NMRCBase
                 {
 
                     getFilter = new GetFilter();
-                    getFilter.ObjectType = 9838;
+                    getFilter.ObjectType = O_SLACONTRACT;
 
                     getCndFilter = new CndFilter();
                     ((dynamic)getCndFilter[P_ID]).eq(Conversions.ToInteger(((dynamic)getResult[0])[P_VALUE]));
@@ -350,8 +345,7 @@ namespace NMRCBase
 
                     // If the contract lookup returns an empty vector, getResult[0] throws and the
                     // catch returns "". A missing parameter returns "Error" instead.
-                    string result = Conversions.ToString(((dynamic)getResult[0])[P_NAME]);
-                    functionReturnValue = result;
+                    functionReturnValue = Conversions.ToString(((dynamic)getResult[0])[P_NAME]);
                 }
                 else
                 {
@@ -376,7 +370,7 @@ namespace NMRCBase
             {
                 GetFilter getFilter = new GetFilter();
                 NMDBSrv server = new NMDBSrv("");
-                getFilter.ObjectType = 9490;
+                getFilter.ObjectType = O_ERMREPORTRUNPAR;
 
                 CndFilter getCndFilter = new CndFilter();
                 ((dynamic)getCndFilter[ERM_P_REPORT]).eq(checked((int)lReportrunref));
@@ -386,8 +380,7 @@ namespace NMRCBase
 
                 if ((Conversions.ToInteger(getResult.size()) > 0))
                 {
-                    string result = Conversions.ToString(((dynamic)getResult[0])[P_VALUE]);
-                    functionReturnValue = result;
+                    functionReturnValue = Conversions.ToString(((dynamic)getResult[0])[P_VALUE]);
                 }
                 else
                 {
@@ -428,7 +421,7 @@ namespace NMRCBase
 
                 getFilter = new GetFilter();
                 server = new NMDBSrv(nmdbsrvname);
-                getFilter.ObjectType = 9490;
+                getFilter.ObjectType = O_ERMREPORTRUNPAR;
 
                 getCndFilter = new CndFilter();
                 ((dynamic)getCndFilter[ERM_P_REPORT]).eq(reportrunref);
@@ -445,9 +438,9 @@ namespace NMRCBase
                     objResult = "";
                 }
 
-                // The same GetFilter is reused and only its object type changes to 9688, which
-                // equals O_ERMREPORTTEXT.
-                getFilter.ObjectType = 9688;
+                // The same GetFilter is reused and only its object type changes, to
+                // O_ERMREPORTTEXT.
+                getFilter.ObjectType = O_ERMREPORTTEXT;
 
                 getCndFilter1 = new CndFilter();
                 ((dynamic)getCndFilter1[ERM_P_REPORTLAYOUTPROFILEREF]).eq(checked((int)lngIdReportrun));
