@@ -35,7 +35,7 @@ public class NMRCBaseTests
 	static string LogText() => File.Exists(Inst + LogFile.C_LOGFILE) ? File.ReadAllText(Inst + LogFile.C_LOGFILE) : "";
 
 	[Fact]
-	public void Job4_DatabaseSettingsFromRegistryAndDateLiterals()
+	public void DatabaseSettingsFromRegistryAndDateLiterals()
 	{
 		string enc = Encryption.encrypt("s3cret");
 		Set(RC, "Database", "Provider=SQLOLEDB.1;User ID=rc;Password=" + enc + ";Initial Catalog=SLA;Data Source=localhost;Connect Timeout=1");
@@ -60,7 +60,7 @@ public class NMRCBaseTests
 	}
 
 	[Fact]
-	public void Job1_NMDBSrvSessions()
+	public void NMDBSrvSessions()
 	{
 		var srv = new NMDBSrv();
 		Assert.Equal(true, srv.initialized());
@@ -73,7 +73,7 @@ public class NMRCBaseTests
 	}
 
 	[Fact]
-	public void Job2_SettingSaveLoadChange()
+	public void SettingSaveLoadChange()
 	{
 		string name = "RC_" + Guid.NewGuid().ToString("N");
 		Assert.Equal("", Setting.load(name, 5001));
@@ -86,7 +86,7 @@ public class NMRCBaseTests
 	}
 
 	[Fact]
-	public void Job3_TextsFromTheServer()
+	public void TextsFromTheServer()
 	{
 		// The date style comes from the default user's setting AC_DEFAULT_DATETIMEFORMAT = 2.
 		Assert.Equal("01.04.2024 00:00:00 - 30.04.2024 23:59:59", Text.reportPeriod(9101));
@@ -120,7 +120,7 @@ public class NMRCBaseTests
 	}
 
 	[Fact]
-	public void Job5_Helpers()
+	public void Helpers()
 	{
 		Assert.Equal("05.03.2024", NMRCBase.DateAndTime.formatDate(new DateTime(2024, 3, 5), 2));
 		Assert.Equal("25:00:00", NMRCBase.DateAndTime.secToTime(90000));

@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 using System.Security;
 
 /// <summary>
-/// Native functions of the C++ runtime and the 32-bit containers that no job reaches.
+/// Native functions of the C++ runtime and the 32-bit containers that no managed code reaches.
 /// </summary>
 internal enum __enative_startup_state { __uninitialized, __initializing, __initialized }
 

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
 
-// Natives of the mixed-mode image and the libraries it links; no managed job reaches them.
+// Natives of the mixed-mode image and the libraries it links; no managed code reaches them.
 internal partial class Module1
 {
     internal static c.Progress.State CurrentProgress;
