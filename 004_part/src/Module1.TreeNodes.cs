@@ -561,7 +561,7 @@ internal partial class Module1
 		}
 		int y, m, d, h, n, s, ms;
 		SplitDate(*((double*)((uint)b + 16)), &y, &m, &d, &h, &n, &s, &ms);
-		calcNextInterval(ref y, ref m, ref d, ref h, ref n, ref s, 1);
+		calcNextInterval(ref y, ref m, ref d, ref h, ref n, ref s, (int)enInterval.INT_DAILY);
 		if (ggk(y, m, d, h, n, s, ms) < curtime)
 		{
 			return 1;
