@@ -95,7 +95,7 @@ internal sealed partial class Module1
         }
 
         // DAYS_PER_WEEK days per week, but not always 30 days per month!
-        if (nD != (int)nD0)
+        if (nD != nD0)
         {
             // Uses the length of the month being left; e.g. 28 Jan + 7 = 35, less 31, gives 4 Feb.
             int nDIM = DaysInMonth(nY, nM);
