@@ -7,7 +7,7 @@ internal partial class Module1
 	internal static unsafe std.cs.iterator* caq(std.cs* b, std.cs.iterator* d)
 	{
 		*(int*)((nint)d + 4) = *(int*)((nint)b + 4);
-		*(int*)d = (int)(std.cs* )b;
+		*(int*)d = (int)b;
 		return d;
 	}
 
@@ -353,9 +353,9 @@ internal partial class Module1
 		if (_Pvector == null || *(uint*)((nint)_Pvector + 4) > (nuint)(nint)_Ptr || (nuint)(nint)_Ptr > *(uint*)((nint)_Pvector + 8)) {
 			_invalid_parameter_noinfo();
 		}
-		*(int*)b = (int)(std._Container_base* )_Pvector;
+		*(int*)b = (int)_Pvector;
 		*(int*)((nint)b + 4) = (int)_Ptr;
-		return (std.bt* )b;
+		return b;
 	}
 
 	internal static unsafe Tools.fl* ccv(Tools.fl* b, std.fm** p)
@@ -389,7 +389,7 @@ internal partial class Module1
 	internal static unsafe std.bu.iterator* ccz(std.bu* b, std.bu.iterator* d)
 	{
 		*(int*)((nint)d + 4) = *(int*)((nint)b + 4);
-		*(int*)d = (int)(std.bu* )b;
+		*(int*)d = (int)b;
 		return d;
 	}
 
@@ -397,11 +397,11 @@ internal partial class Module1
 	{
 		std.ie._Node* e = cil(b, _Keyval);
 		*(int*)d = 0;
-		*(int*)((nint)d + 4) = (int)(std.ie._Node* )e;
+		*(int*)((nint)d + 4) = (int)e;
 		if (b == null) {
 			_invalid_parameter_noinfo();
 		}
-		*(int*)d = (int)(std.bu* )b;
+		*(int*)d = (int)b;
 		return d;
 	}
 
@@ -482,11 +482,11 @@ internal partial class Module1
 	internal static unsafe std.bu.const_iterator* cds(std.bu.const_iterator* b, std.ie._Node* _Pnode, std.bu* _Plist)
 	{
 		*(int* )b = default(int);
-		*(int*)((nint)b + 4) = (int)(std.ie._Node* )_Pnode;
+		*(int*)((nint)b + 4) = (int)_Pnode;
 		if (_Plist == null) {
 			_invalid_parameter_noinfo();
 		}
-		*(int*)b = (int)(std.bu* )_Plist;
+		*(int*)b = (int)_Plist;
 		return b;
 	}
 
@@ -512,7 +512,7 @@ internal partial class Module1
 	internal static unsafe std.bz.cc* bzb(std.bz* b, std.bz.cc* d)
 	{
 		*(int*)((nint)d + 4) = *(int*)((nint)b + 4);
-		*(int*)d = (int)(std.bz* )b;
+		*(int*)d = (int)b;
 		return d;
 	}
 
@@ -577,11 +577,11 @@ internal partial class Module1
 	internal static unsafe std.bz.cb* cem(std.bz.cb* b, std.ih._Node* _Pnode, std.bz* _Plist)
 	{
 		*(int*)b = 0;
-		*(int*)((nint)b + 4) = (int)(std.ih._Node* )_Pnode;
+		*(int*)((nint)b + 4) = (int)_Pnode;
 		if (_Plist == null) {
 			_invalid_parameter_noinfo();
 		}
-		*(int*)b = (int)(std.bz* )_Plist;
+		*(int*)b = (int)_Plist;
 		return b;
 	}
 
@@ -636,11 +636,11 @@ internal partial class Module1
 	internal static unsafe std.cg.const_iterator* cfd(std.cg.const_iterator* b, std.ii._Node* _Pnode, std.cg* _Plist)
 	{
 		*(int* )b = default(int);
-		*(int*)((nint)b + 4) = (int)(std.ii._Node* )_Pnode;
+		*(int*)((nint)b + 4) = (int)_Pnode;
 		if (_Plist == null) {
 			_invalid_parameter_noinfo();
 		}
-		*(int*)b = (int)(std.cg* )_Plist;
+		*(int*)b = (int)_Plist;
 		return b;
 	}
 
@@ -661,11 +661,11 @@ internal partial class Module1
 	internal static unsafe std.cg.iterator* cfg(std.cg.iterator* b, std.ii._Node* _Pnode, std.cg* _Plist)
 	{
 		*(int* )b = default(int);
-		*(int*)((nint)b + 4) = (int)(std.ii._Node* )_Pnode;
+		*(int*)((nint)b + 4) = (int)_Pnode;
 		if (_Plist == null) {
 			_invalid_parameter_noinfo();
 		}
-		*(int*)b = (int)(std.cg* )_Plist;
+		*(int*)b = (int)_Plist;
 		return b;
 	}
 
@@ -691,7 +691,7 @@ internal partial class Module1
 	internal static unsafe std.ci.cj* cac(std.ci* b, std.ci.cj* d)
 	{
 		*(int*)((nint)d + 4) = *(int*)((nint)b + 4);
-		*(int*)d = (int)(std.ci* )b;
+		*(int*)d = (int)b;
 		return d;
 	}
 
@@ -724,14 +724,14 @@ internal partial class Module1
 	{
 		std.km._Node* d = null;
 		std.cu e = *_Parg;
-		d = coa((std.cs* )b);
+		d = coa(b);
 		*(int*)((nint)b + 4) = (int)d;
 		*(sbyte*)((nint)d + 21) = 1;
 		*(int*)((nint)d + 4) = (int)d;
 		*(int*)d = (int)d;
 		*(int*)((nint)d + 8) = (int)d;
 		*(int*)((nint)b + 8) = 0;
-		return (std.cs* )b;
+		return b;
 	}
 
 	/// <summary>
@@ -742,11 +742,11 @@ internal partial class Module1
 	{
 		std.km._Node* e = cky(b, _Keyval);
 		*(int*)d = 0;
-		*(int*)((nint)d + 4) = (int)(std.km._Node* )e;
+		*(int*)((nint)d + 4) = (int)e;
 		if (b == null) {
 			_invalid_parameter_noinfo();
 		}
-		*(int*)d = (int)(std.cs* )b;
+		*(int*)d = (int)b;
 		return d;
 	}
 
@@ -773,11 +773,11 @@ internal partial class Module1
 	internal static unsafe std.cs.iterator* cau(std.cs.iterator* b, std.km._Node* _Pnode, std.cs* _Plist)
 	{
 		*(int* )b = default(int);
-		*(int*)((nint)b + 4) = (int)(std.km._Node* )_Pnode;
+		*(int*)((nint)b + 4) = (int)_Pnode;
 		if (_Plist == null) {
 			_invalid_parameter_noinfo();
 		}
-		*(int*)b = (int)(std.cs* )_Plist;
+		*(int*)b = (int)_Plist;
 		return b;
 	}
 
@@ -809,7 +809,7 @@ internal partial class Module1
 		if ((nuint)(nint)e > *(uint*)((nint)b + 8)) {
 			_invalid_parameter_noinfo();
 		}
-		*(int*)d = (int)(std.eb* )b;
+		*(int*)d = (int)b;
 		*(int*)((nint)d + 4) = (int)e;
 		return d;
 	}
@@ -824,7 +824,7 @@ internal partial class Module1
 		if (*(uint*)((nint)b + 4) > (nuint)(nint)e) {
 			_invalid_parameter_noinfo();
 		}
-		*(int*)d = (int)(std.eb* )b;
+		*(int*)d = (int)b;
 		*(int*)((nint)d + 4) = (int)e;
 		return d;
 	}
@@ -909,11 +909,11 @@ internal partial class Module1
 	internal static unsafe std.ci.ck* cgm(std.ci.ck* b, std.ki._Node* _Pnode, std.ci* _Plist)
 	{
 		*(int*)b = 0;
-		*(int*)((nint)b + 4) = (int)(std.ki._Node* )_Pnode;
+		*(int*)((nint)b + 4) = (int)_Pnode;
 		if (_Plist == null) {
 			_invalid_parameter_noinfo();
 		}
-		*(int*)b = (int)(std.ci* )_Plist;
+		*(int*)b = (int)_Plist;
 		return b;
 	}
 

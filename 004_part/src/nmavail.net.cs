@@ -248,7 +248,7 @@ internal partial class Module1
     {
         std.zd._Node* head;
         std.cu comparator;
-        comparator = *(std.cu*)_Parg;
+        comparator = *_Parg;
         // The head node is the sentinel of an empty tree. It is flagged nil at offset 29, and its
         // left, parent and right links all point back to itself. Leftmost, root and rightmost
         // therefore all read the head, and the count at offset 8 starts at 0.
@@ -349,7 +349,7 @@ internal partial class Module1
 
     internal unsafe static std.yl* ConstructNestedAttrPair(std.yl* b, int* _Val1, std.yk* _Val2)
     {
-        *(int*)b = *(int*)_Val1;
+        *(int*)b = *_Val1;
         std.yk* value;
         value = (std.yk*)((nint)b + 4);
         dzl((std.yb*)value, (std.yb*)_Val2);
@@ -393,10 +393,10 @@ internal partial class Module1
 
     internal unsafe static std.ym* ConstructAttrVectorPair(std.ym* b, int* _Val1, CINEMA.AttrVector* _Val2)
     {
-        *(int*)b = *(int*)_Val1;
+        *(int*)b = *_Val1;
         CINEMA.AttrVector* value;
         value = (CINEMA.AttrVector*)((nint)b + 4);
-        btz((CINEMA.AttrVector*)value, (CINEMA.AttrVector*)_Val2);
+        btz(value, _Val2);
         return b;
     }
 
@@ -511,7 +511,7 @@ internal partial class Module1
     internal unsafe static std.zq* ConstructOxTreeValue(std.zq* b, std.cu* _Parg, std.ys* _Al)
     {
         std.cu comparator;
-        comparator = *(std.cu*)_Parg;
+        comparator = *_Parg;
         return b;
     }
 
@@ -538,7 +538,7 @@ internal partial class Module1
     internal unsafe static std.zr* ConstructFzTreeValue(std.zr* b, LessMaintenanceObjectAp* _Parg, std.yn* _Al)
     {
         LessMaintenanceObjectAp comparator;
-        comparator = *(LessMaintenanceObjectAp*)_Parg;
+        comparator = *_Parg;
         return b;
     }
 
@@ -719,7 +719,7 @@ internal partial class Module1
     internal unsafe static std.zw* ConstructNestedAttrTreeValue(std.zw* b, std.cu* _Parg, std.ze* _Al)
     {
         std.cu comparator;
-        comparator = *(std.cu*)_Parg;
+        comparator = *_Parg;
         return b;
     }
 
@@ -771,7 +771,7 @@ internal partial class Module1
     {
         std.zk._Node* head;
         std.cu comparator;
-        comparator = *(std.cu*)_Parg;
+        comparator = *_Parg;
         // Same empty-tree sentinel as the nested map, but this node type keeps its nil flag at
         // offset 41. Writing it at 29 would land inside the 28-byte pair.
         head = ebv(b);
@@ -937,7 +937,7 @@ internal partial class Module1
     internal unsafe static std.aal* ConstructOxTreePointer(std.aal* b, std.cu* _Parg, std.ys* _Al)
     {
         std.cu comparator;
-        comparator = *(std.cu*)_Parg;
+        comparator = *_Parg;
         return b;
     }
 
@@ -949,7 +949,7 @@ internal partial class Module1
     internal unsafe static std.aam* ConstructFzTreePointer(std.aam* b, LessMaintenanceObjectAp* _Parg, std.yn* _Al)
     {
         LessMaintenanceObjectAp comparator;
-        comparator = *(LessMaintenanceObjectAp*)_Parg;
+        comparator = *_Parg;
         return b;
     }
 
@@ -1005,7 +1005,7 @@ internal partial class Module1
     internal unsafe static std.aao* ConstructNestedAttrTreePointer(std.aao* b, std.cu* _Parg, std.ze* _Al)
     {
         std.cu comparator;
-        comparator = *(std.cu*)_Parg;
+        comparator = *_Parg;
         return b;
     }
 
@@ -1044,7 +1044,7 @@ internal partial class Module1
     internal unsafe static std.aap* ConstructAttrVectorTreePointer(std.aap* b, std.cu* _Parg, std.aaa* _Al)
     {
         std.cu comparator;
-        comparator = *(std.cu*)_Parg;
+        comparator = *_Parg;
         return b;
     }
 
@@ -1121,7 +1121,7 @@ internal partial class Module1
     internal unsafe static std.ml* ConstructOxNodeTree(std.ml* b, std.cu* _Parg, std.ys* _Al)
     {
         std.cu comparator;
-        comparator = *(std.cu*)_Parg;
+        comparator = *_Parg;
         return b;
     }
 
@@ -1141,7 +1141,7 @@ internal partial class Module1
     internal unsafe static std.mo* ConstructFzNodeTree(std.mo* b, LessMaintenanceObjectAp* _Parg, std.yn* _Al)
     {
         LessMaintenanceObjectAp comparator;
-        comparator = *(LessMaintenanceObjectAp*)_Parg;
+        comparator = *_Parg;
         return b;
     }
 
@@ -1166,7 +1166,7 @@ internal partial class Module1
     internal unsafe static std.zd* ConstructNestedAttrNodeTree(std.zd* b, std.cu* _Parg, std.ze* _Al)
     {
         std.cu comparator;
-        comparator = *(std.cu*)_Parg;
+        comparator = *_Parg;
         return b;
     }
 
@@ -1184,7 +1184,7 @@ internal partial class Module1
         // frees it.
         value = (std.yl*)((nint)_Ptr + 12);
         innerMap = (std.yk*)((nint)value + 4);
-        dsu((std.yk*)innerMap);
+        dsu(innerMap);
     }
 
     internal unsafe static void ConstructNestedAttrNodePointer(std.zz* b, std.zd._Node** _Ptr, std.zd._Node** _Val)
@@ -1198,7 +1198,7 @@ internal partial class Module1
     internal unsafe static std.aas* ConstructAttrVectorTreeValue(std.aas* b, std.cu* _Parg, std.aaa* _Al)
     {
         std.cu comparator;
-        comparator = *(std.cu*)_Parg;
+        comparator = *_Parg;
         return b;
     }
 
@@ -1228,7 +1228,7 @@ internal partial class Module1
         value = (CINEMA.AttrVector*)((nint)b + 4);
         // The vector at offset 4 of each pair is copied through btz; only the int key is copied
         // directly.
-        btz((CINEMA.AttrVector*)value, (CINEMA.AttrVector*)((nint)d + 4));
+        btz(value, (CINEMA.AttrVector*)((nint)d + 4));
         return b;
     }
 
@@ -1255,7 +1255,7 @@ internal partial class Module1
     internal unsafe static std.zk* ConstructAttrVectorNodeTree(std.zk* b, std.cu* _Parg, std.aaa* _Al)
     {
         std.cu comparator;
-        comparator = *(std.cu*)_Parg;
+        comparator = *_Parg;
         return b;
     }
 
