@@ -10,7 +10,7 @@ internal unsafe partial class Module1
         // The byte distance shifted right by 2 gives the number of 4-byte ints. For example,
         // _First at 0x1000 and _Last at 0x100C give 3 ints and a _Diff of 12 bytes.
         uint _Count = unchecked((uint)(int)(((nint)_Last - (nint)_First) >> 2));
-        int _Diff = unchecked((int)(int)_Count << 2);
+        int _Diff = unchecked((int)_Count << 2);
         // The destination end is computed before copying, so an empty range returns _Dest itself.
         nint _Backdest = _Diff + (nint)_Dest;
         if (_Count > 0)
