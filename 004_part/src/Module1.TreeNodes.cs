@@ -601,7 +601,7 @@ internal partial class Module1
 	internal static unsafe uint fvl(std.ajh* b)
 	{
 		// Element count, kept at offset 8 of the container.
-		return (uint)((uint)(*(uint*)((uint)b + 8)));
+		return *(uint*)((uint)b + 8);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -623,7 +623,7 @@ internal partial class Module1
 		double* e = *(double**)((uint)b + 4);
 
 		*(uint*)d = 0;
-		if (!((uint)e <= (uint)(*(uint*)((uint)b + 8))))
+		if (!((uint)e <= *(uint*)((uint)b + 8)))
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -640,7 +640,7 @@ internal partial class Module1
 		double* e = *(double**)((uint)b + 8);
 
 		*(uint*)d = 0;
-		if (!((uint)(*(uint*)((uint)b + 4)) <= (uint)e))
+		if (!(*(uint*)((uint)b + 4) <= (uint)e))
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -659,8 +659,8 @@ internal partial class Module1
 	internal static unsafe std.wc* fvq(std.wc* b, double* _Val1, Tools.wd* _Val2)
 	{
 		*((double*)b) = ( *_Val1 );
-		uint slot = (uint)((uint)b + 8);
-		int counted = (int)(*(int*)_Val2);
+		uint slot = (uint)b + 8;
+		int counted = *(int*)_Val2;
 		*(uint*)slot = (uint)(counted);
 		if (counted != 0)
 		{
@@ -702,7 +702,7 @@ internal partial class Module1
 	internal static unsafe bool fvr(std.abk* b)
 	{
 		int isEmpty;
-		uint first = (uint)(*(uint*)((uint)b + 4));
+		uint first = *(uint*)((uint)b + 4);
 
 		// Empty when no storage exists, or when the span from first to last holds no whole 4-byte
 		// element. Subtraction binds tighter than the shift; for example, first 100 and last 108
@@ -724,7 +724,7 @@ internal partial class Module1
 		// Both iterators must name the same non-null container; otherwise
 		// _invalid_parameter_noinfo is called before the nodes are compared. The result is true
 		// when the nodes differ.
-		uint container = (uint)(*(uint*)b);
+		uint container = *(uint*)b;
 		if (container == 0 || (int)container != *(int*)_Right)
 		{
 			_invalid_parameter_noinfo();
@@ -736,7 +736,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool fvx(std.ajh.const_iterator* b, std.ajh.const_iterator* _Right)
 	{
-		uint container = (uint)(*(uint*)b);
+		uint container = *(uint*)b;
 		if (container == 0 || (int)container != *(int*)_Right)
 		{
 			_invalid_parameter_noinfo();
@@ -887,7 +887,7 @@ internal partial class Module1
 	{
 		// Same container rule as fvu, but the result is true when both iterators point at the same
 		// node.
-		uint container = (uint)(*(uint*)b);
+		uint container = *(uint*)b;
 
 		if (container == 0 || (int)container != *(int*)_Right)
 		{
@@ -932,7 +932,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool fxd(std.ajh.const_iterator* b, std.ajh.const_iterator* _Right)
 	{
-		uint container = (uint)(*(uint*)b);
+		uint container = *(uint*)b;
 
 		if (container == 0 || (int)container != *(int*)_Right)
 		{
@@ -1115,8 +1115,8 @@ internal partial class Module1
 	internal static unsafe std.wc* fvq(std.wc* b, std.wc* d)
 	{
 		*((double*)b) = ( *((double*)d) );
-		uint slot = (uint)((uint)b + 8);
-		int counted = (int)(*(int*)((uint)d + 8));
+		uint slot = (uint)b + 8;
+		int counted = *(int*)((uint)d + 8);
 		*(uint*)slot = (uint)(counted);
 		if (counted != 0)
 		{

@@ -149,7 +149,7 @@ internal partial class Module1
         // afterwards, so a repeated call or a size query sees an empty vector.
         if (first != 0u)
         {
-            tag = (std._Nonscalar_ptr_iterator_tag)sourceTag;
+            tag = sourceTag;
             eez((Tools.fz*)first, (Tools.fz*)(*(int*)((nint)b + 8)), (std.yn*)b, tag);
             delete((void*)(*(int*)((nint)b + 4)));
         }
@@ -468,7 +468,7 @@ internal partial class Module1
     internal unsafe static void GaVectorDestroy(std.fy* b, Tools.ga* _First, Tools.ga* _Last)
     {
         std._Nonscalar_ptr_iterator_tag sourceTag, tag;
-        tag = (std._Nonscalar_ptr_iterator_tag)sourceTag;
+        tag = sourceTag;
         eet(_First, _Last, (std.hs*)b, tag);
     }
 
@@ -617,7 +617,7 @@ internal partial class Module1
     internal unsafe static void FzVectorDestroy(std.yd* b, Tools.fz* _First, Tools.fz* _Last)
     {
         std._Nonscalar_ptr_iterator_tag sourceTag, tag;
-        tag = (std._Nonscalar_ptr_iterator_tag)sourceTag;
+        tag = sourceTag;
         eez(_First, _Last, (std.yn*)b, tag);
     }
 
