@@ -360,7 +360,7 @@ internal unsafe partial class Module1
    /// <summary>
    /// Atomic; returns the count after the change, as ajx does.
    /// </summary>
-   internal static unsafe int ajw(Tools.SecureCounter* this_) => (int) InterlockedIncrement((int*) this_);
+   internal static unsafe int ajw(Tools.SecureCounter* this_) => InterlockedIncrement((int*) this_);
 
    internal static unsafe int ajx(Tools.SecureCounter* this_) => InterlockedDecrement((int*) this_);
 
