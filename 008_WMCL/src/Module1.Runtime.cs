@@ -405,21 +405,21 @@ internal unsafe partial class Module1
    /// <summary>
    /// Fixed type code; every Attr* method below returns a different constant.
    /// </summary>
-   internal static unsafe int ako(CINEMA.AttrInt* this_) => 1;
+   internal static unsafe int ako(CINEMA.AttrInt* this_) => (int)NMDB.AT.INT;
 
-   internal static unsafe int akw(CINEMA.AttrInt64* this_) => 2;
+   internal static unsafe int akw(CINEMA.AttrInt64* this_) => (int)NMDB.AT.INT64;
 
-   internal static unsafe int ald(CINEMA.AttrDouble* this_) => 4;
+   internal static unsafe int ald(CINEMA.AttrDouble* this_) => (int)NMDB.AT.DOUBLE;
 
-   internal static unsafe int alk(CINEMA.AttrBool* this_) => 5;
+   internal static unsafe int alk(CINEMA.AttrBool* this_) => (int)NMDB.AT.BOOL;
 
-   internal static unsafe int alr(CINEMA.AttrDate* this_) => 7;
+   internal static unsafe int alr(CINEMA.AttrDate* this_) => (int)NMDB.AT.DATE;
 
-   internal static unsafe int aly(CINEMA.AttrBin* this_) => 8;
+   internal static unsafe int aly(CINEMA.AttrBin* this_) => (int)NMDB.AT.BIN;
 
-   internal static unsafe int amf(CINEMA.AttrUUID* this_) => 9;
+   internal static unsafe int amf(CINEMA.AttrUUID* this_) => (int)NMDB.AT.UUID;
 
-   internal static unsafe int amm(CINEMA.AttrNull* this_) => 10;
+   internal static unsafe int amm(CINEMA.AttrNull* this_) => (int)NMDB.AT.NULL;
 
    /// <summary>
    /// AttrNull carries no payload, so writing and reading it touch nothing.
@@ -432,15 +432,15 @@ internal unsafe partial class Module1
    {
    }
 
-   internal static unsafe int amu(CINEMA.AttrString* this_) => 6;
+   internal static unsafe int amu(CINEMA.AttrString* this_) => (int)NMDB.AT.STRING;
 
-   internal static unsafe int anc(CINEMA.AttrWString* this_) => 11;
+   internal static unsafe int anc(CINEMA.AttrWString* this_) => (int)NMDB.AT.WSTRING;
 
-   internal static unsafe int ank(CINEMA.AttrVector* this_) => 40;
+   internal static unsafe int ank(CINEMA.AttrVector* this_) => (int)NMDB.AT.VECTOR;
 
-   internal static unsafe int anr(CINEMA.AttrObject* this_) => 50;
+   internal static unsafe int anr(CINEMA.AttrObject* this_) => (int)NMDB.AT.OBJECT;
 
-   internal static unsafe int any(CINEMA.AttrCndFilter* this_) => 55;
+   internal static unsafe int any(CINEMA.AttrCndFilter* this_) => (int)NMDB.AT.CNDFILTER;
 
    internal static unsafe void aob(std.cg* this_) => atb((std.at*) this_);
 
@@ -462,7 +462,7 @@ internal unsafe partial class Module1
       return self;
    }
 
-   internal static unsafe int aog(CINEMA.AttrGetFilter* this_) => 54;
+   internal static unsafe int aog(CINEMA.AttrGetFilter* this_) => (int)NMDB.AT.GETFILTER;
 
    internal static unsafe void aoj(std.ci* this_) => auk((std.bd*) this_);
 
