@@ -164,8 +164,7 @@ internal unsafe partial class Module1
     internal static unsafe bool dnj(Tools.fx* _Self)
     {
         // True only when the stored pointer word is non-zero.
-        bool v = !(*(int*)_Self == 0);
-        return v;
+        return !(*(int*)_Self == 0);
     }
 
     // RefCount ctor: store pointer and init refcount to 1
@@ -298,8 +297,7 @@ internal unsafe partial class Module1
     internal static unsafe double doc(CINEMA.AttrDate* _Self)
     {
         // The date is an 8-byte double at +8; the bytes before it are not part of the value.
-        double v = *(double*)((nint)_Self + 8);
-        return v;
+        return *(double*)((nint)_Self + 8);
     }
 
     // CINEMA::SortPair initializing constructor
@@ -408,13 +406,11 @@ internal unsafe partial class Module1
         {
             // Equal first keys fall back to the second key. Objects equal on both keys give false,
             // which keeps the ordering strict.
-            bool _V = (*(int*)((nint)cOther + 12) < *(int*)((nint)_Self + 12));
-            return _V;
+            return *(int*)((nint)cOther + 12) < *(int*)((nint)_Self + 12);
         }
         else
         {
-            bool _V2 = (_A < _B);
-            return _V2;
+            return _A < _B;
         }
     }
 
@@ -529,16 +525,14 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool dpy(Tools.ff* _Self)
     {
-        bool v = (*(int*)_Self == 0);
-        return v;
+        return *(int*)_Self == 0;
     }
 
     // Tools.ff non-null check
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool dpz(Tools.ff* _Self)
     {
-        bool v = !(*(int*)_Self == 0);
-        return v;
+        return !(*(int*)_Self == 0);
     }
 
     // Range-checked dereference: validate start pointer against end, return start
@@ -709,16 +703,14 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool dqm(Tools.fz* _Self)
     {
-        bool v = !(*(int*)_Self == 0);
-        return v;
+        return !(*(int*)_Self == 0);
     }
 
     // Tools.fz null check
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool dqn(Tools.fz* _Self)
     {
-        bool v = (*(int*)_Self == 0);
-        return v;
+        return *(int*)_Self == 0;
     }
 
     // Tools.fz::operator->() / operator* -> return contained pointer directly
@@ -787,8 +779,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool dqt(Tools.ga* _Self)
     {
-        bool v = !(*(int*)_Self == 0);
-        return v;
+        return !(*(int*)_Self == 0);
     }
 
     // Tools.ga::operator->() / operator* -> return contained pointer directly
@@ -1118,16 +1109,14 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool dtl(Tools.fz* _Self)
     {
-        bool v = (*(int*)_Self == 0);
-        return v;
+        return *(int*)_Self == 0;
     }
 
     // Tools.ga null check
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool dtn(Tools.ga* _Self)
     {
-        bool v = (*(int*)_Self == 0);
-        return v;
+        return *(int*)_Self == 0;
     }
 
     // std::ml::_Node pointer helper — returns address +0x15 (isNil flag)

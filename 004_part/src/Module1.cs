@@ -347,13 +347,11 @@ internal partial class Module1 {
     }
     internal static unsafe int bqi(Tools.SecureCounter* b)
         {
-        int num = InterlockedIncrement((int*)b);
-        return num;
+        return InterlockedIncrement((int*)b);
     }
     internal static unsafe int bqj(Tools.SecureCounter* b)
         {
-        int num = InterlockedDecrement((int*)b);
-        return num;
+        return InterlockedDecrement((int*)b);
     }
     internal static unsafe Tools.RefCountEx* bqm(Tools.RefCountEx* b)
         {
