@@ -10,9 +10,9 @@ internal partial class Module1
     /// </summary>
     internal static unsafe CAvailWork* eep(Tools.aat* self, Tools.RefCountEx* p) { return (CAvailWork*)p; }
 
-    internal static unsafe void eer(std.xw* self, std.xw.xy _Where, std.xw.xx _First, std.xw.xx _Last) { std.forward_iterator_tag category = default(std.forward_iterator_tag); egp(self, _Where, _First, _Last, category); }
+    internal static unsafe void eer(std.xw* self, std.xw.xy _Where, std.xw.xx _First, std.xw.xx _Last) { egp(self, _Where, _First, _Last, default(std.forward_iterator_tag)); }
 
-    internal static unsafe void eet(Tools.ga* _First, Tools.ga* _Last, std.hs* _Al) { std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag); eet(_First, _Last, _Al, category); }
+    internal static unsafe void eet(Tools.ga* _First, Tools.ga* _Last, std.hs* _Al) { eet(_First, _Last, _Al, default(std._Nonscalar_ptr_iterator_tag)); }
 
     internal static unsafe void eev(std.ml._Node** _Ptr) { }
 
@@ -20,7 +20,7 @@ internal partial class Module1
 
     internal static unsafe void eey(std.za._Node** _Ptr) { }
 
-    internal static unsafe void eez(Tools.fz* _First, Tools.fz* _Last, std.yn* _Al) { std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag); eez(_First, _Last, _Al, category); }
+    internal static unsafe void eez(Tools.fz* _First, Tools.fz* _Last, std.yn* _Al) { eez(_First, _Last, _Al, default(std._Nonscalar_ptr_iterator_tag)); }
 
     internal static unsafe void efb(Tools.fz* _First, Tools.fz* _Last, Tools.fz* _Val) { egv(_First, _Last, _Val); }
 
@@ -84,15 +84,15 @@ internal partial class Module1
 
     internal static unsafe std.bidirectional_iterator_tag* ego(std.bidirectional_iterator_tag* self, std.xw.xx* it) { return self; }
 
-    internal static unsafe std._Nonscalar_ptr_iterator_tag egq(Tools.fz** first, Tools.fz** last) { std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag); return category; }
+    internal static unsafe std._Nonscalar_ptr_iterator_tag egq(Tools.fz** first, Tools.fz** last) { return default(std._Nonscalar_ptr_iterator_tag); }
 
-    internal static unsafe std._Nonscalar_ptr_iterator_tag egs(Tools.ga** first, Tools.ga** last) { std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag); return category; }
+    internal static unsafe std._Nonscalar_ptr_iterator_tag egs(Tools.ga** first, Tools.ga** last) { return default(std._Nonscalar_ptr_iterator_tag); }
 
     internal static unsafe Tools.fz* egu(Tools.fz** _It) { return *_It; }
 
     internal static unsafe std.random_access_iterator_tag* egw(std.random_access_iterator_tag* self, Tools.fz** first, Tools.fz** last) { return self; }
 
-    internal static unsafe std._Undefined_move_tag egx(Tools.fz** it) { std._Undefined_move_tag category = default(std._Undefined_move_tag); return category; }
+    internal static unsafe std._Undefined_move_tag egx(Tools.fz** it) { return default(std._Undefined_move_tag); }
 
     internal static unsafe CINEMA.AttrObject* egz(Tools.fx* self) { return (CINEMA.AttrObject*)*(int*)self; }
 
@@ -103,7 +103,7 @@ internal partial class Module1
 
     internal static unsafe int* ehh(std.ne* _It) { return (int*)*(int*)((nint)_It + 4); }
 
-    internal static unsafe std._Scalar_ptr_iterator_tag ehi(std.ne* it, int** node) { std._Scalar_ptr_iterator_tag category = default(std._Scalar_ptr_iterator_tag); return category; }
+    internal static unsafe std._Scalar_ptr_iterator_tag ehi(std.ne* it, int** node) { return default(std._Scalar_ptr_iterator_tag); }
 
     /// <summary>
     /// Copies a run of ints and returns the end of the destination. Example: three ints move 12
@@ -273,15 +273,15 @@ internal partial class Module1
 
     internal static unsafe uint eju(std.abk* self) { return 1073741823u; }
 
-    internal static unsafe void ejv(std.abk* self, Tools.abo* _First, Tools.abo* _Last) { std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag); eka(_First, _Last, (std.abl*)self, category); }
+    internal static unsafe void ejv(std.abk* self, Tools.abo* _First, Tools.abo* _Last) { eka(_First, _Last, (std.abl*)self, default(std._Nonscalar_ptr_iterator_tag)); }
 
     internal static unsafe void ejx(std.abl* self, Tools.abo* _Ptr, uint __unnamed001) { delete(_Ptr); }
 
     internal static unsafe uint ejz(std.abl* self) { return 1073741823u; }
 
-    internal static unsafe void eka(Tools.abo* _First, Tools.abo* _Last, std.abl* _Al) { std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag); eka(_First, _Last, _Al, category); }
+    internal static unsafe void eka(Tools.abo* _First, Tools.abo* _Last, std.abl* _Al) { eka(_First, _Last, _Al, default(std._Nonscalar_ptr_iterator_tag)); }
 
-    internal static unsafe std._Nonscalar_ptr_iterator_tag ekc(Tools.abo** first, Tools.abo** last) { std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag); return category; }
+    internal static unsafe std._Nonscalar_ptr_iterator_tag ekc(Tools.abo** first, Tools.abo** last) { return default(std._Nonscalar_ptr_iterator_tag); }
 
     /// <summary>
     /// Clearing all three flags gives the state that eki maps to 1.

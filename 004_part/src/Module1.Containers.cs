@@ -287,10 +287,7 @@ internal partial class Module1
 
 	internal static unsafe void ccl(std.fj* b, CINEMA.Attribute_ap* _First, CINEMA.Attribute_ap* _Last)
 	{
-		std._Nonscalar_ptr_iterator_tag d = default(std._Nonscalar_ptr_iterator_tag);
-		std._Nonscalar_ptr_iterator_tag e = default(std._Nonscalar_ptr_iterator_tag);
-		d = e;
-		cqm(_First, _Last, (gl*)b, d);
+		cqm(_First, _Last, (gl*)b, default(std._Nonscalar_ptr_iterator_tag));
 	}
 
 	/// <summary>
@@ -302,10 +299,7 @@ internal partial class Module1
 		CINEMA.Attribute_ap* d = null;
 		uint e = *(uint*)((nint)b + 4);
 		if (e != 0) {
-			std._Nonscalar_ptr_iterator_tag h = default(std._Nonscalar_ptr_iterator_tag);
-			std._Nonscalar_ptr_iterator_tag i = default(std._Nonscalar_ptr_iterator_tag);
-			h = i;
-			cqm((CINEMA.Attribute_ap*)e, *(CINEMA.Attribute_ap**)((nint)b + 8), (gl*)b, h);
+			cqm((CINEMA.Attribute_ap*)e, *(CINEMA.Attribute_ap**)((nint)b + 8), (gl*)b, default(std._Nonscalar_ptr_iterator_tag));
 			d = *(CINEMA.Attribute_ap**)((nint)b + 4);
 			if (d != null) {
 				nmapx_delete((void*)d);

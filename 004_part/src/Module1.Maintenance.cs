@@ -382,10 +382,9 @@ internal unsafe partial class Module1
         // frees nothing.
         if (_Capacity != 0)
         {
-            std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
             // Elements from the start up to the last-used pointer at +8 are destroyed before the
             // storage itself is freed.
-            eet((Tools.ga*)_Capacity, (Tools.ga*)*(int*)((nint)_Self + 8), (std.hs*)_Self, _Tag);
+            eet((Tools.ga*)_Capacity, (Tools.ga*)*(int*)((nint)_Self + 8), (std.hs*)_Self, default(std._Nonscalar_ptr_iterator_tag));
             delete((void*)(*(int*)_Pvector));
         }
         *(int*)_Pvector = 0;
@@ -484,8 +483,7 @@ internal unsafe partial class Module1
         uint _Capacity = unchecked((uint)(*(int*)((nint)_Self + 4)));
         if (_Capacity != 0)
         {
-            std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
-            eez((Tools.fz*)_Capacity, (Tools.fz*)*(int*)((nint)_Self + 8), (std.yn*)_Self, _Tag);
+            eez((Tools.fz*)_Capacity, (Tools.fz*)*(int*)((nint)_Self + 8), (std.yn*)_Self, default(std._Nonscalar_ptr_iterator_tag));
             delete((void*)(*(int*)((nint)_Self + 4)));
         }
         *(int*)((nint)_Self + 4) = 0;
@@ -642,8 +640,7 @@ internal unsafe partial class Module1
         uint _Capacity = unchecked((uint)(*(int*)((nint)_Self + 4)));
         if (_Capacity != 0)
         {
-            std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
-            eet((Tools.ga*)_Capacity, (Tools.ga*)*(int*)((nint)_Self + 8), (std.hs*)_Self, _Tag);
+            eet((Tools.ga*)_Capacity, (Tools.ga*)*(int*)((nint)_Self + 8), (std.hs*)_Self, default(std._Nonscalar_ptr_iterator_tag));
             delete((void*)(*(int*)((nint)_Self + 4)));
         }
         *(int*)((nint)_Self + 4) = 0;
@@ -873,8 +870,7 @@ internal unsafe partial class Module1
         uint _Capacity = unchecked((uint)(*(int*)((nint)_Self + 4)));
         if (_Capacity != 0)
         {
-            std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
-            eez((Tools.fz*)_Capacity, (Tools.fz*)*(int*)((nint)_Self + 8), (std.yn*)_Self, _Tag);
+            eez((Tools.fz*)_Capacity, (Tools.fz*)*(int*)((nint)_Self + 8), (std.yn*)_Self, default(std._Nonscalar_ptr_iterator_tag));
             delete((void*)(*(int*)((nint)_Self + 4)));
         }
         *(int*)((nint)_Self + 4) = 0;
@@ -1084,8 +1080,7 @@ internal unsafe partial class Module1
         uint _Capacity = unchecked((uint)(*(int*)((nint)_Self + 4)));
         if (_Capacity != 0)
         {
-            std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
-            eet((Tools.ga*)_Capacity, (Tools.ga*)*(int*)((nint)_Self + 8), (std.hs*)_Self, _Tag);
+            eet((Tools.ga*)_Capacity, (Tools.ga*)*(int*)((nint)_Self + 8), (std.hs*)_Self, default(std._Nonscalar_ptr_iterator_tag));
             delete((void*)(*(int*)((nint)_Self + 4)));
         }
         *(int*)((nint)_Self + 4) = 0;

@@ -126,8 +126,7 @@ internal partial class Module1
 	internal static unsafe void InsertRange(std.ci* list, std.ci.ck where, std.ci.cj first, std.ci.cj last)
 	{
 		// The forward-iterator tag selects which cuk overload performs the insertion.
-		std.forward_iterator_tag category = default(std.forward_iterator_tag);
-		cuk(list, where, first, last, category);
+		cuk(list, where, first, last, default(std.forward_iterator_tag));
 	}
 
 	internal static unsafe std.da* UncheckedIterator(std.cl* iterator)

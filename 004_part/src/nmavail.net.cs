@@ -143,14 +143,12 @@ internal partial class Module1
     {
         uint first;
         first = (uint)(*(int*)((nint)b + 4));
-        std._Nonscalar_ptr_iterator_tag sourceTag, tag;
         // Elements in first..last are destroyed before their block is freed, and with no block
         // there is nothing to destroy or free. In either case the three pointers are zeroed
         // afterwards, so a repeated call or a size query sees an empty vector.
         if (first != 0u)
         {
-            tag = sourceTag;
-            eez((Tools.fz*)first, (Tools.fz*)(*(int*)((nint)b + 8)), (std.yn*)b, tag);
+            eez((Tools.fz*)first, (Tools.fz*)(*(int*)((nint)b + 8)), (std.yn*)b, default(std._Nonscalar_ptr_iterator_tag));
             delete((void*)(*(int*)((nint)b + 4)));
         }
         *(int*)((nint)b + 4) = 0;
@@ -467,9 +465,7 @@ internal partial class Module1
 
     internal unsafe static void GaVectorDestroy(std.fy* b, Tools.ga* _First, Tools.ga* _Last)
     {
-        std._Nonscalar_ptr_iterator_tag sourceTag, tag;
-        tag = sourceTag;
-        eet(_First, _Last, (std.hs*)b, tag);
+        eet(_First, _Last, (std.hs*)b, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal unsafe static void DeallocateGa(std.hs* b, Tools.ga* _Ptr, uint __unnamed001)
@@ -616,9 +612,7 @@ internal partial class Module1
 
     internal unsafe static void FzVectorDestroy(std.yd* b, Tools.fz* _First, Tools.fz* _Last)
     {
-        std._Nonscalar_ptr_iterator_tag sourceTag, tag;
-        tag = sourceTag;
-        eez(_First, _Last, (std.yn*)b, tag);
+        eez(_First, _Last, (std.yn*)b, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal unsafe static std.cp.const_iterator* ConstructOxTreeConstIterator(std.cp.const_iterator* b, std.ml._Node* _Pnode, std.cp* _Plist)
