@@ -235,8 +235,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static std._Nonscalar_ptr_iterator_tag bdn(CINEMA.Attribute_ap** b, CINEMA.Attribute_ap** i) {
-        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return tag;
+        return default(std._Nonscalar_ptr_iterator_tag);
     }
 
     internal static std.du** bdp(std.du*** _It) {
@@ -244,8 +243,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static std._Scalar_ptr_iterator_tag bdq(std.du*** b, std.du*** i) {
-        std._Scalar_ptr_iterator_tag tag = default(std._Scalar_ptr_iterator_tag);
-        return tag;
+        return default(std._Scalar_ptr_iterator_tag);
     }
 
     /// <summary>
@@ -267,8 +265,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static std._Nonscalar_ptr_iterator_tag bdt(std.bs** b, std.bs** i) {
-        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return tag;
+        return default(std._Nonscalar_ptr_iterator_tag);
     }
 
     internal static void bcp(std.bs* _First, std.bs* _Last, std.fk* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003) {
@@ -327,8 +324,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static std._Nonscalar_ptr_iterator_tag bea(std.ar* b, CINEMA.Attribute_ap** i) {
-        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return tag;
+        return default(std._Nonscalar_ptr_iterator_tag);
     }
 
     internal static std.bs* bec(std.be* _It) {
@@ -336,8 +332,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static std._Nonscalar_ptr_iterator_tag bed(std.be* b, std.bs** i) {
-        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return tag;
+        return default(std._Nonscalar_ptr_iterator_tag);
     }
 
     internal static std.du** bdp(std.du*** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001) {
@@ -1101,8 +1096,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static std._Undefined_move_tag bmh(CINEMA.Attribute_ap** b) {
-        std._Undefined_move_tag tag = default(std._Undefined_move_tag);
-        return tag;
+        return default(std._Undefined_move_tag);
     }
 
     internal static std.random_access_iterator_tag* bmj(std.random_access_iterator_tag* b, std.du*** i, std.du*** n) {

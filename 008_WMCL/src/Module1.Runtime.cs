@@ -981,7 +981,6 @@ internal unsafe partial class Module1
 
    internal static unsafe void asq(std.dr* this_, CINEMA.Attribute_ap* _First, CINEMA.Attribute_ap* _Last)
    {
-      std._Nonscalar_ptr_iterator_tag itag = default(std._Nonscalar_ptr_iterator_tag);
-      bcb(_First, _Last, (ej*) this_, itag);
+      bcb(_First, _Last, (ej*) this_, default(std._Nonscalar_ptr_iterator_tag));
    }
 }
