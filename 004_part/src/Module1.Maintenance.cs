@@ -394,7 +394,7 @@ internal unsafe partial class Module1
 
     // compare two CMaintenanceObject by the field at +8, then by the field at +12
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool dor(CMaintenanceObject* _Self, CMaintenanceObject* cOther)
+    internal static unsafe bool MaintenanceObjectLess(CMaintenanceObject* _Self, CMaintenanceObject* cOther)
     {
         // _A is the other object's key and _B this object's. The result is therefore true when
         // cOther sorts before _Self by (+8, +12); for example, self (5, 2) and other (5, 1) give
@@ -429,8 +429,8 @@ internal unsafe partial class Module1
         {
             return true;
         }
-        // call underlying object's compare function (dor) with dereferenced pointers
-        bool _Res = dor((CMaintenanceObject*)_LPtr, (CMaintenanceObject*)_RPtr);
+        // call underlying object's compare function (MaintenanceObjectLess) with dereferenced pointers
+        bool _Res = MaintenanceObjectLess((CMaintenanceObject*)_LPtr, (CMaintenanceObject*)_RPtr);
         // The left object is passed as _Self and the right as cOther, so this is true when the
         // right object's keys are lower. Non-null objects thus end up in descending (+8, +12)
         // order.
