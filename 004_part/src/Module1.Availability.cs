@@ -302,14 +302,14 @@ internal partial class Module1
     /// broken descending by the int at offset 12.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ekl(CStateObject* self, CStateObject* cOther) { int ownValue; int otherValue; otherValue = *(int*)((nint)cOther + 8); ownValue = *(int*)((nint)self + 8); if (otherValue == ownValue) { return *(int*)((nint)cOther + 12) < *(int*)((nint)self + 12); } return otherValue < ownValue; }
+    internal static unsafe bool StateObjectLess(CStateObject* self, CStateObject* cOther) { int ownValue; int otherValue; otherValue = *(int*)((nint)cOther + 8); ownValue = *(int*)((nint)self + 8); if (otherValue == ownValue) { return *(int*)((nint)cOther + 12) < *(int*)((nint)self + 12); } return otherValue < ownValue; }
 
     /// <summary>
     /// Null references sort after all others, and two nulls compare as not less. This keeps the
     /// order strict, as sorted containers need.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ekn(LessStateObjectAp* self, Tools.gb* _Left, Tools.gb* _Right) { CStateObject* right; CStateObject* left; left = (CStateObject*)*(int*)_Left; if (left == null) { return false; } right = (CStateObject*)*(int*)_Right; if (right == null) { return true; } return ekl(left, right); }
+    internal static unsafe bool ekn(LessStateObjectAp* self, Tools.gb* _Left, Tools.gb* _Right) { CStateObject* right; CStateObject* left; left = (CStateObject*)*(int*)_Left; if (left == null) { return false; } right = (CStateObject*)*(int*)_Right; if (right == null) { return true; } return StateObjectLess(left, right); }
 
     internal static unsafe SState* eko(SState* self, [MarshalAs(UnmanagedType.U1)] bool bMonitor_, [MarshalAs(UnmanagedType.U1)] bool bDevice_, double ts_) { *(bool*)self = bMonitor_; *(bool*)((nint)self + 1) = bDevice_; *(double*)((nint)self + 8) = ts_; return self; }
 
