@@ -286,11 +286,11 @@ internal partial class Module1
     /// <summary>
     /// Clearing all three flags gives the state that eki maps to 1.
     /// </summary>
-    internal static unsafe SStateInfo* ekh(SStateInfo* self) { *(sbyte*)self = 0; *(sbyte*)((nint)self + 1) = 0; *(sbyte*)((nint)self + 2) = 0; return self; }
+    internal static unsafe SStateInfo* SStateInfoConstruct(SStateInfo* self) { *(sbyte*)self = 0; *(sbyte*)((nint)self + 1) = 0; *(sbyte*)((nint)self + 2) = 0; return self; }
 
     /// <summary>
     /// Maps the three flags to a state code. The first flag wins with 2. Then a clear second flag
-    /// gives 1. Otherwise the third flag picks 3 or 0. An SStateInfo fresh from ekh therefore maps
+    /// gives 1. Otherwise the third flag picks 3 or 0. An SStateInfo fresh from SStateInfoConstruct therefore maps
     /// to 1.
     /// </summary>
     internal static unsafe int eki(SStateInfo* self) { if (*(byte*)self != 0) { return 2; } if (*(byte*)((nint)self + 1) == 0) { return 1; } int state; if (*(byte*)((nint)self + 2) == 0) { state = 0; } else { state = 3; } return state; }
