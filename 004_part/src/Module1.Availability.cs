@@ -191,7 +191,7 @@ internal partial class Module1
 
     /// <summary>
     /// Adds one interval to the running totals. The total at offset 8 always grows. Which other
-    /// accumulators grow depends on the three flags in si, tested in the same order eki uses.
+    /// accumulators grow depends on the three flags in si, tested in the same order StateInfoCode uses.
     /// </summary>
     internal static unsafe void ejf(CAvailPeriods* self, double dblTimeInterval, SStateInfo* si)
     {
@@ -284,7 +284,7 @@ internal partial class Module1
     internal static unsafe std._Nonscalar_ptr_iterator_tag ekc(Tools.abo** first, Tools.abo** last) { return default(std._Nonscalar_ptr_iterator_tag); }
 
     /// <summary>
-    /// Clearing all three flags gives the state that eki maps to 1.
+    /// Clearing all three flags gives the state that StateInfoCode maps to 1.
     /// </summary>
     internal static unsafe SStateInfo* SStateInfoConstruct(SStateInfo* self) { *(sbyte*)self = 0; *(sbyte*)((nint)self + 1) = 0; *(sbyte*)((nint)self + 2) = 0; return self; }
 
@@ -293,7 +293,7 @@ internal partial class Module1
     /// gives 1. Otherwise the third flag picks 3 or 0. An SStateInfo fresh from SStateInfoConstruct therefore maps
     /// to 1.
     /// </summary>
-    internal static unsafe int eki(SStateInfo* self) { if (*(byte*)self != 0) { return 2; } if (*(byte*)((nint)self + 1) == 0) { return 1; } int state; if (*(byte*)((nint)self + 2) == 0) { state = 0; } else { state = 3; } return state; }
+    internal static unsafe int StateInfoCode(SStateInfo* self) { if (*(byte*)self != 0) { return 2; } if (*(byte*)((nint)self + 1) == 0) { return 1; } int state; if (*(byte*)((nint)self + 2) == 0) { state = 0; } else { state = 3; } return state; }
 
     internal static unsafe void ekj(CAvailPeriods* self, double dblTime) { *(double*)((nint)self + 40) = dblTime; }
 
