@@ -71,14 +71,14 @@ internal unsafe partial class Module1
    {
       // Stores the message reported if this step fails, replacing the text set earlier on the same
       // handle.
-      aih((f*) languageSupport, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+      SetMessage((f*) languageSupport, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
       ahi();
    }
 
    [System.Diagnostics.DebuggerStepThrough]
    internal static unsafe void ahv(c.LanguageSupport* languageSupport)
    {
-      aih((f*) languageSupport, "The C++ module failed to load during registration for the unload events.\n");
+      SetMessage((f*) languageSupport, "The C++ module failed to load during registration for the unload events.\n");
       bnr((EventHandler) aia);
    }
 
@@ -151,7 +151,7 @@ internal unsafe partial class Module1
       System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
       try
       {
-         aih((f*) languageSupport, "The C++ module failed to load.\n");
+         SetMessage((f*) languageSupport, "The C++ module failed to load.\n");
          // The increment of px and the setting of flag sit in the finally of an empty try, so a
          // thread abort cannot fall between them; the catch then undoes the count only when it was
          // really taken.
@@ -168,18 +168,18 @@ internal unsafe partial class Module1
       }
       catch (Exception ex)
       {
-         // aib runs only when px was raised above, so a failure inside aih does not lower a count
-         // this call never raised. The message handed to bno is whatever aih last stored, which
+         // aib runs only when px was raised above, so a failure inside SetMessage does not lower a count
+         // this call never raised. The message handed to bno is whatever SetMessage last stored, which
          // later steps may have replaced.
          if (flag)
             aib(languageSupport, ex);
-         bno(aii((f*) languageSupport), ex);
+         bno(GetMessage((f*) languageSupport), ex);
       }
       catch
       {
          if (flag)
             aib(languageSupport, (Exception) null);
-         bno(aii((f*) languageSupport), (Exception) null);
+         bno(GetMessage((f*) languageSupport), (Exception) null);
       }
    }
 
@@ -196,7 +196,7 @@ internal unsafe partial class Module1
    internal static unsafe f* aif(f* holder)
    {
       // The handle starts with a null target and is kept as a 32-bit value in the first four bytes
-      // of holder, where aig, aih and aii read it back.
+      // of holder, where aig, SetMessage and GetMessage read it back.
       IntPtr handle = (IntPtr) GCHandle.Alloc(null);
       *(int*) holder = handle.ToInt32();
       return holder;
@@ -213,7 +213,7 @@ internal unsafe partial class Module1
    }
 
    [System.Diagnostics.DebuggerStepThrough]
-   internal static unsafe f* aih(f* holder, string message)
+   internal static unsafe f* SetMessage(f* holder, string message)
    {
       IntPtr pointer = new IntPtr(*(int*) holder);
       GCHandle handle = (GCHandle) pointer;
@@ -222,7 +222,7 @@ internal unsafe partial class Module1
       return holder;
    }
 
-   internal static unsafe string aii(f* holder)
+   internal static unsafe string GetMessage(f* holder)
    {
       IntPtr pointer = new IntPtr(*(int*) holder);
       GCHandle handle = (GCHandle) pointer;
