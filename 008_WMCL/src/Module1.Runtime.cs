@@ -71,14 +71,14 @@ internal unsafe partial class Module1
    {
       // Stores the message reported if this step fails, replacing the text set earlier on the same
       // handle.
-      aih((f*) languageSupport, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+      SetMessage((f*) languageSupport, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
       ahi();
    }
 
    [System.Diagnostics.DebuggerStepThrough]
    internal static unsafe void ahv(c.LanguageSupport* languageSupport)
    {
-      aih((f*) languageSupport, "The C++ module failed to load during registration for the unload events.\n");
+      SetMessage((f*) languageSupport, "The C++ module failed to load during registration for the unload events.\n");
       bnr((EventHandler) aia);
    }
 
@@ -151,7 +151,7 @@ internal unsafe partial class Module1
       System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
       try
       {
-         aih((f*) languageSupport, "The C++ module failed to load.\n");
+         SetMessage((f*) languageSupport, "The C++ module failed to load.\n");
          // The increment of px and the setting of flag sit in the finally of an empty try, so a
          // thread abort cannot fall between them; the catch then undoes the count only when it was
          // really taken.
@@ -168,18 +168,18 @@ internal unsafe partial class Module1
       }
       catch (Exception ex)
       {
-         // aib runs only when px was raised above, so a failure inside aih does not lower a count
-         // this call never raised. The message handed to bno is whatever aih last stored, which
+         // aib runs only when px was raised above, so a failure inside SetMessage does not lower a count
+         // this call never raised. The message handed to bno is whatever SetMessage last stored, which
          // later steps may have replaced.
          if (flag)
             aib(languageSupport, ex);
-         bno(aii((f*) languageSupport), ex);
+         bno(GetMessage((f*) languageSupport), ex);
       }
       catch
       {
          if (flag)
             aib(languageSupport, (Exception) null);
-         bno(aii((f*) languageSupport), (Exception) null);
+         bno(GetMessage((f*) languageSupport), (Exception) null);
       }
    }
 
@@ -196,7 +196,7 @@ internal unsafe partial class Module1
    internal static unsafe f* aif(f* holder)
    {
       // The handle starts with a null target and is kept as a 32-bit value in the first four bytes
-      // of holder, where aig, aih and aii read it back.
+      // of holder, where aig, SetMessage and GetMessage read it back.
       IntPtr handle = (IntPtr) GCHandle.Alloc(null);
       *(int*) holder = handle.ToInt32();
       return holder;
@@ -213,7 +213,7 @@ internal unsafe partial class Module1
    }
 
    [System.Diagnostics.DebuggerStepThrough]
-   internal static unsafe f* aih(f* holder, string message)
+   internal static unsafe f* SetMessage(f* holder, string message)
    {
       IntPtr pointer = new IntPtr(*(int*) holder);
       GCHandle handle = (GCHandle) pointer;
@@ -222,7 +222,7 @@ internal unsafe partial class Module1
       return holder;
    }
 
-   internal static unsafe string aii(f* holder)
+   internal static unsafe string GetMessage(f* holder)
    {
       IntPtr pointer = new IntPtr(*(int*) holder);
       GCHandle handle = (GCHandle) pointer;
@@ -360,7 +360,7 @@ internal unsafe partial class Module1
    /// <summary>
    /// Atomic; returns the count after the change, as ajx does.
    /// </summary>
-   internal static unsafe int ajw(Tools.SecureCounter* this_) => (int) InterlockedIncrement((int*) this_);
+   internal static unsafe int ajw(Tools.SecureCounter* this_) => InterlockedIncrement((int*) this_);
 
    internal static unsafe int ajx(Tools.SecureCounter* this_) => InterlockedDecrement((int*) this_);
 
@@ -405,21 +405,21 @@ internal unsafe partial class Module1
    /// <summary>
    /// Fixed type code; every Attr* method below returns a different constant.
    /// </summary>
-   internal static unsafe int ako(CINEMA.AttrInt* this_) => 1;
+   internal static unsafe int ako(CINEMA.AttrInt* this_) => (int)NMDB.AT.INT;
 
-   internal static unsafe int akw(CINEMA.AttrInt64* this_) => 2;
+   internal static unsafe int akw(CINEMA.AttrInt64* this_) => (int)NMDB.AT.INT64;
 
-   internal static unsafe int ald(CINEMA.AttrDouble* this_) => 4;
+   internal static unsafe int ald(CINEMA.AttrDouble* this_) => (int)NMDB.AT.DOUBLE;
 
-   internal static unsafe int alk(CINEMA.AttrBool* this_) => 5;
+   internal static unsafe int alk(CINEMA.AttrBool* this_) => (int)NMDB.AT.BOOL;
 
-   internal static unsafe int alr(CINEMA.AttrDate* this_) => 7;
+   internal static unsafe int alr(CINEMA.AttrDate* this_) => (int)NMDB.AT.DATE;
 
-   internal static unsafe int aly(CINEMA.AttrBin* this_) => 8;
+   internal static unsafe int aly(CINEMA.AttrBin* this_) => (int)NMDB.AT.BIN;
 
-   internal static unsafe int amf(CINEMA.AttrUUID* this_) => 9;
+   internal static unsafe int amf(CINEMA.AttrUUID* this_) => (int)NMDB.AT.UUID;
 
-   internal static unsafe int amm(CINEMA.AttrNull* this_) => 10;
+   internal static unsafe int amm(CINEMA.AttrNull* this_) => (int)NMDB.AT.NULL;
 
    /// <summary>
    /// AttrNull carries no payload, so writing and reading it touch nothing.
@@ -432,15 +432,15 @@ internal unsafe partial class Module1
    {
    }
 
-   internal static unsafe int amu(CINEMA.AttrString* this_) => 6;
+   internal static unsafe int amu(CINEMA.AttrString* this_) => (int)NMDB.AT.STRING;
 
-   internal static unsafe int anc(CINEMA.AttrWString* this_) => 11;
+   internal static unsafe int anc(CINEMA.AttrWString* this_) => (int)NMDB.AT.WSTRING;
 
-   internal static unsafe int ank(CINEMA.AttrVector* this_) => 40;
+   internal static unsafe int ank(CINEMA.AttrVector* this_) => (int)NMDB.AT.VECTOR;
 
-   internal static unsafe int anr(CINEMA.AttrObject* this_) => 50;
+   internal static unsafe int anr(CINEMA.AttrObject* this_) => (int)NMDB.AT.OBJECT;
 
-   internal static unsafe int any(CINEMA.AttrCndFilter* this_) => 55;
+   internal static unsafe int any(CINEMA.AttrCndFilter* this_) => (int)NMDB.AT.CNDFILTER;
 
    internal static unsafe void aob(std.cg* this_) => atb((std.at*) this_);
 
@@ -462,7 +462,7 @@ internal unsafe partial class Module1
       return self;
    }
 
-   internal static unsafe int aog(CINEMA.AttrGetFilter* this_) => 54;
+   internal static unsafe int aog(CINEMA.AttrGetFilter* this_) => (int)NMDB.AT.GETFILTER;
 
    internal static unsafe void aoj(std.ci* this_) => auk((std.bd*) this_);
 
@@ -981,7 +981,6 @@ internal unsafe partial class Module1
 
    internal static unsafe void asq(std.dr* this_, CINEMA.Attribute_ap* _First, CINEMA.Attribute_ap* _Last)
    {
-      std._Nonscalar_ptr_iterator_tag itag = default(std._Nonscalar_ptr_iterator_tag);
-      bcb(_First, _Last, (ej*) this_, itag);
+      bcb(_First, _Last, (ej*) this_, default(std._Nonscalar_ptr_iterator_tag));
    }
 }

@@ -10,9 +10,9 @@ internal partial class Module1
     /// </summary>
     internal static unsafe CAvailWork* eep(Tools.aat* self, Tools.RefCountEx* p) { return (CAvailWork*)p; }
 
-    internal static unsafe void eer(std.xw* self, std.xw.xy _Where, std.xw.xx _First, std.xw.xx _Last) { std.forward_iterator_tag category = default(std.forward_iterator_tag); egp(self, _Where, _First, _Last, category); }
+    internal static unsafe void eer(std.xw* self, std.xw.xy _Where, std.xw.xx _First, std.xw.xx _Last) { egp(self, _Where, _First, _Last, default(std.forward_iterator_tag)); }
 
-    internal static unsafe void eet(Tools.ga* _First, Tools.ga* _Last, std.hs* _Al) { std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag); eet(_First, _Last, _Al, category); }
+    internal static unsafe void eet(Tools.ga* _First, Tools.ga* _Last, std.hs* _Al) { eet(_First, _Last, _Al, default(std._Nonscalar_ptr_iterator_tag)); }
 
     internal static unsafe void eev(std.ml._Node** _Ptr) { }
 
@@ -20,7 +20,7 @@ internal partial class Module1
 
     internal static unsafe void eey(std.za._Node** _Ptr) { }
 
-    internal static unsafe void eez(Tools.fz* _First, Tools.fz* _Last, std.yn* _Al) { std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag); eez(_First, _Last, _Al, category); }
+    internal static unsafe void eez(Tools.fz* _First, Tools.fz* _Last, std.yn* _Al) { eez(_First, _Last, _Al, default(std._Nonscalar_ptr_iterator_tag)); }
 
     internal static unsafe void efb(Tools.fz* _First, Tools.fz* _Last, Tools.fz* _Val) { egv(_First, _Last, _Val); }
 
@@ -84,15 +84,15 @@ internal partial class Module1
 
     internal static unsafe std.bidirectional_iterator_tag* ego(std.bidirectional_iterator_tag* self, std.xw.xx* it) { return self; }
 
-    internal static unsafe std._Nonscalar_ptr_iterator_tag egq(Tools.fz** first, Tools.fz** last) { std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag); return category; }
+    internal static unsafe std._Nonscalar_ptr_iterator_tag egq(Tools.fz** first, Tools.fz** last) { return default(std._Nonscalar_ptr_iterator_tag); }
 
-    internal static unsafe std._Nonscalar_ptr_iterator_tag egs(Tools.ga** first, Tools.ga** last) { std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag); return category; }
+    internal static unsafe std._Nonscalar_ptr_iterator_tag egs(Tools.ga** first, Tools.ga** last) { return default(std._Nonscalar_ptr_iterator_tag); }
 
     internal static unsafe Tools.fz* egu(Tools.fz** _It) { return *_It; }
 
     internal static unsafe std.random_access_iterator_tag* egw(std.random_access_iterator_tag* self, Tools.fz** first, Tools.fz** last) { return self; }
 
-    internal static unsafe std._Undefined_move_tag egx(Tools.fz** it) { std._Undefined_move_tag category = default(std._Undefined_move_tag); return category; }
+    internal static unsafe std._Undefined_move_tag egx(Tools.fz** it) { return default(std._Undefined_move_tag); }
 
     internal static unsafe CINEMA.AttrObject* egz(Tools.fx* self) { return (CINEMA.AttrObject*)*(int*)self; }
 
@@ -103,7 +103,7 @@ internal partial class Module1
 
     internal static unsafe int* ehh(std.ne* _It) { return (int*)*(int*)((nint)_It + 4); }
 
-    internal static unsafe std._Scalar_ptr_iterator_tag ehi(std.ne* it, int** node) { std._Scalar_ptr_iterator_tag category = default(std._Scalar_ptr_iterator_tag); return category; }
+    internal static unsafe std._Scalar_ptr_iterator_tag ehi(std.ne* it, int** node) { return default(std._Scalar_ptr_iterator_tag); }
 
     /// <summary>
     /// Copies a run of ints and returns the end of the destination. Example: three ints move 12
@@ -191,7 +191,7 @@ internal partial class Module1
 
     /// <summary>
     /// Adds one interval to the running totals. The total at offset 8 always grows. Which other
-    /// accumulators grow depends on the three flags in si, tested in the same order eki uses.
+    /// accumulators grow depends on the three flags in si, tested in the same order StateInfoCode uses.
     /// </summary>
     internal static unsafe void ejf(CAvailPeriods* self, double dblTimeInterval, SStateInfo* si)
     {
@@ -273,27 +273,27 @@ internal partial class Module1
 
     internal static unsafe uint eju(std.abk* self) { return 1073741823u; }
 
-    internal static unsafe void ejv(std.abk* self, Tools.abo* _First, Tools.abo* _Last) { std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag); eka(_First, _Last, (std.abl*)self, category); }
+    internal static unsafe void ejv(std.abk* self, Tools.abo* _First, Tools.abo* _Last) { eka(_First, _Last, (std.abl*)self, default(std._Nonscalar_ptr_iterator_tag)); }
 
     internal static unsafe void ejx(std.abl* self, Tools.abo* _Ptr, uint __unnamed001) { delete(_Ptr); }
 
     internal static unsafe uint ejz(std.abl* self) { return 1073741823u; }
 
-    internal static unsafe void eka(Tools.abo* _First, Tools.abo* _Last, std.abl* _Al) { std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag); eka(_First, _Last, _Al, category); }
+    internal static unsafe void eka(Tools.abo* _First, Tools.abo* _Last, std.abl* _Al) { eka(_First, _Last, _Al, default(std._Nonscalar_ptr_iterator_tag)); }
 
-    internal static unsafe std._Nonscalar_ptr_iterator_tag ekc(Tools.abo** first, Tools.abo** last) { std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag); return category; }
+    internal static unsafe std._Nonscalar_ptr_iterator_tag ekc(Tools.abo** first, Tools.abo** last) { return default(std._Nonscalar_ptr_iterator_tag); }
 
     /// <summary>
-    /// Clearing all three flags gives the state that eki maps to 1.
+    /// Clearing all three flags gives the state that StateInfoCode maps to 1.
     /// </summary>
-    internal static unsafe SStateInfo* ekh(SStateInfo* self) { *(sbyte*)self = 0; *(sbyte*)((nint)self + 1) = 0; *(sbyte*)((nint)self + 2) = 0; return self; }
+    internal static unsafe SStateInfo* SStateInfoConstruct(SStateInfo* self) { *(sbyte*)self = 0; *(sbyte*)((nint)self + 1) = 0; *(sbyte*)((nint)self + 2) = 0; return self; }
 
     /// <summary>
     /// Maps the three flags to a state code. The first flag wins with 2. Then a clear second flag
-    /// gives 1. Otherwise the third flag picks 3 or 0. An SStateInfo fresh from ekh therefore maps
+    /// gives 1. Otherwise the third flag picks 3 or 0. An SStateInfo fresh from SStateInfoConstruct therefore maps
     /// to 1.
     /// </summary>
-    internal static unsafe int eki(SStateInfo* self) { if (*(byte*)self != 0) { return 2; } if (*(byte*)((nint)self + 1) == 0) { return 1; } int state; if (*(byte*)((nint)self + 2) == 0) { state = 0; } else { state = 3; } return state; }
+    internal static unsafe int StateInfoCode(SStateInfo* self) { if (*(byte*)self != 0) { return 2; } if (*(byte*)((nint)self + 1) == 0) { return 1; } int state; if (*(byte*)((nint)self + 2) == 0) { state = 0; } else { state = 3; } return state; }
 
     internal static unsafe void ekj(CAvailPeriods* self, double dblTime) { *(double*)((nint)self + 40) = dblTime; }
 
@@ -302,14 +302,14 @@ internal partial class Module1
     /// broken descending by the int at offset 12.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ekl(CStateObject* self, CStateObject* cOther) { int ownValue; int otherValue; otherValue = *(int*)((nint)cOther + 8); ownValue = *(int*)((nint)self + 8); if (otherValue == ownValue) { return *(int*)((nint)cOther + 12) < *(int*)((nint)self + 12); } return otherValue < ownValue; }
+    internal static unsafe bool StateObjectLess(CStateObject* self, CStateObject* cOther) { int ownValue; int otherValue; otherValue = *(int*)((nint)cOther + 8); ownValue = *(int*)((nint)self + 8); if (otherValue == ownValue) { return *(int*)((nint)cOther + 12) < *(int*)((nint)self + 12); } return otherValue < ownValue; }
 
     /// <summary>
     /// Null references sort after all others, and two nulls compare as not less. This keeps the
     /// order strict, as sorted containers need.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ekn(LessStateObjectAp* self, Tools.gb* _Left, Tools.gb* _Right) { CStateObject* right; CStateObject* left; left = (CStateObject*)*(int*)_Left; if (left == null) { return false; } right = (CStateObject*)*(int*)_Right; if (right == null) { return true; } return ekl(left, right); }
+    internal static unsafe bool ekn(LessStateObjectAp* self, Tools.gb* _Left, Tools.gb* _Right) { CStateObject* right; CStateObject* left; left = (CStateObject*)*(int*)_Left; if (left == null) { return false; } right = (CStateObject*)*(int*)_Right; if (right == null) { return true; } return StateObjectLess(left, right); }
 
     internal static unsafe SState* eko(SState* self, [MarshalAs(UnmanagedType.U1)] bool bMonitor_, [MarshalAs(UnmanagedType.U1)] bool bDevice_, double ts_) { *(bool*)self = bMonitor_; *(bool*)((nint)self + 1) = bDevice_; *(double*)((nint)self + 8) = ts_; return self; }
 

@@ -10,7 +10,7 @@ internal unsafe partial class Module1
         // The byte distance shifted right by 2 gives the number of 4-byte ints. For example,
         // _First at 0x1000 and _Last at 0x100C give 3 ints and a _Diff of 12 bytes.
         uint _Count = unchecked((uint)(int)(((nint)_Last - (nint)_First) >> 2));
-        int _Diff = unchecked((int)(int)_Count << 2);
+        int _Diff = unchecked((int)_Count << 2);
         // The destination end is computed before copying, so an empty range returns _Dest itself.
         nint _Backdest = _Diff + (nint)_Dest;
         if (_Count > 0)
@@ -164,8 +164,7 @@ internal unsafe partial class Module1
     internal static unsafe bool dnj(Tools.fx* _Self)
     {
         // True only when the stored pointer word is non-zero.
-        bool v = !(*(int*)_Self == 0);
-        return v;
+        return !(*(int*)_Self == 0);
     }
 
     // RefCount ctor: store pointer and init refcount to 1
@@ -298,8 +297,7 @@ internal unsafe partial class Module1
     internal static unsafe double doc(CINEMA.AttrDate* _Self)
     {
         // The date is an 8-byte double at +8; the bytes before it are not part of the value.
-        double v = *(double*)((nint)_Self + 8);
-        return v;
+        return *(double*)((nint)_Self + 8);
     }
 
     // CINEMA::SortPair initializing constructor
@@ -384,10 +382,9 @@ internal unsafe partial class Module1
         // frees nothing.
         if (_Capacity != 0)
         {
-            std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
             // Elements from the start up to the last-used pointer at +8 are destroyed before the
             // storage itself is freed.
-            eet((Tools.ga*)_Capacity, (Tools.ga*)*(int*)((nint)_Self + 8), (std.hs*)_Self, _Tag);
+            eet((Tools.ga*)_Capacity, (Tools.ga*)*(int*)((nint)_Self + 8), (std.hs*)_Self, default(std._Nonscalar_ptr_iterator_tag));
             delete((void*)(*(int*)_Pvector));
         }
         *(int*)_Pvector = 0;
@@ -397,7 +394,7 @@ internal unsafe partial class Module1
 
     // compare two CMaintenanceObject by the field at +8, then by the field at +12
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool dor(CMaintenanceObject* _Self, CMaintenanceObject* cOther)
+    internal static unsafe bool MaintenanceObjectLess(CMaintenanceObject* _Self, CMaintenanceObject* cOther)
     {
         // _A is the other object's key and _B this object's. The result is therefore true when
         // cOther sorts before _Self by (+8, +12); for example, self (5, 2) and other (5, 1) give
@@ -408,13 +405,11 @@ internal unsafe partial class Module1
         {
             // Equal first keys fall back to the second key. Objects equal on both keys give false,
             // which keeps the ordering strict.
-            bool _V = (*(int*)((nint)cOther + 12) < *(int*)((nint)_Self + 12));
-            return _V;
+            return *(int*)((nint)cOther + 12) < *(int*)((nint)_Self + 12);
         }
         else
         {
-            bool _V2 = (_A < _B);
-            return _V2;
+            return _A < _B;
         }
     }
 
@@ -434,8 +429,8 @@ internal unsafe partial class Module1
         {
             return true;
         }
-        // call underlying object's compare function (dor) with dereferenced pointers
-        bool _Res = dor((CMaintenanceObject*)_LPtr, (CMaintenanceObject*)_RPtr);
+        // call underlying object's compare function (MaintenanceObjectLess) with dereferenced pointers
+        bool _Res = MaintenanceObjectLess((CMaintenanceObject*)_LPtr, (CMaintenanceObject*)_RPtr);
         // The left object is passed as _Self and the right as cOther, so this is true when the
         // right object's keys are lower. Non-null objects thus end up in descending (+8, +12)
         // order.
@@ -488,8 +483,7 @@ internal unsafe partial class Module1
         uint _Capacity = unchecked((uint)(*(int*)((nint)_Self + 4)));
         if (_Capacity != 0)
         {
-            std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
-            eez((Tools.fz*)_Capacity, (Tools.fz*)*(int*)((nint)_Self + 8), (std.yn*)_Self, _Tag);
+            eez((Tools.fz*)_Capacity, (Tools.fz*)*(int*)((nint)_Self + 8), (std.yn*)_Self, default(std._Nonscalar_ptr_iterator_tag));
             delete((void*)(*(int*)((nint)_Self + 4)));
         }
         *(int*)((nint)_Self + 4) = 0;
@@ -529,16 +523,14 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool dpy(Tools.ff* _Self)
     {
-        bool v = (*(int*)_Self == 0);
-        return v;
+        return *(int*)_Self == 0;
     }
 
     // Tools.ff non-null check
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool dpz(Tools.ff* _Self)
     {
-        bool v = !(*(int*)_Self == 0);
-        return v;
+        return !(*(int*)_Self == 0);
     }
 
     // Range-checked dereference: validate start pointer against end, return start
@@ -648,8 +640,7 @@ internal unsafe partial class Module1
         uint _Capacity = unchecked((uint)(*(int*)((nint)_Self + 4)));
         if (_Capacity != 0)
         {
-            std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
-            eet((Tools.ga*)_Capacity, (Tools.ga*)*(int*)((nint)_Self + 8), (std.hs*)_Self, _Tag);
+            eet((Tools.ga*)_Capacity, (Tools.ga*)*(int*)((nint)_Self + 8), (std.hs*)_Self, default(std._Nonscalar_ptr_iterator_tag));
             delete((void*)(*(int*)((nint)_Self + 4)));
         }
         *(int*)((nint)_Self + 4) = 0;
@@ -709,16 +700,14 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool dqm(Tools.fz* _Self)
     {
-        bool v = !(*(int*)_Self == 0);
-        return v;
+        return !(*(int*)_Self == 0);
     }
 
     // Tools.fz null check
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool dqn(Tools.fz* _Self)
     {
-        bool v = (*(int*)_Self == 0);
-        return v;
+        return *(int*)_Self == 0;
     }
 
     // Tools.fz::operator->() / operator* -> return contained pointer directly
@@ -787,8 +776,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool dqt(Tools.ga* _Self)
     {
-        bool v = !(*(int*)_Self == 0);
-        return v;
+        return !(*(int*)_Self == 0);
     }
 
     // Tools.ga::operator->() / operator* -> return contained pointer directly
@@ -882,8 +870,7 @@ internal unsafe partial class Module1
         uint _Capacity = unchecked((uint)(*(int*)((nint)_Self + 4)));
         if (_Capacity != 0)
         {
-            std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
-            eez((Tools.fz*)_Capacity, (Tools.fz*)*(int*)((nint)_Self + 8), (std.yn*)_Self, _Tag);
+            eez((Tools.fz*)_Capacity, (Tools.fz*)*(int*)((nint)_Self + 8), (std.yn*)_Self, default(std._Nonscalar_ptr_iterator_tag));
             delete((void*)(*(int*)((nint)_Self + 4)));
         }
         *(int*)((nint)_Self + 4) = 0;
@@ -1093,8 +1080,7 @@ internal unsafe partial class Module1
         uint _Capacity = unchecked((uint)(*(int*)((nint)_Self + 4)));
         if (_Capacity != 0)
         {
-            std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
-            eet((Tools.ga*)_Capacity, (Tools.ga*)*(int*)((nint)_Self + 8), (std.hs*)_Self, _Tag);
+            eet((Tools.ga*)_Capacity, (Tools.ga*)*(int*)((nint)_Self + 8), (std.hs*)_Self, default(std._Nonscalar_ptr_iterator_tag));
             delete((void*)(*(int*)((nint)_Self + 4)));
         }
         *(int*)((nint)_Self + 4) = 0;
@@ -1118,16 +1104,14 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool dtl(Tools.fz* _Self)
     {
-        bool v = (*(int*)_Self == 0);
-        return v;
+        return *(int*)_Self == 0;
     }
 
     // Tools.ga null check
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool dtn(Tools.ga* _Self)
     {
-        bool v = (*(int*)_Self == 0);
-        return v;
+        return *(int*)_Self == 0;
     }
 
     // std::ml::_Node pointer helper — returns address +0x15 (isNil flag)
