@@ -5,7 +5,7 @@ using System.Security;
 
 // The native functions and start-up statics that the files of Module1 call but no file holds: the STL
 // internals, the CRT and C++/CLI start-up, the Tools and CINEMA libraries and the own native helpers
-// of the part. None is reached by a job, so each is declared like the bodiless natives of Module1.TreeNodes.cs.
+// of the part. No managed code reaches them, so each is declared like the bodiless natives of Module1.TreeNodes.cs.
 internal partial class Module1
 {
 	internal static bool akz, alb, akm, ala, alk;
