@@ -25,11 +25,11 @@ namespace NMDB {
 			objx_finalize();
 		}
 
-		/// <merfrom cref="SBNode.GetServer"/>
+		/// <inheritdoc cref="SBNode.GetServer"/>
 		public override Server GetServer() { return _srv; }
 	
 
-		/// <merfrom cref="SBNode.add_nc(ISBNotify)"/>
+		/// <inheritdoc cref="SBNode.add_nc(ISBNotify)"/>
 		public override void add_nc (ISBNotify nc)
 		{
 			// With no mode given, notifications register in ID mode and the third argument stays
@@ -37,25 +37,25 @@ namespace NMDB {
 			add_nc ( nc, SBNMode.ID , null );
 		}
 
-		/// <merfrom cref="SBNode.add_nc(ISBNotify,SBNMode)"/>
+		/// <inheritdoc cref="SBNode.add_nc(ISBNotify,SBNMode)"/>
 		public override void add_nc ( ISBNotify nc , SBNMode mode )
 		{
 			add_nc ( nc , mode , null );
 		}
 
-		/// <merfrom cref="SBNode.get_objects(SharedBuffer)"/>
+		/// <inheritdoc cref="SBNode.get_objects(SharedBuffer)"/>
 		public override AttrVector get_objects ( SharedBuffer sb )
 		{
 			return get_objects ( sb , null );
 		}
 
-		/// <merfrom cref="SBNode.get_objects(AttrVector)"/>
+		/// <inheritdoc cref="SBNode.get_objects(AttrVector)"/>
 		public override AttrVector get_objects ( AttrVector vIds )
 		{
 			return get_objects ( vIds , null );
 		}
 
-		/// <merfrom cref="SBNode.get_objects()"/>
+		/// <inheritdoc cref="SBNode.get_objects()"/>
 		public override AttrVector  get_objects ()
 		{
 			// A zero count with both filters null is passed on as-is. The full overload decides
@@ -63,25 +63,25 @@ namespace NMDB {
 			return get_objects ( 0 , null , null );
 		}
 
-		/// <merfrom cref="SBNode.get_objects(AttrCndFilter)"/>
+		/// <inheritdoc cref="SBNode.get_objects(AttrCndFilter)"/>
 		public override AttrVector get_objects ( AttrCndFilter cnd )
 		{
 			return get_objects ( 0 , null , cnd );
 		}
 
-		/// <merfrom cref="SBNode.get_objects(AttrGetFilter)"/>
+		/// <inheritdoc cref="SBNode.get_objects(AttrGetFilter)"/>
 		public override AttrVector get_objects ( AttrGetFilter gf )
 		{
 			return get_objects ( 0 , gf , null );
 		}
 
-		/// <merfrom cref="SBNode.get_objects(AttrGetFilter,AttrCndFilter)"/>
+		/// <inheritdoc cref="SBNode.get_objects(AttrGetFilter,AttrCndFilter)"/>
 		public override AttrVector get_objects ( AttrGetFilter gf , AttrCndFilter cnd )
 		{
 			return get_objects ( 0 , gf , cnd );
 		}
 
-		/// <merfrom cref="SBNode.get_objects(Int32)"/>
+		/// <inheritdoc cref="SBNode.get_objects(Int32)"/>
 		public override AttrVector get_objects ( Int32 count )
 		{
 			// Each count overload fills the missing filter with null rather than a default filter
@@ -89,45 +89,45 @@ namespace NMDB {
 			return get_objects ( count , null , null );
 		}
 
-		/// <merfrom cref="SBNode.get_objects(Int32,AttrCndFilter)"/>
+		/// <inheritdoc cref="SBNode.get_objects(Int32,AttrCndFilter)"/>
 		public override AttrVector get_objects ( Int32 count , AttrCndFilter cnd )
 		{
 			return get_objects ( count , null , cnd );
 		}
 
-		/// <merfrom cref="SBNode.get_objects(Int32,AttrGetFilter)"/>
+		/// <inheritdoc cref="SBNode.get_objects(Int32,AttrGetFilter)"/>
 		public override AttrVector get_objects ( Int32 count , AttrGetFilter gf )
 		{
 			return get_objects ( count , gf , null );
 		}
 
-		/// <merfrom cref="SBNode.get_object(System.Object)"/>
+		/// <inheritdoc cref="SBNode.get_object(System.Object)"/>
 		public override AttrObject get_object ( System.Object id )
 		{
 			return get_object ( id , null );
 		}
 
-		/// <merfrom cref="SBNode.get_next_objects(System.Object,Int32)"/>
+		/// <inheritdoc cref="SBNode.get_next_objects(System.Object,Int32)"/>
 		public override AttrVector get_next_objects ( System.Object pre_id , Int32 count )
 		{
 			// Paging continues from pre_id. Both filter slots default to null.
 			return get_next_objects ( pre_id , count , null , null );
 		}
 
-		/// <merfrom cref="SBNode.get_next_objects(System.Object,Int32,AttrCndFilter)"/>
+		/// <inheritdoc cref="SBNode.get_next_objects(System.Object,Int32,AttrCndFilter)"/>
 		public override AttrVector get_next_objects ( System.Object pre_id , Int32 count ,
 				AttrCndFilter cnd )
 		{
 			return get_next_objects ( pre_id , count , null , cnd );
 		}
 
-		/// <merfrom cref="SBNode.get_next_objects(System.Object,Int32,AttrGetFilter)"/>
+		/// <inheritdoc cref="SBNode.get_next_objects(System.Object,Int32,AttrGetFilter)"/>
 		public override AttrVector get_next_objects ( System.Object pre_id , Int32 count , AttrGetFilter gf )
 		{
 			return get_next_objects ( pre_id , count , gf , null );
 		}
 
-		/// <merfrom cref="SBNode.create_index(Int32)"/>
+		/// <inheritdoc cref="SBNode.create_index(Int32)"/>
 		public override ISBIndex create_index ( Int32 pt )
 		{
 			// Defaults are an ascending case-insensitive sort (SCM.IGNORE) and no string sort. Changing
@@ -135,13 +135,13 @@ namespace NMDB {
 			return create_index ( pt , SORT.ASC , false , SCM.IGNORE );
 		}
 
-		/// <merfrom cref="SBNode.create_index(Int32,SORT)"/>
+		/// <inheritdoc cref="SBNode.create_index(Int32,SORT)"/>
 		public override ISBIndex create_index ( Int32 pt , SORT so )
 		{
 			return create_index ( pt , so , false , SCM.IGNORE );
 		}
 
-		/// <merfrom cref="SBNode.create_index(Int32,SORT,Boolean)"/>
+		/// <inheritdoc cref="SBNode.create_index(Int32,SORT,Boolean)"/>
 		public override ISBIndex create_index ( Int32 pt , SORT so ,
 				[MarshalAs(UnmanagedType.U1)] bool use_string_sort )
 		{
@@ -149,14 +149,14 @@ namespace NMDB {
 			return create_index ( pt , so , use_string_sort , SCM.IGNORE );
 		}
 
-		/// <merfrom cref="System.Collections.IEnumerable.GetEnumerator()"/>
+		/// <inheritdoc cref="System.Collections.IEnumerable.GetEnumerator()"/>
 		public override System.Collections.IEnumerator GetEnumerator ()
 		{
 			 // A new enumerator is built on each call, so separate loops never share a position.
 			 return new SBEnumerator(this);
 		}
 
-		/// <merfrom cref="SBNode.Dispose(Boolean)"/>
+		/// <inheritdoc cref="SBNode.Dispose(Boolean)"/>
 		protected override void Dispose (
 				[MarshalAs(UnmanagedType.U1)] bool b )
 		{
