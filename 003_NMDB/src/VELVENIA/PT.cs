@@ -160,7 +160,7 @@ namespace VELVENIA {
 		/// <summary>Own status is displayed</summary>
 		public const int OWNSTATUS                                    = 4096+292;
 		/// <summary>Object does not switch to status intermediate</summary>
-		public const int IGNOREFAILCOUNT                              = 4096+295;
+		public const int IGNOREFAILCOUNT                              = 4096+316;
 		/// <summary>Max. days for response time bevor aggregation</summary>
 		public const int RESPMAXDAYS                                  = 4096+296;
 		/// <summary>Event time will be adapted to start time if diff to large</summary>
@@ -197,7 +197,8 @@ namespace VELVENIA {
 		public const int EXPORTMODULE                                 = 4096+310;
 		/// <summary>
 		/// The PASTEVENT* options continue the 4096+n block in steps of one, from 4096+311 (0x1137)
-		/// to 4096+315 (0x113B). A new option here should take 4096+316 or later.
+		/// to 4096+315 (0x113B). IGNOREFAILCOUNT takes 4096+316; a new option should take 4096+317
+		/// or later.
 		/// </summary>
 		public const int PASTEVENTIMPORT                              = 4096+311;
 		/// <summary>
