@@ -53,6 +53,7 @@ public class SharedBufferTests
             Assert.True(sb.size() == all.Count, name);
             Assert.Equal(Math.Min(1, all.Count), first.Count);
             if (all.Count > 0) Assert.Equal(((AttrObject)all[0]).Id, ((AttrObject)first[0]).Id);
+            Assert.True(Ids(all).OrderBy(i => i).SequenceEqual(Ids(sb.create_index(ID).get_objects())), name);
         }
         Assert.Equal(3, Open(DEF.SB_NODE).size());
     }

@@ -101,9 +101,9 @@ namespace NMDB
 
         public override ISBIndex create_index(int pt)
         {
-            // The one-argument form sorts descending, not ascending, with string sorting off and
-            // SCM.NONE; pass SORT explicitly for any other order.
-            return create_index(pt, SORT.DESC, false, SCM.NONE);
+            // The one-argument form sorts ascending, with string sorting off and SCM.NONE; pass
+            // SORT explicitly for any other order.
+            return create_index(pt, SORT.ASC, false, SCM.NONE);
         }
 
         public override ISBIndex create_index(int pt, SORT so)
