@@ -52,11 +52,15 @@ public class TELVAVELWMDLTests
         NodeEditData update = new NodeEditData("edge-1", edit);
         Assert.Equal(1102, update.Location);
         update.SetMOData2Change(new List<MOEditData> { edit });
+        MOEditData added = new MOEditData(202, 0, user);
+        added.AddPropData2Insert(new PropertyData { ClassId = 2, Value = "Rack 1", RawValue = "Rack 1" });
+        update.SetMOData2Insert(new List<MOEditData> { added });
         update.DBUpdate(id, new List<int> { 1102, 1103 });
 
         Assert.Equal("edge-2", ((AttrObject)Get(srv, SUBTYPE_PROP, 1, row.Id)[0])[1312]);
         Assert.Equal("edge-2", new NMSubtypeFactory().GetNMSubtype(moId).Nmautoname);
         Assert.Equal(2, Get(srv, NODEGROUPNODE, 1593, id).Count);
+        Assert.Equal(2, Get(srv, SUBTYPE, 1536, id).Count);
         int cc, loc, dp, cust, fnc;
         TELVAVEL.WMDL.SharedBuffer.GetEditGroups4Node(id, out cc, out loc, out dp, out cust, out fnc, user);
         Assert.Equal(new[] { 0, 1102, 1103, 0, 0 }, new[] { cc, loc, dp, cust, fnc });

@@ -304,7 +304,10 @@ namespace TELVAVEL.WMDL
                 {
                     med.Transaction = trans;
                     if (this.trace)
+                    {
+                        med.NodeId = this.Id; // the node exists: its id (transId is empty here)
                         med.DBInsert(false, transId);
+                    }
                     else
                     {
                         med.NodeId = this.Id;
