@@ -125,6 +125,7 @@ public class NMRCBaseTests
 		Assert.Equal("05.03.2024", NMRCBase.DateAndTime.formatDate(new DateTime(2024, 3, 5), 2));
 		Assert.Equal("25:00:00", NMRCBase.DateAndTime.secToTime(90000));
 		Assert.Equal(new DateTime(2024, 3, 5, 7, 8, 9), NMRCBase.DateAndTime.stringTodate("20240305 07:08:09"));
+		Assert.Equal(new DateTime(2024, 3, 5), NMRCBase.DateAndTime.toMidnight(new DateTime(2024, 3, 5, 7, 8, 9, 450)));
 		Assert.Equal("2024-03-05T07-08-09", NMRCBase.DateAndTime.ISO8601(new DateTime(2024, 3, 5, 7, 8, 9)));
 		Assert.Equal(33.3, Utilities.getPercentage(1, 3, 1), 9);
 		Assert.Equal(3, Utilities.splitCount("a,,b"));
@@ -170,6 +171,7 @@ public class NMRCBaseTests
 			log = new LogFile();
 			log.errorLog("lost");
 			Assert.False(File.Exists(log.LogFilename));
+			log.maxSize();
 		}
 		finally
 		{

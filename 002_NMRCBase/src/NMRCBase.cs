@@ -224,10 +224,12 @@ namespace NMRCBase
 		public static DateTime toMidnight(DateTime dt)
 		{
 			// Each step reads the value left by the step before. Subtracting whole hours does not
-			// change the minute or second fields, so the order does not matter.
+			// change the minute or second fields, so the order does not matter. The fraction of a
+			// second goes last.
 			dt = Microsoft.VisualBasic.DateAndTime.DateAdd(DateInterval.Hour, checked((double)(0 - Microsoft.VisualBasic.DateAndTime.Hour(dt))), dt);
 			dt = Microsoft.VisualBasic.DateAndTime.DateAdd(DateInterval.Minute, checked((double)(0 - Microsoft.VisualBasic.DateAndTime.Minute(dt))), dt);
 			dt = Microsoft.VisualBasic.DateAndTime.DateAdd(DateInterval.Second, checked((double)(0 - Microsoft.VisualBasic.DateAndTime.Second(dt))), dt);
+			dt = dt.AddTicks(-(dt.Ticks % TimeSpan.TicksPerSecond));
 			return dt;
 		}
 
@@ -385,8 +387,8 @@ namespace NMRCBase
 			}
 		}
 		/// <summary>
-		/// Loads the first text linked to reportuuid, and only the first row is read. On a non-zero
-		/// result from execute, every field is reset and false is returned, boxed as object.
+		/// Loads the text named keyname that is linked to reportuuid; only the first row is read. On a
+		/// non-zero result from execute, every field is reset and false is returned, boxed as object.
 		/// </summary>
 		public object getText(string keyname, Guid reportuuid)
 		{
@@ -395,7 +397,7 @@ namespace NMRCBase
 			DataSet rstxt = new DataSet();
 			// The query makes DE, IT and ES fall back to EN when they are NULL, and EN itself to
 			// "", so callers always get a string.
-			sqlstatement = "SELECT keyname, textuuid, ISNULL(EN, '') AS EN, ISNULL(ISNULL(DE, EN),'') AS DE, ISNULL(ISNULL(IT, EN),'') AS IT, ISNULL(ISNULL(ES, EN),'') AS ES FROM ErmDefaulttext, ErmReportdefaulttext, ErmReport WHERE ErmReportdefaulttext.defaulttextuuid = ErmDefaulttext.textuuid AND ErmReportdefaulttext.reportuuid = ErmReport.reportuuid AND ErmReportdefaulttext.reportuuid= '" + reportuuid.ToString() + "'";
+			sqlstatement = "SELECT keyname, textuuid, ISNULL(EN, '') AS EN, ISNULL(ISNULL(DE, EN),'') AS DE, ISNULL(ISNULL(IT, EN),'') AS IT, ISNULL(ISNULL(ES, EN),'') AS ES FROM ErmDefaulttext, ErmReportdefaulttext, ErmReport WHERE ErmReportdefaulttext.defaulttextuuid = ErmDefaulttext.textuuid AND ErmReportdefaulttext.reportuuid = ErmReport.reportuuid AND ErmReportdefaulttext.reportuuid= '" + reportuuid.ToString() + "' AND ErmDefaulttext.keyname = '" + sqlQuote(keyname) + "'";
 			var novid = new Guid();
 			if (dbconnection.execute(sqlstatement, ref rstxt, "Table") == 0L)
 			{
@@ -846,11 +848,11 @@ namespace NMRCBase
 		}
 		/// <summary>
 		/// Once the file exceeds maxLogSize bytes, it is copied to a .bak name and deleted, so the
-		/// next write starts a new file.
+		/// next write starts a new file. A missing file is left to the next write.
 		/// </summary>
 		public void maxSize()
 		{
-			if (FileSystem.FileLen(myLogFilename) > myMaxLogSize)
+			if (System.IO.File.Exists(myLogFilename) && FileSystem.FileLen(myLogFilename) > myMaxLogSize)
 			{
 				string backupFilename = "";
 				// The name is cut at the first "." in the full path and gets "_" plus
